@@ -1,0 +1,211 @@
+using System.ComponentModel;
+using System.Diagnostics;
+using Android.Runtime;
+using Java.Interop;
+using Java.Lang;
+
+namespace SciChart.Data.Model
+{
+	/// <summary>
+	/// Wraps the existing Java ByteRange. With DoNotGenerateAcw no Java class is generated for this
+	/// type, so the registered name must match the real Java class.
+	/// </summary>
+	[Register("com/scichart/data/model/ByteRange", DoNotGenerateAcw = true)]
+	public class ByteRange : NumericRange, IRange<sbyte>, IRange
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers("com/scichart/data/model/ByteRange", typeof(ByteRange));
+
+		static System.Delegate cb_clone;
+		static System.Delegate cb_growBy_DD;
+
+		/// <summary>
+		/// Java bytes are signed, so the bounds are sbyte in -128..127. Both bounds are boxed and
+		/// passed to the Byte constructor.
+		/// </summary>
+		public ByteRange(sbyte min, sbyte max) : this(Java.Lang.Byte.ValueOf(min), Java.Lang.Byte.ValueOf(max))
+		{
+		}
+
+		public sbyte Min
+		{
+			// ByteValue narrows the stored Number, so a value outside sbyte keeps only its low 8
+			// bits.
+			get { return ((Number) ((IRange) this).Min).ByteValue(); }
+			set { ((IRange) this).Min = Java.Lang.Byte.ValueOf(value); }
+		}
+
+		public sbyte Max
+		{
+			get { return ((Number) ((IRange) this).Max).ByteValue(); }
+			set { ((IRange) this).Max = Java.Lang.Byte.ValueOf(value); }
+		}
+
+		public sbyte Diff
+		{
+			// If the span cannot fit in sbyte, it wraps. For example, -100..100 spans 200, which
+			// reads back as -56.
+			get { return ((Number) ((IRange) this).Diff).ByteValue(); }
+		}
+
+		public void SetMinMax(sbyte min, sbyte max)
+		{
+			// The boxed arguments select the Java-object overload, so this call does not recurse.
+			SetMinMax(Java.Lang.Byte.ValueOf(min), Java.Lang.Byte.ValueOf(max));
+		}
+
+		internal static System.IntPtr class_ref
+		{
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override JniPeerMembers JniPeerMembers
+		{
+			get { return _members; }
+		}
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected override System.IntPtr ThresholdClass
+		{
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected override System.Type ThresholdType
+		{
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected ByteRange(System.IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+		{
+		}
+
+		[Register(".ctor", "()V", "")]
+		public ByteRange() : base(System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// A subclass or wrapped instance may already own a Java peer, and a second Java object
+			// must not be created.
+			if (Handle != System.IntPtr.Zero)
+				return;
+
+			JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+			// The handle must be set before FinishCreateInstance, because that step runs the Java
+			// constructor on this peer. TransferLocalRef makes this object the owner of the local
+			// reference.
+			SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance("()V", this, null);
+		}
+
+		[Register(".ctor", "(Lcom/scichart/data/model/ByteRange;)V", "")]
+		public unsafe ByteRange(ByteRange range) : base(System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string signature = "(Lcom/scichart/data/model/ByteRange;)V";
+
+			if (Handle != System.IntPtr.Zero)
+				return;
+
+			try
+			{
+				JniArgumentValue* args = stackalloc JniArgumentValue[1];
+				// A null range goes to Java as a null reference.
+				args[0] = new JniArgumentValue(range == null ? System.IntPtr.Zero : range.Handle);
+				JniObjectReference reference = _members.InstanceMethods.StartCreateInstance(signature, GetType(), args);
+				SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance(signature, this, args);
+			}
+			finally
+			{
+				// Keeps range reachable until the Java call returns, because only its raw handle
+				// was passed.
+				System.GC.KeepAlive(range);
+			}
+		}
+
+		[Register(".ctor", "(Ljava/lang/Byte;Ljava/lang/Byte;)V", "")]
+		public unsafe ByteRange(Java.Lang.Byte min, Java.Lang.Byte max) : base(System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string signature = "(Ljava/lang/Byte;Ljava/lang/Byte;)V";
+
+			if (Handle != System.IntPtr.Zero)
+				return;
+
+			try
+			{
+				JniArgumentValue* args = stackalloc JniArgumentValue[2];
+				args[0] = new JniArgumentValue(min == null ? System.IntPtr.Zero : min.Handle);
+				args[1] = new JniArgumentValue(max == null ? System.IntPtr.Zero : max.Handle);
+				JniObjectReference reference = _members.InstanceMethods.StartCreateInstance(signature, GetType(), args);
+				SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance(signature, this, args);
+			}
+			finally
+			{
+				System.GC.KeepAlive(min);
+				System.GC.KeepAlive(max);
+			}
+		}
+
+		public override Class ValueType
+		{
+			[Register("getValueType", "()Ljava/lang/Class;", "")]
+			get
+			{
+				// This is a nonvirtual call, so it always runs ByteRange's own getValueType and
+				// never a Java override.
+				JniObjectReference result = _members.InstanceMethods.InvokeNonvirtualObjectMethod("getValueType.()Ljava/lang/Class;", this, null);
+				return Java.Lang.Object.GetObject<Class>(result.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static System.Delegate GetCloneHandler()
+		{
+			if (cb_clone == null)
+				cb_clone = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_L(n_Clone));
+			return cb_clone;
+		}
+
+		static System.IntPtr n_Clone(System.IntPtr jnienv, System.IntPtr native__this)
+		{
+			// Entry point from Java. DoNotTransfer is used because the caller still owns
+			// native__this.
+			ByteRange range = Java.Lang.Object.GetObject<ByteRange>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// Java receives a new local reference to the clone.
+			return JNIEnv.ToLocalJniHandle(range.Clone());
+		}
+
+		[Register("clone", "()Lcom/scichart/data/model/IRange;", "GetCloneHandler")]
+		public override IRange Clone()
+		{
+			// This is a virtual call, so Java overrides run. The result is typed as IRange, not
+			// ByteRange.
+			JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("clone.()Lcom/scichart/data/model/IRange;", this, null);
+			return Java.Lang.Object.GetObject<IRange>(result.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		static System.Delegate GetGrowBy_DDHandler()
+		{
+			// Created on the first request and reused afterwards.
+			if (cb_growBy_DD == null)
+				cb_growBy_DD = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPDD_V(n_GrowBy_DD));
+			return cb_growBy_DD;
+		}
+
+		static void n_GrowBy_DD(System.IntPtr jnienv, System.IntPtr native__this, double minFraction, double maxFraction)
+		{
+			ByteRange range = Java.Lang.Object.GetObject<ByteRange>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			range.GrowBy(minFraction, maxFraction);
+		}
+
+		[Register("growBy", "(DD)V", "GetGrowBy_DDHandler")]
+		public override unsafe void GrowBy(double minFraction, double maxFraction)
+		{
+			JniArgumentValue* args = stackalloc JniArgumentValue[2];
+			args[0] = new JniArgumentValue(minFraction);
+			args[1] = new JniArgumentValue(maxFraction);
+			_members.InstanceMethods.InvokeVirtualVoidMethod("growBy.(DD)V", this, args);
+		}
+	}
+}

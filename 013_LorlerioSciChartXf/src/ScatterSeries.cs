@@ -1,0 +1,12 @@
+using Xamarin.Forms;
+
+namespace Lorlerio.SciChart.Xf
+{
+	/// <summary>
+	/// Declares no members; the type alone sets it apart from other series.
+	/// </summary>
+	public class ScatterSeries : Series
+	{
+
+	}
+}
