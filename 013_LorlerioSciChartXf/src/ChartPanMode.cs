@@ -7,5 +7,6 @@ namespace Lorlerio.SciChart.Xf
 	{
 		None,
 		X,
+		XOnly = X,
 	}
 }

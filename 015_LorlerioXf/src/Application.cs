@@ -22,7 +22,7 @@ namespace Lorlerio.Xf
         public string AppName { get; }
         private static bool _initialised = false;
 
-        public Application(string appName, (string regex, string label)[] logFilters = null)
+        public Application(string appName, params (string regex, string label)[] logFilters)
         {
             // A second construction returns before AppName is set, so a later instance has a null
             // AppName and zip file names start with "Logs-".

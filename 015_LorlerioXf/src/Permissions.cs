@@ -18,7 +18,7 @@ namespace Lorlerio.Xf
         /// <param name="promptForSettingsCallback">A function that will determine if user should be prompted to open
         /// app settings to enable permission (usually if permission is disabled) and the callback to display the
         /// message</param>
-        public static async Task<PermissionStatus> CheckAndRequestPermission<T>(Func<Task> displayRationaleCallback, Func<Task<bool>> promptForSettingsCallback)
+        public static async Task<PermissionStatus> CheckAndRequestPermission<T>(Func<Task> displayRationaleCallback, Func<Task<bool>> promptForSettingsCallback = null)
             where T : BasePermission, new()
         {
             Log.entry(typeof(Permissions), "");

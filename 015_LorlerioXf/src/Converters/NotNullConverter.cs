@@ -1,0 +1,15 @@
+using System;
+using System.Globalization;
+using Xamarin.Forms;
+
+namespace Lorlerio.Xf.Converters {
+    public class NotNullConverter : IValueConverter {
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture) {
+            return value != null;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) {
+            throw new NotImplementedException();
+        }
+    }
+}

@@ -1,0 +1,305 @@
+// Stand-in for the Android.Runtime part of Mono.Android: the Register and marshalling attributes,
+// IJavaObject, XAPeerMembers, JValue, JNIEnv and the Java collection/array/char-sequence helpers
+// the generated bindings call. No Java VM exists here: every JNI call does nothing and returns the
+// default value (a null handle for objects, null for arrays, lists and strings read from Java).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Java.Interop;
+
+namespace Android.Runtime
+{
+	/// <summary>Names the Java type, method or field a managed member binds.</summary>
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Constructor | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
+	public sealed class RegisterAttribute : Attribute
+	{
+		public string Name { get; }
+		public string Signature { get; set; }
+		public string Connector { get; set; }
+		public bool DoNotGenerateAcw { get; set; }
+		public int ApiSince { get; set; }
+
+		public RegisterAttribute (string name)
+		{
+			Name = name;
+		}
+
+		public RegisterAttribute (string name, string signature, string connector)
+			: this (name)
+		{
+			Signature = signature;
+			Connector = connector;
+		}
+	}
+
+	public enum JniHandleOwnership
+	{
+		DoNotTransfer = 0,
+		TransferLocalRef = 1,
+		TransferGlobalRef = 2,
+	}
+
+	/// <summary>A managed object with a Java peer; Handle is its JNI reference.</summary>
+	public interface IJavaObject : IDisposable
+	{
+		IntPtr Handle { get; }
+	}
+
+	public class XAPeerMembers : JniPeerMembers
+	{
+		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType)
+			: base (jniPeerTypeName, managedPeerType)
+		{
+		}
+	}
+
+	public static class JNINativeWrapper
+	{
+		/// <summary>
+		/// On a device this wraps the callback so that a managed exception is handed to Java; with no
+		/// Java VM nothing calls it, so the delegate is returned as it is.
+		/// </summary>
+		public static Delegate CreateDelegate (Delegate dlg)
+		{
+			if (dlg == null)
+				throw new ArgumentNullException (nameof (dlg));
+			return dlg;
+		}
+	}
+
+	/// <summary>One argument of a JNIEnv call.</summary>
+	public struct JValue
+	{
+		readonly long value;
+
+		public JValue (bool value) { this.value = value ? 1 : 0; }
+		public JValue (int value) { this.value = value; }
+		public JValue (long value) { this.value = value; }
+		public JValue (float value) { this.value = BitConverter.SingleToInt32Bits (value); }
+		public JValue (double value) { this.value = BitConverter.DoubleToInt64Bits (value); }
+		public JValue (IntPtr value) { this.value = (long) value; }
+		public JValue (IJavaObject value) { this.value = value == null ? 0 : (long) value.Handle; }
+	}
+
+	/// <summary>
+	/// The JNI environment. With no Java VM every call does nothing: lookups give a null ID, object
+	/// results a null handle, strings and arrays read from Java null, primitives their default.
+	/// </summary>
+	public static unsafe class JNIEnv
+	{
+		// Classes, methods and fields
+		public static IntPtr FindClass (string className, ref IntPtr cachedJniClassHandle) => cachedJniClassHandle;
+		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => IntPtr.Zero;
+		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => IntPtr.Zero;
+		public static IntPtr GetObjectClass (IntPtr jobject) => IntPtr.Zero;
+		public static string GetClassNameFromInstance (IntPtr jobject) => null;
+
+		/// <summary>JNI answers true for a null reference, which is every reference here.</summary>
+		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => obj == IntPtr.Zero;
+
+		// References
+		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
+		public static void DeleteGlobalRef (IntPtr jobject) { }
+		public static void DeleteLocalRef (IntPtr jobject) { }
+		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
+
+		// Creating instances
+		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) => IntPtr.Zero;
+		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) => IntPtr.Zero;
+		public static IntPtr StartCreateInstance (string jniClassName, string constructorSignature, JValue* constructorParameters) => IntPtr.Zero;
+		public static IntPtr StartCreateInstance (string jniClassName, string constructorSignature, params JValue[] constructorParameters) => IntPtr.Zero;
+		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters) => IntPtr.Zero;
+		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue[] constructorParameters) => IntPtr.Zero;
+		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters) { }
+		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters) { }
+		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) { }
+		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) { }
+
+		// Instance methods
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) { }
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { }
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { }
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => IntPtr.Zero;
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => IntPtr.Zero;
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => default;
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => default;
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => default;
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => default;
+		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => default;
+		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
+		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => default;
+		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => default;
+		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
+		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => default;
+
+		// Fields
+		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => IntPtr.Zero;
+		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => default;
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) { }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) { }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) { }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, long val) { }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, float val) { }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, double val) { }
+
+		// Strings
+		public static IntPtr NewString (string text) => IntPtr.Zero;
+		public static string GetString (IntPtr value, JniHandleOwnership transfer) => null;
+
+		// Arrays: nothing crosses to Java, so a new Java array is a null handle, copies do nothing
+		// and an array read from Java is null.
+		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) => null;
+
+		public static IntPtr NewArray (bool[] array) => IntPtr.Zero;
+		public static IntPtr NewArray (byte[] array) => IntPtr.Zero;
+		public static IntPtr NewArray (char[] array) => IntPtr.Zero;
+		public static IntPtr NewArray (short[] array) => IntPtr.Zero;
+		public static IntPtr NewArray (int[] array) => IntPtr.Zero;
+		public static IntPtr NewArray (long[] array) => IntPtr.Zero;
+		public static IntPtr NewArray (float[] array) => IntPtr.Zero;
+		public static IntPtr NewArray (double[] array) => IntPtr.Zero;
+		public static IntPtr NewArray (string[] array) => IntPtr.Zero;
+		public static IntPtr NewArray<T> (T[] array) => IntPtr.Zero;
+
+		public static void CopyArray (IntPtr src, bool[] dest) { }
+		public static void CopyArray (IntPtr src, byte[] dest) { }
+		public static void CopyArray (IntPtr src, char[] dest) { }
+		public static void CopyArray (IntPtr src, short[] dest) { }
+		public static void CopyArray (IntPtr src, int[] dest) { }
+		public static void CopyArray (IntPtr src, long[] dest) { }
+		public static void CopyArray (IntPtr src, float[] dest) { }
+		public static void CopyArray (IntPtr src, double[] dest) { }
+		public static void CopyArray (IntPtr src, string[] dest) { }
+		public static void CopyArray<T> (IntPtr src, T[] dest) { }
+		public static void CopyArray (bool[] src, IntPtr dest) { }
+		public static void CopyArray (byte[] src, IntPtr dest) { }
+		public static void CopyArray (char[] src, IntPtr dest) { }
+		public static void CopyArray (short[] src, IntPtr dest) { }
+		public static void CopyArray (int[] src, IntPtr dest) { }
+		public static void CopyArray (long[] src, IntPtr dest) { }
+		public static void CopyArray (float[] src, IntPtr dest) { }
+		public static void CopyArray (double[] src, IntPtr dest) { }
+		public static void CopyArray (string[] src, IntPtr dest) { }
+		public static void CopyArray<T> (T[] src, IntPtr dest) { }
+	}
+
+	/// <summary>Hands a .NET string or ICharSequence to Java; with no VM the handle is null.</summary>
+	public static class CharSequence
+	{
+		public static IntPtr ToLocalJniHandle (string value) => IntPtr.Zero;
+		public static IntPtr ToLocalJniHandle (Java.Lang.ICharSequence value) => value == null ? IntPtr.Zero : value.Handle;
+	}
+
+	/// <summary>A java.util.List seen as a .NET list. With no VM a Java list handle reads as null.</summary>
+	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
+	public partial class JavaList : Java.Lang.Object
+	{
+		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
+		public static IntPtr ToLocalJniHandle (IList items) => IntPtr.Zero;
+	}
+
+	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
+	public partial class JavaList<T> : JavaList
+	{
+		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
+		public static IntPtr ToLocalJniHandle (IList<T> items) => IntPtr.Zero;
+	}
+
+	/// <summary>A java.util.Collection seen as a .NET collection; a Java handle reads as null.</summary>
+	[Register ("java/util/Collection", DoNotGenerateAcw = true)]
+	public partial class JavaCollection : Java.Lang.Object
+	{
+		public JavaCollection (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public static ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
+		public static IntPtr ToLocalJniHandle (ICollection items) => IntPtr.Zero;
+	}
+
+	[Register ("java/util/Collection", DoNotGenerateAcw = true)]
+	public partial class JavaCollection<T> : JavaCollection
+	{
+		public JavaCollection (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public static new ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
+		public static IntPtr ToLocalJniHandle (ICollection<T> items) => IntPtr.Zero;
+	}
+
+	/// <summary>A java.util.Map seen as a .NET dictionary; a Java handle reads as null.</summary>
+	[Register ("java/util/HashMap", DoNotGenerateAcw = true)]
+	public partial class JavaDictionary<K, V> : Java.Lang.Object
+	{
+		public JavaDictionary (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public static IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
+		public static IntPtr ToLocalJniHandle (IDictionary<K, V> dictionary) => IntPtr.Zero;
+	}
+
+	/// <summary>A Java array seen as a .NET list; a Java handle reads as null.</summary>
+	public sealed partial class JavaArray<T> : Java.Lang.Object
+	{
+		public JavaArray (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
+		public static IntPtr ToLocalJniHandle (IList<T> value) => IntPtr.Zero;
+	}
+
+	public static class Extensions
+	{
+		/// <summary>The managed peer of a Java handle; with no VM, every handle is null.</summary>
+		public static T GetObject<T> (IntPtr jnienv, IntPtr handle) where T : class, IJavaObject
+			=> Java.Lang.Object.GetObject<T> (jnienv, handle, JniHandleOwnership.DoNotTransfer);
+
+		public static TResult JavaCast<TResult> (this IJavaObject instance) where TResult : class, IJavaObject
+			=> JavaObjectExtensions.JavaCast<TResult> (instance);
+	}
+
+	/// <summary>Marks an int parameter or result that stands for a Java enum-like constant.</summary>
+	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue, AllowMultiple = false)]
+	public sealed class GeneratedEnumAttribute : Attribute
+	{
+	}
+
+	/// <summary>Names the Java constants an int member may take.</summary>
+	[AttributeUsage (AttributeTargets.Field, AllowMultiple = false)]
+	public sealed class IntDefinitionAttribute : Attribute
+	{
+		public string ConstantMember { get; }
+		public string JniField { get; set; }
+
+		public IntDefinitionAttribute (string constantMember)
+		{
+			ConstantMember = constantMember;
+		}
+	}
+
+	/// <summary>Who owns the JNI reference a callback parameter arrives with.</summary>
+	[AttributeUsage (AttributeTargets.Parameter, AllowMultiple = false)]
+	public sealed class ReleaseParameterAttribute : Attribute
+	{
+		public JniHandleOwnership Transfer { get; }
+
+		public ReleaseParameterAttribute (JniHandleOwnership transfer)
+		{
+			Transfer = transfer;
+		}
+	}
+
+	/// <summary>Says which generic type parameter of a Java member a parameter stands for.</summary>
+	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue, AllowMultiple = false)]
+	public sealed class GenericTypeIndexAttribute : Attribute
+	{
+		public int Index { get; }
+
+		public GenericTypeIndexAttribute (int index)
+		{
+			Index = index;
+		}
+	}
+}

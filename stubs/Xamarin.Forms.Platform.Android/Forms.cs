@@ -1,0 +1,51 @@
+// Stand-in for Xamarin.Forms.Forms of Xamarin.Forms.Platform.Android: Init installs headless
+// platform services (PlatformServices.cs) so that Xamarin.Forms runs on plain .NET with no renderer:
+// the main thread is Android.OS.Looper.MainLooper, which the host runs; timers and animations tick
+// on it; sizes come from a phone screen of 360x640 (1080x1920 pixels).
+using System;
+using System.Collections.Generic;
+using Android.Content;
+using Android.OS;
+using Xamarin.Forms.Internals;
+using Xamarin.Forms.Platform.Android;
+
+namespace Xamarin.Forms
+{
+	public static class Forms
+	{
+		static IReadOnlyList<string> flags = new string [0];
+
+		public static bool IsInitialized { get; private set; }
+
+		public static Context Context { get; private set; }
+
+		/// <summary>Flags must be set before Init.</summary>
+		public static void SetFlags (params string [] flags)
+		{
+			if (IsInitialized)
+				throw new InvalidOperationException ("SetFlags must be called before Init");
+			Forms.flags = flags;
+		}
+
+		/// <summary>
+		/// Sets Xamarin.Forms up on the calling thread, which becomes the main thread unless the host
+		/// has already prepared Looper.MainLooper on another.
+		/// </summary>
+		public static void Init (Context activity, Bundle bundle)
+		{
+			Context = activity;
+			if (IsInitialized)
+				return;
+			if (Looper.MainLooper == null)
+				Looper.PrepareMainLooper ();
+
+			Device.SetIdiom (TargetIdiom.Phone);
+			Device.SetFlowDirection (FlowDirection.LeftToRight);
+			Device.SetFlags (flags);
+			Device.Info = new AndroidDeviceInfo ();
+			Device.PlatformServices = new AndroidPlatformServices ();
+			DependencyService.Register<ISystemResourcesProvider, ResourcesProvider> ();
+			IsInitialized = true;
+		}
+	}
+}
