@@ -84,7 +84,7 @@ namespace SciChart.Data.Model
 		}
 
 		[Register(".ctor", "()V", "")]
-		public ShortRange() : base(System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ShortRange() : base(System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or wrapped instance may already own a Java peer, and a second Java object
 			// must not be created.
@@ -148,7 +148,7 @@ namespace SciChart.Data.Model
 			}
 		}
 
-		public override Class ValueType
+		public override unsafe Class ValueType
 		{
 			[Register("getValueType", "()Ljava/lang/Class;", "")]
 			get
@@ -177,7 +177,7 @@ namespace SciChart.Data.Model
 		}
 
 		[Register("clone", "()Lcom/scichart/data/model/IRange;", "GetCloneHandler")]
-		public override IRange Clone()
+		public override unsafe IRange Clone()
 		{
 			// This is a virtual call, so Java overrides run. The result is typed as IRange, not
 			// ShortRange.

@@ -5,6 +5,7 @@ using Java.Interop;
 #pragma warning disable 1591
 
 	namespace SciChart.Core.Utility.Touch {
+#if SUBSET_REPEATS // repeat: Utility/Touch/IReceiveMotionEventGroup.cs holds the full IReceiveMotionEventGroup that is built
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.core.utility.touch']/interface[@name='IReceiveMotionEventGroup']"
 		[global::Android.Runtime.Register ("com/scichart/core/utility/touch/IReceiveMotionEventGroup", DoNotGenerateAcw=true)]
 		internal partial interface IReceiveMotionEventGroup : global::SciChart.Core.Utility.Touch.IReceiveMotionEvents {
@@ -17,6 +18,7 @@ using Java.Interop;
 			[global::Android.Runtime.Register ("getMotionEventGroup", "()Ljava/lang/String;", "GetGetMotionEventGroupHandler")]
 			string? MotionEventGroup { get; }
 		}
+#endif
 
 		/// <summary>
 		/// Wraps a Java object that implements IReceiveMotionEventGroup but has no managed peer of
@@ -389,6 +391,7 @@ using Java.Interop;
 
 		}
 
+#if SUBSET_REPEATS // repeat: Utility/Touch/IReceiveMotionEvents.cs holds the full IReceiveMotionEvents that is built
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.core.utility.touch']/interface[@name='IReceiveMotionEvents']"
 		[global::Android.Runtime.Register ("com/scichart/core/utility/touch/IReceiveMotionEvents", DoNotGenerateAcw=true)]
 		internal partial interface IReceiveMotionEvents {
@@ -405,6 +408,7 @@ using Java.Interop;
 			[global::Android.Runtime.Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
 			string? Name { get; }
 		}
+#endif
 
 		/// <summary>
 		/// Wraps a Java object that implements only the base IReceiveMotionEvents contract. The

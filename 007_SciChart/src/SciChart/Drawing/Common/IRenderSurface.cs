@@ -7,7 +7,7 @@ namespace SciChart.Drawing.Common
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.drawing.common']/interface[@name='IRenderSurface']"
 	[global::Android.Runtime.Register ("com/scichart/drawing/common/IRenderSurface", "", "SciChart.Drawing.Common.IRenderSurfaceInvoker")]
-	public interface IRenderSurface : global::SciChart.Core.Framework.IInvalidatableElement, global::Android.Runtime.IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable, global::SciChart.Core.Framework.IView, global::SciChart.Core.Framework.IContextProvider, global::SciChart.Core.Framework.IHitTestable
+	public interface IRenderSurface : global::SciChart.Core.Framework.IInvalidatableElement, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::SciChart.Core.Framework.IView, global::SciChart.Core.Framework.IContextProvider, global::SciChart.Core.Framework.IHitTestable
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.drawing.common']/interface[@name='IRenderSurface']/method[@name='exportToBitmap' and count(parameter)=1 and parameter[1][@type='android.graphics.Bitmap']]"
 		[Register ("exportToBitmap", "(Landroid/graphics/Bitmap;)V", "GetExportToBitmap_Landroid_graphics_Bitmap_Handler:SciChart.Drawing.Common.IRenderSurfaceInvoker, SciChart.Android.Drawing")]

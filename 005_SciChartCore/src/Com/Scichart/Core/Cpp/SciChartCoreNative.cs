@@ -44,7 +44,7 @@ namespace Com.Scichart.Core.Cpp
         private static readonly JniPeerMembers _members = new XAPeerMembers("com/scichart/core/cpp/SciChartCoreNative", typeof(SciChartCoreNative));
 
         [Register(".ctor", "()V", "")]
-        public SciChartCoreNative()
+        public unsafe SciChartCoreNative()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle is already set when the runtime is building a managed peer for a Java
