@@ -6,7 +6,7 @@ using Java.Interop;
 namespace SciChart.Charting.LayoutManagers
 {
     [Register("com/scichart/charting/layoutManagers/ILayoutManager", "", "SciChart.Charting.LayoutManagers.ILayoutManagerInvoker")]
-	public interface ILayoutManager : IAttachable, IJavaObject, IDisposable, IJavaPeerable
+	public interface ILayoutManager : IAttachable, IJavaObject, global::System.IDisposable, IJavaPeerable
 	{
 
 		/// <summary>

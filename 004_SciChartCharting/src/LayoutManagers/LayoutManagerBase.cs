@@ -54,7 +54,7 @@ namespace SciChart.Charting.LayoutManagers
 				// its overrides back to managed code. TransferLocalRef makes this peer take over
 				// the local reference returned by StartCreateInstance.
 				SetHandle (
-						_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null),
+						_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle,
 						JniHandleOwnership.TransferLocalRef);
 				// The Java constructor runs only after SetHandle, so any virtual call it makes
 				// already finds this managed peer registered.

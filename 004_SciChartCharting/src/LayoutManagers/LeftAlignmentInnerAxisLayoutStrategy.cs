@@ -58,7 +58,7 @@ namespace SciChart.Charting.LayoutManagers
 				// GetType() lets a managed subclass be created as its own Java class. That way
 				// Java calls to its LayoutAxes or MeasureAxes overrides come back to managed code.
 				SetHandle (
-						_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null),
+						_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle,
 						JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {

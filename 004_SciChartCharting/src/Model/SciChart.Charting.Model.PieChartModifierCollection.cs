@@ -10,7 +10,7 @@ namespace SciChart.Charting.Model {
 	/// native list, so the Java side holds the only copy of the modifiers.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/scichart/charting/model/PieChartModifierCollection", DoNotGenerateAcw=true)]
-	public class PieChartModifierCollection : global::SciChart.Charting.Model.ChartModifierCollectionBase, global::System.Collections.Generic.IList<global::SciChart.Charting.Modifiers.IPieChartModifier>, global::System.Collections.Generic.ICollection<global::SciChart.Charting.Modifiers.IPieChartModifier>, global::System.Collections.Generic.IEnumerable<global::SciChart.Charting.Modifiers.IPieChartModifier> {
+	public unsafe class PieChartModifierCollection : global::SciChart.Charting.Model.ChartModifierCollectionBase, global::System.Collections.Generic.IList<global::SciChart.Charting.Modifiers.IPieChartModifier>, global::System.Collections.Generic.ICollection<global::SciChart.Charting.Modifiers.IPieChartModifier>, global::System.Collections.Generic.IEnumerable<global::SciChart.Charting.Modifiers.IPieChartModifier> {
 		
 		public IEnumerator<global::SciChart.Charting.Modifiers.IPieChartModifier> GetEnumerator () {
 			// Each element is cast, not converted. An element that does not implement

@@ -10,7 +10,7 @@ namespace SciChart.Charting.Model {
 	/// and every member below forwards to it.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/scichart/charting/model/PieRenderableSeriesCollection", DoNotGenerateAcw=true)]
-	public class PieRenderableSeriesCollection : global::SciChart.Core.Observable.ObservableCollection, global::System.Collections.Generic.IList<global::SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeries>, global::System.Collections.Generic.ICollection<global::SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeries>, global::System.Collections.Generic.IEnumerable<global::SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeries> {
+	public unsafe class PieRenderableSeriesCollection : global::SciChart.Core.Observable.ObservableCollection, global::System.Collections.Generic.IList<global::SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeries>, global::System.Collections.Generic.ICollection<global::SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeries>, global::System.Collections.Generic.IEnumerable<global::SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeries> {
 		
 		public IEnumerator<global::SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeries> GetEnumerator () {
 			// Elements are cast. One that is not an IPieRenderableSeries makes enumeration throw,

@@ -10,7 +10,7 @@ namespace SciChart.Charting.Model {
 	/// stored natively and each member forwards there.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/scichart/charting/model/PieSegmentCollection", DoNotGenerateAcw=true)]
-	public class PieSegmentCollection : global::SciChart.Charting.Utility.LockableObservableCollection, global::System.Collections.Generic.IList<global::SciChart.Charting.Visuals.RenderableSeries.IPieSegment>, global::System.Collections.Generic.ICollection<global::SciChart.Charting.Visuals.RenderableSeries.IPieSegment>, global::System.Collections.Generic.IEnumerable<global::SciChart.Charting.Visuals.RenderableSeries.IPieSegment> {
+	public unsafe class PieSegmentCollection : global::SciChart.Charting.Utility.LockableObservableCollection, global::System.Collections.Generic.IList<global::SciChart.Charting.Visuals.RenderableSeries.IPieSegment>, global::System.Collections.Generic.ICollection<global::SciChart.Charting.Visuals.RenderableSeries.IPieSegment>, global::System.Collections.Generic.IEnumerable<global::SciChart.Charting.Visuals.RenderableSeries.IPieSegment> {
 		
 		public IEnumerator<global::SciChart.Charting.Visuals.RenderableSeries.IPieSegment> GetEnumerator () {
 			// The cast throws for an element that is not an IPieSegment. The indexer returns null

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace SciChart.Charting.Modifiers {
 
 	[Register ("com/scichart/charting/modifiers/ChartModifierCore", DoNotGenerateAcw=true)]
-	internal class ChartModifierCoreInvoker : SciChart.Charting.Modifiers.ChartModifierCore {
+	internal unsafe class ChartModifierCoreInvoker : SciChart.Charting.Modifiers.ChartModifierCore {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/scichart/charting/modifiers/ChartModifierCore", typeof (ChartModifierCoreInvoker));
 
 		public ChartModifierCoreInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)

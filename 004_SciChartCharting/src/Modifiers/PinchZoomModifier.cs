@@ -13,7 +13,7 @@ namespace SciChart.Charting.Modifiers
     /// binds a class that already exists in the Java library. Managed subclasses still get one.
     /// </summary>
     [global::Android.Runtime.Register ("com/scichart/charting/modifiers/PinchZoomModifier", DoNotGenerateAcw=true)]
-    public class PinchZoomModifier : ScaleModifierBase
+    public unsafe class PinchZoomModifier : ScaleModifierBase
     {
         /// <summary>
         /// Resolves and caches the Java class and its method IDs. Lookup keys are the Java name

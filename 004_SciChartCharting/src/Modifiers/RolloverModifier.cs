@@ -12,7 +12,7 @@ namespace SciChart.Charting.Modifiers
     /// Binds the existing Java class, so no Java wrapper is generated for this type.
     /// </summary>
     [global::Android.Runtime.Register("com/scichart/charting/modifiers/RolloverModifier", DoNotGenerateAcw=true)]
-    public class RolloverModifier : TooltipModifierWithAxisLabelsBase
+    public unsafe class RolloverModifier : TooltipModifierWithAxisLabelsBase
     {
         static readonly JniPeerMembers _members = new XAPeerMembers ("com/scichart/charting/modifiers/RolloverModifier", typeof (RolloverModifier));
 

@@ -64,7 +64,7 @@ namespace SciChart.Charting.Modifiers {
 			// A non-zero handle means the Java object already exists, because it was created from
 			// the Java side and then built this managed peer. Creating a second one here would
 			// orphan it.
-			if (((global::Java.Interop.IJavaPeerable) (this)).Handle != IntPtr.Zero)
+			if (((global::Java.Interop.IJavaPeerable) (this)).PeerReference.Handle != IntPtr.Zero)
 				return;
 
 			try {

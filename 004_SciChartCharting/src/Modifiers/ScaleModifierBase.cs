@@ -128,7 +128,7 @@ namespace SciChart.Charting.Modifiers {
 		{
 			// Skip creating a Java object when the peer was made from the Java side and already
 			// has a handle.
-			if (((global::Java.Interop.IJavaPeerable) (this)).Handle != IntPtr.Zero)
+			if (((global::Java.Interop.IJavaPeerable) (this)).PeerReference.Handle != IntPtr.Zero)
 				return;
 
 			try {

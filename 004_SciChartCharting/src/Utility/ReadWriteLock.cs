@@ -6,7 +6,7 @@ namespace SciChart.Charting.Utility
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.charting.utility']/class[@name='ReadWriteLock']"
 	[global::Android.Runtime.Register ("com/scichart/charting/utility/ReadWriteLock", DoNotGenerateAcw=true)]
-	public sealed class ReadWriteLock : global::Java.Lang.Object, global::SciChart.Core.Utility.IReadWriteLock {
+	public sealed class ReadWriteLock : global::Java.Lang.Object, global::SciChart.Charting.Utility.IReadWriteLock {
 
 		/// <summary>
 		/// Handle of the Java class "com/scichart/charting/utility/ReadWriteLock", taken from

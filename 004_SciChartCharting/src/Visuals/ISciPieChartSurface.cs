@@ -16,7 +16,7 @@ namespace SciChart.Charting.Visuals
     /// type breaks marshalling of surfaces that come from Java.
     /// </summary>
     [Register("com/scichart/charting/visuals/ISciPieChartSurface", "", "SciChart.Charting.Visuals.ISciPieChartSurfaceInvoker")]
-    public interface ISciPieChartSurface : IThemeable, IJavaObject, IDisposable, IJavaPeerable, ISciChartSurfaceBase, IPropertyHolder, global::SciChart.Core.IServiceProvider, IInvalidatableElement, ISuspendable, IContextProvider, IHitTestable, IView, IPublishMotionEvents, IViewContainer, ICleanable
+    public interface ISciPieChartSurface : IThemeable, IJavaObject, global::System.IDisposable, IJavaPeerable, ISciChartSurfaceBase, IPropertyHolder, global::SciChart.Core.IServiceProvider, IInvalidatableElement, ISuspendable, IContextProvider, IHitTestable, IView, IPublishMotionEvents, IViewContainer, ICleanable
     {
 
         /// <summary>

@@ -6,7 +6,7 @@ using SciChart.Core.Framework;
 namespace SciChart.Charting.Visuals
 {
     [Register("com/scichart/charting/visuals/ITooltip", "", "SciChart.Charting.Visuals.ITooltipInvoker")]
-    public interface ITooltip : IJavaObject, IDisposable, IJavaPeerable
+    public interface ITooltip : IJavaObject, global::System.IDisposable, IJavaPeerable
     {
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace SciChart.Charting.Numerics.CoordinateCalculators {
 	/// constructor exists only for the Java class binding.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/scichart/charting/numerics/coordinateCalculators/CoordinateCalculatorFactory", DoNotGenerateAcw=true)]
-	public sealed class CoordinateCalculatorFactory : global::Java.Lang.Object {
+	public sealed unsafe class CoordinateCalculatorFactory : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/scichart/charting/numerics/coordinateCalculators/CoordinateCalculatorFactory", typeof (CoordinateCalculatorFactory));
 
 		internal static new IntPtr class_ref {

@@ -8,7 +8,7 @@ namespace SciChart.Charting.Numerics.DeltaCalculators {
 	/// or looking up the class fails at run time.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/scichart/charting/numerics/deltaCalculators/LogarithmicDeltaCalculator", DoNotGenerateAcw=true)]
-	public class LogarithmicDeltaCalculator : global::SciChart.Charting.Numerics.DeltaCalculators.NumericDeltaCalculatorBase {
+	public unsafe class LogarithmicDeltaCalculator : global::SciChart.Charting.Numerics.DeltaCalculators.NumericDeltaCalculatorBase {
 		/// <summary>
 		/// Each class keeps its own members object, so the "name.signature" keys below resolve
 		/// against this Java class and not the base class.

@@ -8,7 +8,7 @@ namespace SciChart.Charting.Numerics.DeltaCalculators {
 	/// Java class differs.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/scichart/charting/numerics/deltaCalculators/NumericDeltaCalculator", DoNotGenerateAcw=true)]
-	public class NumericDeltaCalculator : global::SciChart.Charting.Numerics.DeltaCalculators.NumericDeltaCalculatorBase {
+	public unsafe class NumericDeltaCalculator : global::SciChart.Charting.Numerics.DeltaCalculators.NumericDeltaCalculatorBase {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/scichart/charting/numerics/deltaCalculators/NumericDeltaCalculator", typeof (NumericDeltaCalculator));
 
 		internal static new IntPtr class_ref {

@@ -8,7 +8,7 @@ namespace SciChart.Charting.Numerics.DeltaCalculators {
 	/// managed wrapper are wrapped by NumericDeltaCalculatorBaseInvoker below.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/scichart/charting/numerics/deltaCalculators/NumericDeltaCalculatorBase", DoNotGenerateAcw=true)]
-	public abstract class NumericDeltaCalculatorBase : global::Java.Lang.Object, global::SciChart.Charting.Numerics.DeltaCalculators.IDeltaCalculator {
+	public abstract unsafe class NumericDeltaCalculatorBase : global::Java.Lang.Object, global::SciChart.Charting.Numerics.DeltaCalculators.IDeltaCalculator {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/scichart/charting/numerics/deltaCalculators/NumericDeltaCalculatorBase", typeof (NumericDeltaCalculatorBase));
 
 		internal static new IntPtr class_ref {

@@ -8,7 +8,7 @@ namespace SciChart.Charting.Numerics.LabelProviders
 	/// Provides date formatting per calendar unit: Year, ... , Day, Hour, ... , Millisecond.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/scichart/charting/numerics/labelProviders/CalendarUnitDateFormatter", DoNotGenerateAcw=true)]
-	public class CalendarUnitDateFormatter : global::Java.Lang.Object, global::SciChart.Charting.Numerics.LabelProviders.ICalendarUnitDateFormatter {
+	public unsafe class CalendarUnitDateFormatter : global::Java.Lang.Object, global::SciChart.Charting.Numerics.LabelProviders.ICalendarUnitDateFormatter {
 
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.scichart.charting.numerics.labelProviders']/class[@name='CalendarUnitDateFormatter']/constructor[@name='CalendarUnitDateFormatter' and count(parameter)=0]"

@@ -6,7 +6,7 @@ namespace SciChart.Charting.Numerics.LabelProviders {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.charting.numerics.labelProviders']/class[@name='LabelProviderBase']"
 	[Register ("com/scichart/charting/numerics/labelProviders/LabelProviderBase", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaTypeParameters (new string[]{"T extends com.scichart.charting.visuals.axes.IAxisCore"})]
-	public abstract class LabelProviderBase : global::SciChart.Charting.Numerics.LabelProviders.AxisProviderBase, global::SciChart.Charting.Numerics.LabelProviders.ILabelProvider, global::SciChart.Charting.Numerics.LabelProviders.IDoubleLabelFormatter {
+	public abstract class LabelProviderBase : global::SciChart.Charting.Numerics.AxisProviderBase, global::SciChart.Charting.Numerics.LabelProviders.ILabelProvider, global::SciChart.Charting.Numerics.LabelProviders.IDoubleLabelFormatter {
 
 		// Binds LabelProviderBase to its Java class. The string must match the Register attribute.
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/scichart/charting/numerics/labelProviders/LabelProviderBase", typeof (LabelProviderBase));

@@ -18,7 +18,7 @@ namespace SciChart.Charting.Numerics.TickCoordinatesProviders;
 /// TickCoordinatesProviderBaseInvoker.
 /// </summary>
 [global::Android.Runtime.Register("com/scichart/charting/numerics/tickCoordinatesProviders/TickCoordinatesProviderBase", DoNotGenerateAcw=true)]
-public abstract class TickCoordinatesProviderBase : global::SciChart.Charting.Numerics.TickCoordinatesProviders.AxisProviderBase, global::SciChart.Charting.Numerics.TickCoordinatesProviders.ITickCoordinatesProvider {
+public abstract class TickCoordinatesProviderBase : global::SciChart.Charting.Numerics.AxisProviderBase, global::SciChart.Charting.Numerics.TickCoordinatesProviders.ITickCoordinatesProvider {
 	static readonly JniPeerMembers _members = new XAPeerMembers ("com/scichart/charting/numerics/tickCoordinatesProviders/TickCoordinatesProviderBase", typeof (TickCoordinatesProviderBase));
 
 	internal static new IntPtr class_ref {

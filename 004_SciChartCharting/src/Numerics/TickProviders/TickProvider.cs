@@ -8,7 +8,7 @@ using SciChart.Core.Model;
 namespace SciChart.Charting.Numerics.TickProviders {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.charting.numerics.tickProviders']/class[@name='TickProvider']"
 	[Register ("com/scichart/charting/numerics/tickProviders/TickProvider", DoNotGenerateAcw=true)]
-	public abstract class TickProvider : global::SciChart.Charting.Numerics.TickProviders.AxisProviderBase, global::SciChart.Charting.Numerics.TickProviders.ITickProvider {
+	public abstract class TickProvider : global::SciChart.Charting.Numerics.AxisProviderBase, global::SciChart.Charting.Numerics.TickProviders.ITickProvider {
 		/// <summary>
 		/// Cached callback for Java's isFirstMajorTickEven. The static field keeps the native
 		/// wrapper reachable, so Java can keep calling it for the life of the process.

@@ -29,7 +29,7 @@ namespace SciChart.Charting.Visuals.Animations
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
-		internal protected override global::System.Type ThresholdType {
+		protected override global::System.Type ThresholdType {
 			get { return _members.ManagedPeerType; }
 		}
 

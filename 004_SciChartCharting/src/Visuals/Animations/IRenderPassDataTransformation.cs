@@ -11,7 +11,7 @@ namespace SciChart.Charting.Visuals.Animations
     /// make the inheritance circular.
     /// </summary>
     [Register("com/scichart/charting/visuals/animations/IRenderPassDataTransformation", "", "SciChart.Charting.Visuals.Animations.IRenderPassDataTransformationInvoker")]
-    public interface IRenderPassDataTransformation : global::Com.Scichart.Charting.Visuals.RenderableSeries.Transformation.IRenderPassDataTransformation, IAttachable, IJavaObject, IDisposable, IJavaPeerable
+    public interface IRenderPassDataTransformation : global::Com.Scichart.Charting.Visuals.RenderableSeries.Transformation.IRenderPassDataTransformation, IAttachable, IJavaObject, global::System.IDisposable, IJavaPeerable
     {
 
         [Register("onAnimationEnd", "()V", "GetOnAnimationEndHandler:SciChart.Charting.Visuals.Animations.IRenderPassDataTransformationInvoker, SciChart.Android.Charting")]

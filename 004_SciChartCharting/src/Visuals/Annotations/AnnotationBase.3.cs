@@ -7,7 +7,7 @@ using Java.Lang;
 using SciChart.Charting.Visuals.Axes;
 using SciChart.Core.Framework;
 namespace SciChart.Charting.Visuals.Annotations {
-  public abstract partial class AnnotationBase : global::Android.Widget.FrameLayout, global::SciChart.Charting.ISciChartSurfaceProvider, global::SciChart.Charting.LayoutManagers.ILayoutManagerListener, global::SciChart.Charting.StrategyManager.IStrategyManagerListener, global::SciChart.Charting.Themes.IThemeable, global::SciChart.Charting.Visuals.Annotations.IAdornerProvider, global::SciChart.Core.Framework.IAttachable, global::SciChart.Core.Framework.ISuspendable, global::SciChart.Charting.Visuals.Annotations.IAnnotationInteractionService {
+  public abstract partial class AnnotationBase : global::Android.Widget.FrameLayout, global::SciChart.Charting.Visuals.ISciChartSurfaceProvider, global::SciChart.Charting.LayoutManagers.ILayoutManagerListener, global::SciChart.Charting.StrategyManager.IStrategyManagerListener, global::SciChart.Charting.Themes.IThemeable, global::SciChart.Charting.Visuals.Annotations.IAdornerProvider, global::SciChart.Core.Framework.IAttachable, global::SciChart.Core.Framework.ISuspendable, global::SciChart.Charting.Visuals.Annotations.IAnnotationInteractionService {
 
     static Delegate GetDecrementSuspendHandler ()
     {

@@ -15,7 +15,7 @@ using SciChart.Core.Framework;
 
 namespace SciChart.Charting.Visuals.Annotations
 {
-    public abstract partial class AnnotationBase : global::Android.Widget.FrameLayout, global::SciChart.Charting.Visuals.ISciChartSurfaceProvider, global::SciChart.Charting.Visuals.Annotations.IAnnotation, global::SciChart.Charting.LayoutManagers.ILayoutManagerListener, global::SciChart.Charting.StrategyManager.IStrategyManagerListener, global::SciChart.Charting.Themes.IThemeable, global::SciChart.Charting.Visuals.Axes.IAxesChangeListener, global::SciChart.Charting.Visuals.RenderableSeries.IAdornerProvider, global::SciChart.Core.IServiceProvider, global::SciChart.Core.Framework.IAttachable, global::SciChart.Core.Framework.ISuspendable, global::SciChart.Charting.Visuals.Annotations.IAnnotationContainer, global::SciChart.Core.Framework.IInvalidatableElement, global::SciChart.Charting.Visuals.Annotations.IAnnotationInteractionService
+    public abstract partial class AnnotationBase : global::Android.Widget.FrameLayout, global::SciChart.Charting.Visuals.ISciChartSurfaceProvider, global::SciChart.Charting.Visuals.Annotations.IAnnotation, global::SciChart.Charting.LayoutManagers.ILayoutManagerListener, global::SciChart.Charting.StrategyManager.IStrategyManagerListener, global::SciChart.Charting.Themes.IThemeable, global::SciChart.Charting.Visuals.IAxesChangeListener, global::SciChart.Charting.Visuals.Annotations.IAdornerProvider, global::SciChart.Core.IServiceProvider, global::SciChart.Core.Framework.IAttachable, global::SciChart.Core.Framework.ISuspendable, global::SciChart.Charting.Visuals.Annotations.IAnnotationContainer, global::SciChart.Core.Framework.IInvalidatableElement, global::SciChart.Charting.Visuals.Annotations.IAnnotationInteractionService
     {
 
         /// <summary>
@@ -245,33 +245,6 @@ namespace SciChart.Charting.Visuals.Annotations
             try {
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
             } finally {
-            }
-        }
-
-        [Register("updatePointCoordinates", "(Landroid/graphics/PointF;Ljava/lang/Comparable;Ljava/lang/Comparable;Lcom/scichart/charting/visuals/annotations/IAnnotationSurface;Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;)V", "GetUpdatePointCoordinates_Landroid_graphics_PointF_Ljava_lang_Comparable_Ljava_lang_Comparable_Lcom_scichart_charting_visuals_annotations_IAnnotationSurface_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_Handler")]
-        unsafe protected virtual void UpdatePointCoordinates (global::Android.Graphics.PointF coordPoint, global::Java.Lang.IComparable xDataValue, global::Java.Lang.IComparable yDataValue, global::SciChart.Charting.Visuals.Annotations.IAnnotationSurface annotationSurface, global::SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculator xCalc, global::SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculator yCalc)
-        {
-            const string __id = "updatePointCoordinates.(Landroid/graphics/PointF;Ljava/lang/Comparable;Ljava/lang/Comparable;Lcom/scichart/charting/visuals/annotations/IAnnotationSurface;Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;)V";
-            try {
-                // There are six slots, matching the six object parameters of the JNI signature in
-                // order: the PointF, two Comparables, the surface and two calculators.
-                global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [6];
-                __args [0] = new global::Java.Interop.JniArgumentValue ((coordPoint == null) ? IntPtr.Zero : ((global::Java.Lang.Object) coordPoint).Handle);
-                __args [1] = new global::Java.Interop.JniArgumentValue ((xDataValue == null) ? IntPtr.Zero : ((global::Java.Lang.Object) xDataValue).Handle);
-                __args [2] = new global::Java.Interop.JniArgumentValue ((yDataValue == null) ? IntPtr.Zero : ((global::Java.Lang.Object) yDataValue).Handle);
-                __args [3] = new global::Java.Interop.JniArgumentValue ((annotationSurface == null) ? IntPtr.Zero : ((global::Java.Lang.Object) annotationSurface).Handle);
-                __args [4] = new global::Java.Interop.JniArgumentValue ((xCalc == null) ? IntPtr.Zero : ((global::Java.Lang.Object) xCalc).Handle);
-                __args [5] = new global::Java.Interop.JniArgumentValue ((yCalc == null) ? IntPtr.Zero : ((global::Java.Lang.Object) yCalc).Handle);
-                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-            } finally {
-                // All six arguments are kept alive, because Java may use any of their handles
-                // until the call returns.
-                GC.KeepAlive (coordPoint);
-                GC.KeepAlive (xDataValue);
-                GC.KeepAlive (yDataValue);
-                GC.KeepAlive (annotationSurface);
-                GC.KeepAlive (xCalc);
-                GC.KeepAlive (yCalc);
             }
         }
 

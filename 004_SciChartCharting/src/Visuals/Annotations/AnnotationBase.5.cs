@@ -5,7 +5,7 @@ using Java.Interop;
 #pragma warning disable 1591
 
 namespace SciChart.Charting.Visuals.Annotations {
-	public abstract partial class AnnotationBase : global::Android.Widget.FrameLayout, ISciChartSurfaceProvider, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::SciChart.Charting.Visuals.Annotations.IAnnotation, global::SciChart.Charting.LayoutManagers.ILayoutManagerListener, global::SciChart.Charting.StrategyManager.IStrategyManagerListener, global::SciChart.Charting.Themes.IThemeable, global::SciChart.Charting.Visuals.Annotations.IAxesChangeListener, global::SciChart.Charting.Visuals.Annotations.IAdornerProvider, global::SciChart.Core.IServiceProvider, global::SciChart.Core.Framework.IAttachable, global::SciChart.Core.Framework.ISuspendable, global::SciChart.Charting.Visuals.Annotations.IAnnotationContainer, global::SciChart.Core.Framework.IInvalidatableElement, global::SciChart.Charting.Visuals.Annotations.IAnnotationInteractionService {
+	public abstract partial class AnnotationBase : global::Android.Widget.FrameLayout, ISciChartSurfaceProvider, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::SciChart.Charting.Visuals.Annotations.IAnnotation, global::SciChart.Charting.LayoutManagers.ILayoutManagerListener, global::SciChart.Charting.StrategyManager.IStrategyManagerListener, global::SciChart.Charting.Themes.IThemeable, global::SciChart.Charting.Visuals.IAxesChangeListener, global::SciChart.Charting.Visuals.Annotations.IAdornerProvider, global::SciChart.Core.IServiceProvider, global::SciChart.Core.Framework.IAttachable, global::SciChart.Core.Framework.ISuspendable, global::SciChart.Charting.Visuals.Annotations.IAnnotationContainer, global::SciChart.Core.Framework.IInvalidatableElement, global::SciChart.Charting.Visuals.Annotations.IAnnotationInteractionService {
 
 		/// <summary>
 		/// This binds the wrapper to the Java class by its JNI name. Every method and field lookup
@@ -207,7 +207,7 @@ namespace SciChart.Charting.Visuals.Annotations {
 
 		[global::Android.Runtime.Register ("com/scichart/charting/visuals/annotations/AnnotationBase$CartesianAnnotationPlacementStrategyBase", DoNotGenerateAcw=true)]
 		[global::Java.Interop.JavaTypeParameters (new string[]{"T extends com.scichart.charting.visuals.annotations.AnnotationBase"})]
-		public abstract partial class CartesianAnnotationPlacementStrategyBase : global::SciChart.Charting.Visuals.Annotations.AnnotationBase.AnnotationPlacementStrategyBase {
+		public abstract partial class CartesianAnnotationPlacementStrategyBase : global::SciChart.Charting.Visuals.Annotations.AnnotationPlacementStrategyBase {
 			static Delegate cb_getResizingGripHitIndex_FFLcom_scichart_charting_visuals_annotations_AnnotationCoordinates_;
 			static Delegate cb_internalMoveAnnotationTo_Lcom_scichart_charting_visuals_annotations_AnnotationCoordinates_FFLcom_scichart_charting_visuals_annotations_IAnnotationSurface_;
 			static Delegate cb_isInBounds_Lcom_scichart_charting_visuals_annotations_AnnotationCoordinates_Lcom_scichart_charting_visuals_annotations_IAnnotationSurface_;
@@ -223,7 +223,6 @@ namespace SciChart.Charting.Visuals.Annotations {
 			}
 
 			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				get { return _members; }
 			}
@@ -255,14 +254,12 @@ namespace SciChart.Charting.Visuals.Annotations {
 
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Microsoft.Design", "CA1033:InterfaceMethodsShouldBeCallableByChildTypes", Justification = "Required to expose protected members through subclass.")]
 			protected override global::System.IntPtr ThresholdClass {
-				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				get { return _members.JniPeerType.PeerReference.Handle; }
 			}
 
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Microsoft.Design", "CA1033:InterfaceMethodsShouldBeCallableByChildTypes", Justification = "Required to expose protected members through subclass.")]
 			protected override global::System.Type ThresholdType {
-				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				get { return _members.ManagedPeerType; }
 			}

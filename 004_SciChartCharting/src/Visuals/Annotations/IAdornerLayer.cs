@@ -6,7 +6,7 @@ using SciChart.Core.Framework;
 namespace SciChart.Charting.Visuals.Annotations
 {
     [Register("com/scichart/charting/visuals/annotations/IAdornerLayer", "", "SciChart.Charting.Visuals.Annotations.IAdornerLayerInvoker")]
-    public interface IAdornerLayer : IView, IContextProvider, IJavaObject, IDisposable, IJavaPeerable, IHitTestable
+    public interface IAdornerLayer : IView, IContextProvider, IJavaObject, global::System.IDisposable, IJavaPeerable, IHitTestable
     {
 
         /// <summary>

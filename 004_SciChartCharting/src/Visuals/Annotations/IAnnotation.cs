@@ -15,7 +15,7 @@ namespace SciChart.Charting.Visuals.Annotations
     /// System in scope, the bare name would resolve to System.IServiceProvider instead.
     /// </summary>
     [Register("com/scichart/charting/visuals/annotations/IAnnotation", "", "SciChart.Charting.Visuals.Annotations.IAnnotationInvoker")]
-    public interface IAnnotation : ILayoutManagerListener, IJavaObject, IDisposable, IJavaPeerable, IStrategyManagerListener, IThemeable, IAxesChangeListener, IAdornerProvider, global::SciChart.Core.IServiceProvider, IAttachable, ISuspendable
+    public interface IAnnotation : ILayoutManagerListener, IJavaObject, global::System.IDisposable, IJavaPeerable, IStrategyManagerListener, IThemeable, IAxesChangeListener, IAdornerProvider, global::SciChart.Core.IServiceProvider, IAttachable, ISuspendable
     {
 
         AnnotationSurfaceEnum AnnotationSurface {

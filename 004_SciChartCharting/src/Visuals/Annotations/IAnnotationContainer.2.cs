@@ -7,7 +7,7 @@ using SciChart.Core.Framework;
 namespace SciChart.Charting.Visuals.Annotations
 {
     [Register("com/scichart/charting/visuals/annotations/IAnnotationContainer", "", "SciChart.Charting.Visuals.Annotations.IAnnotationContainerInvoker")]
-    public interface IAnnotationContainer : IThemeable, IJavaObject, IDisposable, IJavaPeerable, global::SciChart.Core.IServiceProvider, IAttachable, IInvalidatableElement
+    public interface IAnnotationContainer : IThemeable, IJavaObject, global::System.IDisposable, IJavaPeerable, global::SciChart.Core.IServiceProvider, IAttachable, IInvalidatableElement
     {
 
         /// <summary>

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace SciChart.Charting.Visuals.Axes {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.charting.visuals.axes']/interface[@name='IAxis']"
 	[global::Android.Runtime.Register ("com/scichart/charting/visuals/axes/IAxis", DoNotGenerateAcw=true)]
-	public partial interface IAxis : global::SciChart.Charting.LayoutManagers.ILayoutable, global::SciChart.Charting.Visuals.Axes.IAxisCore, global::SciChart.Charting.Visuals.Rendering.IUpdatable, global::SciChart.Charting.Visuals.Rendering.IRenderSurfaceChangedListener, global::SciChart.Charting.Visuals.Rendering.IChartResizeListener, global::SciChart.Charting.Visuals.Axes.IAxisGridLinesDrawable {
+	public partial interface IAxis : global::SciChart.Charting.LayoutManagers.ILayoutable, global::SciChart.Charting.Visuals.Axes.IAxisCore, global::SciChart.Charting.Visuals.Rendering.IUpdatable, global::SciChart.Charting.Visuals.Rendering.IRenderSurfaceChangedListener, global::SciChart.Charting.Visuals.IChartResizeListener, global::SciChart.Charting.Visuals.Axes.IAxisGridLinesDrawable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.axes']/interface[@name='IAxis']/method[@name='getVisibleRangeLimitMode' and count(parameter)=0]"
 		[Register ("getVisibleRangeLimitMode", "()Lcom/scichart/data/model/RangeClipMode;", "GetGetVisibleRangeLimitModeHandler:SciChart.Charting.Visuals.Axes.IAxisInvoker, SciChart.Android.Charting")]
 		global::SciChart.Data.Model.RangeClipMode VisibleRangeLimitMode { get; }

@@ -6,8 +6,7 @@ using SciChart.Drawing.Common;
 namespace SciChart.Charting.Visuals.Axes
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.charting.visuals.axes']/interface[@name='IAxis']"
-	[Register ("com/scichart/charting/visuals/axes/IAxis", DoNotGenerateAcw=true)]
-	internal partial class IAxisInvoker : global::Java.Lang.Object, global::SciChart.Charting.Visuals.Axes.IAxis, global::SciChart.Charting.LayoutManagers.ILayoutable, global::SciChart.Charting.LayoutManagers.IChartResizeListener, global::SciChart.Charting.Visuals.Axes.IAxisCore, global::SciChart.Charting.Visuals.Axes.IAxisGridLinesDrawable, global::SciChart.Charting.Visuals.Rendering.IRenderSurfaceChangedListener, global::SciChart.Charting.Visuals.Rendering.IUpdatable
+	internal partial class IAxisInvoker : global::Java.Lang.Object, global::SciChart.Charting.Visuals.Axes.IAxis, global::SciChart.Charting.LayoutManagers.ILayoutable, global::SciChart.Charting.Visuals.IChartResizeListener, global::SciChart.Charting.Visuals.Axes.IAxisCore, global::SciChart.Charting.Visuals.Axes.IAxisGridLinesDrawable, global::SciChart.Charting.Visuals.Rendering.IRenderSurfaceChangedListener, global::SciChart.Charting.Visuals.Rendering.IUpdatable
 	{
 		/// <summary>
 		/// Wraps a Java object that implements the axis interface, and every member forwards to it
@@ -40,7 +39,6 @@ namespace SciChart.Charting.Visuals.Axes
 			}
 		}
 
-		static Delegate? cb_getOrientation;
 #pragma warning disable 0169
 		/// <summary>
 		/// This method is reached by name: the third string of the matching Register attribute
@@ -66,7 +64,6 @@ namespace SciChart.Charting.Visuals.Axes
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setOrientation_I;
 #pragma warning disable 0169
 		static Delegate GetSetOrientation_IHandler ()
 		{
@@ -107,7 +104,6 @@ namespace SciChart.Charting.Visuals.Axes
 			}
 		}
 
-		static Delegate? cb_getTickLabelStyle;
 #pragma warning disable 0169
 		static Delegate GetGetTickLabelStyleHandler ()
 		{
@@ -125,7 +121,6 @@ namespace SciChart.Charting.Visuals.Axes
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setTickLabelStyle_Lcom_scichart_drawing_common_FontStyle_;
 #pragma warning disable 0169
 		static Delegate GetSetTickLabelStyle_Lcom_scichart_drawing_common_FontStyle_Handler ()
 		{
@@ -167,7 +162,6 @@ namespace SciChart.Charting.Visuals.Axes
 			}
 		}
 
-		static Delegate? cb_getTitleStyle;
 #pragma warning disable 0169
 		static Delegate GetGetTitleStyleHandler ()
 		{
@@ -183,7 +177,6 @@ namespace SciChart.Charting.Visuals.Axes
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setTitleStyle_Lcom_scichart_drawing_common_FontStyle_;
 #pragma warning disable 0169
 		static Delegate GetSetTitleStyle_Lcom_scichart_drawing_common_FontStyle_Handler ()
 		{
@@ -219,7 +212,6 @@ namespace SciChart.Charting.Visuals.Axes
 			}
 		}
 
-		static Delegate? cb_getWindowedYRange_Ljava_util_Map_;
 #pragma warning disable 0169
 		static Delegate GetGetWindowedYRange_Ljava_util_Map_Handler ()
 		{
@@ -254,7 +246,6 @@ namespace SciChart.Charting.Visuals.Axes
 			return __ret;
 		}
 
-		static Delegate? cb_hitTest_Ljava_lang_Comparable_;
 #pragma warning disable 0169
 		static Delegate GetHitTest_Ljava_lang_Comparable_Handler ()
 		{
@@ -281,7 +272,6 @@ namespace SciChart.Charting.Visuals.Axes
 			return global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.Axes.AxisInfo> (JNIEnv.CallObjectMethod  (Handle, id_hitTest_Ljava_lang_Comparable_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate? cb_scroll_FLcom_scichart_charting_ClipMode_;
 #pragma warning disable 0169
 		static Delegate GetScroll_FLcom_scichart_charting_ClipMode_Handler ()
 		{
@@ -312,7 +302,6 @@ namespace SciChart.Charting.Visuals.Axes
 			JNIEnv.CallVoidMethod (Handle, id_scroll_FLcom_scichart_charting_ClipMode_, __args);
 		}
 
-		static Delegate? cb_scroll_FLcom_scichart_charting_ClipMode_Lcom_scichart_charting_ClipModeTarget_;
 #pragma warning disable 0169
 		static Delegate GetScroll_FLcom_scichart_charting_ClipMode_Lcom_scichart_charting_ClipModeTarget_Handler ()
 		{
@@ -344,7 +333,6 @@ namespace SciChart.Charting.Visuals.Axes
 			JNIEnv.CallVoidMethod (Handle, id_scroll_FLcom_scichart_charting_ClipMode_Lcom_scichart_charting_ClipModeTarget_, __args);
 		}
 
-		static Delegate? cb_scroll_FLcom_scichart_charting_ClipMode_Lcom_scichart_charting_ClipModeTarget_J;
 #pragma warning disable 0169
 		static Delegate GetScroll_FLcom_scichart_charting_ClipMode_Lcom_scichart_charting_ClipModeTarget_JHandler ()
 		{
@@ -380,7 +368,6 @@ namespace SciChart.Charting.Visuals.Axes
 			JNIEnv.CallVoidMethod (Handle, id_scroll_FLcom_scichart_charting_ClipMode_Lcom_scichart_charting_ClipModeTarget_J, __args);
 		}
 
-		static Delegate? cb_scroll_FLcom_scichart_charting_ClipMode_J;
 #pragma warning disable 0169
 		static Delegate GetScroll_FLcom_scichart_charting_ClipMode_JHandler ()
 		{
@@ -409,7 +396,6 @@ namespace SciChart.Charting.Visuals.Axes
 			JNIEnv.CallVoidMethod (Handle, id_scroll_FLcom_scichart_charting_ClipMode_J, __args);
 		}
 
-		static Delegate? cb_setAxisTitleMargins_I;
 #pragma warning disable 0169
 		static Delegate GetSetAxisTitleMargins_IHandler ()
 		{
@@ -436,7 +422,6 @@ namespace SciChart.Charting.Visuals.Axes
 			JNIEnv.CallVoidMethod (Handle, id_setAxisTitleMargins_I, __args);
 		}
 
-		static Delegate? cb_setAxisTitleMargins_IIII;
 #pragma warning disable 0169
 		static Delegate GetSetAxisTitleMargins_IIIIHandler ()
 		{
@@ -466,7 +451,6 @@ namespace SciChart.Charting.Visuals.Axes
 			JNIEnv.CallVoidMethod (Handle, id_setAxisTitleMargins_IIII, __args);
 		}
 
-		static Delegate? cb_setMargins_I;
 #pragma warning disable 0169
 		[Obsolete]
 		static Delegate GetSetMargins_IHandler ()
@@ -493,7 +477,6 @@ namespace SciChart.Charting.Visuals.Axes
 			JNIEnv.CallVoidMethod (Handle, id_setMargins_I, __args);
 		}
 
-		static Delegate? cb_setMargins_IIII;
 #pragma warning disable 0169
 		[Obsolete]
 		static Delegate GetSetMargins_IIIIHandler ()
@@ -524,7 +507,6 @@ namespace SciChart.Charting.Visuals.Axes
 			JNIEnv.CallVoidMethod (Handle, id_setMargins_IIII, __args);
 		}
 
-		static Delegate? cb_updateAxisMeasurements;
 #pragma warning disable 0169
 		static Delegate GetUpdateAxisMeasurementsHandler ()
 		{
@@ -548,7 +530,6 @@ namespace SciChart.Charting.Visuals.Axes
 			JNIEnv.CallVoidMethod (Handle, id_updateAxisMeasurements);
 		}
 
-		static Delegate? cb_updateCore_Lcom_scichart_charting_visuals_rendering_RenderPassState_;
 #pragma warning disable 0169
 		static Delegate GetUpdateCore_Lcom_scichart_charting_visuals_rendering_RenderPassState_Handler ()
 		{

@@ -10,7 +10,7 @@ namespace SciChart.Charting.Visuals.Axes {
 	///  <para>An implementation of Axis Tooltip used on the <see cref="T:SciChart.Charting.Visuals.Axes.AxisBase" /> control. AxisTooltips can be retrieved using the <c> <see cref="P:SciChart.Charting.Visuals.Axes.AxisBase.AxisTooltip" /> </c> property on any SciChart Axis. </para>
 	/// </remarks>
 	[global::Android.Runtime.Register ("com/scichart/charting/visuals/axes/AxisTooltip", DoNotGenerateAcw=true)]
-	public class AxisTooltip : global::SciChart.Charting.Visuals.Axes.TooltipBase, global::SciChart.Charting.Visuals.Axes.IAxisTooltip {
+	public class AxisTooltip : global::SciChart.Charting.Visuals.RenderableSeries.Tooltips.TooltipBase, global::SciChart.Charting.Visuals.Axes.IAxisTooltip {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.scichart.charting.visuals.axes']/class[@name='AxisTooltip']/field[@name='tooltipBackgroundProperty']"
 		[Register ("tooltipBackgroundProperty")]

@@ -377,7 +377,7 @@ namespace SciChart.Charting.Visuals.Legend
 	}
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.charting.visuals.legend']/class[@name='LegendItemBase']"
 	[Register ("com/scichart/charting/visuals/legend/LegendItemBase", DoNotGenerateAcw=true)]
-	public abstract partial class LegendItemBase : global::Java.Lang.Object, global::SciChart.Charting.Visuals.Legend.ILegendItem {
+	public abstract unsafe partial class LegendItemBase : global::Java.Lang.Object, global::SciChart.Charting.Visuals.Legend.ILegendItem {
 
 		public Android.Views.View? ItemView {
 			[Register ("getItemView", "()Landroid/view/View;", "")]

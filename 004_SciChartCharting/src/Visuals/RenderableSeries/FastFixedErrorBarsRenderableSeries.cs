@@ -18,7 +18,7 @@ namespace SciChart.Charting.Visuals.RenderableSeries {
 	/// com/scichart/charting/visuals/renderableSeries/FastFixedErrorBarsRenderableSeries
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/scichart/charting/visuals/renderableSeries/FastFixedErrorBarsRenderableSeries", DoNotGenerateAcw=true)]
-	public class FastFixedErrorBarsRenderableSeries : global::SciChart.Charting.Visuals.RenderableSeries.XyRenderableSeriesBase {
+	public unsafe class FastFixedErrorBarsRenderableSeries : global::SciChart.Charting.Visuals.RenderableSeries.XyRenderableSeriesBase {
 
 
 

@@ -21,14 +21,14 @@ namespace SciChart.Charting.Visuals.RenderableSeries
 			get {
 				// TransferLocalRef hands the local reference returned by the field read to the
 				// wrapper, which then owns and releases it.
-				return Java.Lang.Object.GetObject<SciChart.Core.Framework.SmartPropertyDouble> (this._members.InstanceFields.GetObjectValue ("dataPointWidthProperty.Lcom/scichart/core/framework/SmartPropertyDouble;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<SciChart.Core.Framework.SmartPropertyDouble> (_members.InstanceFields.GetObjectValue ("dataPointWidthProperty.Lcom/scichart/core/framework/SmartPropertyDouble;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// The local reference is deleted in finally, so it is released even when SetValue
 				// throws.
 				IntPtr local_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					this._members.InstanceFields.SetValue ("dataPointWidthProperty.Lcom/scichart/core/framework/SmartPropertyDouble;", this, new JniObjectReference (local_value));
+					_members.InstanceFields.SetValue ("dataPointWidthProperty.Lcom/scichart/core/framework/SmartPropertyDouble;", this, new JniObjectReference (local_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (local_value);
 				}

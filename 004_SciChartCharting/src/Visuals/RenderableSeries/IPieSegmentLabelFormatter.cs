@@ -6,7 +6,7 @@ namespace SciChart.Charting.Visuals.RenderableSeries
     using SciChart.Core.Framework;
 
     [Register("com/scichart/charting/visuals/renderableSeries/IPieSegmentLabelFormatter", "", "SciChart.Charting.Visuals.RenderableSeries.IPieSegmentLabelFormatterInvoker")]
-    public interface IPieSegmentLabelFormatter : IAttachable, IJavaObject, IDisposable, Java.Interop.IJavaPeerable
+    public interface IPieSegmentLabelFormatter : IAttachable, IJavaObject, global::System.IDisposable, Java.Interop.IJavaPeerable
     {
         /// <summary>
         /// This returns a Java CharSequence (ICharSequence) rather than a .NET string, so styled or

@@ -11,7 +11,7 @@ namespace SciChart.Charting.Visuals.RenderableSeries
 	/// because the Java class already exists; only managed subclasses get a generated Java wrapper.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/scichart/charting/visuals/renderableSeries/SplineBandRenderableSeries", DoNotGenerateAcw=true)]
-	public class SplineBandRenderableSeries : global::SciChart.Charting.Visuals.RenderableSeries.BaseBandRenderableSeries {
+	public unsafe class SplineBandRenderableSeries : global::SciChart.Charting.Visuals.RenderableSeries.BaseBandRenderableSeries {
 		/// <summary>
 		/// Marshalling delegate for internalDraw, created on first request and then reused.
 		/// </summary>

@@ -11,7 +11,7 @@ namespace SciChart.Charting.Visuals.RenderableSeries;
 /// is generated for this type itself, since the Java class already exists.
 /// </summary>
 [global::Android.Runtime.Register ("com/scichart/charting/visuals/renderableSeries/SplineLineRenderableSeries", DoNotGenerateAcw=true)]
-public class SplineLineRenderableSeries : global::SciChart.Charting.Visuals.RenderableSeries.XyRenderableSeriesBase
+public unsafe class SplineLineRenderableSeries : global::SciChart.Charting.Visuals.RenderableSeries.XyRenderableSeriesBase
 {
 	/// <summary>
 	/// internalDraw marshalling delegate, built once and shared by every registration.

@@ -11,7 +11,7 @@ namespace SciChart.Charting.Visuals.RenderableSeries
 	/// the Java class exists, so no wrapper is generated for this exact type.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/scichart/charting/visuals/renderableSeries/SplineMountainRenderableSeries", DoNotGenerateAcw=true)]
-	public class SplineMountainRenderableSeries : global::SciChart.Charting.Visuals.RenderableSeries.BaseMountainRenderableSeries {
+	public unsafe class SplineMountainRenderableSeries : global::SciChart.Charting.Visuals.RenderableSeries.BaseMountainRenderableSeries {
 		/// <summary>
 		/// Delegate for Java-to-managed internalDraw calls, created lazily and kept for reuse.
 		/// </summary>

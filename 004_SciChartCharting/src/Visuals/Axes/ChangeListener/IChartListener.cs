@@ -5,7 +5,7 @@ namespace SciChart.Charting.Visuals.Axes.ChangeListener
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.charting.visuals.changeListener']/interface[@name='IChartListener']"
 	[Register ("com/scichart/charting/visuals/changeListener/IChartListener", "", "SciChart.Charting.Visuals.Axes.ChangeListener.IChartListenerInvoker")]
-	internal interface IChartListener : global::Android.Runtime.IJavaObject {
+	public interface IChartListener : global::Android.Runtime.IJavaObject {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.changeListener']/interface[@name='IChartListener']/method[@name='onCollectionChanged' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='com.scichart.core.observable.CollectionChangedEventArgs']]"
 		[Register ("onCollectionChanged", "(ILcom/scichart/core/observable/CollectionChangedEventArgs;)V", "GetOnCollectionChanged_ILcom_scichart_core_observable_CollectionChangedEventArgs_Handler:SciChart.Charting.Visuals.Axes.ChangeListener.IChartListenerInvoker, SciChart.Android.Charting")]

@@ -5,7 +5,7 @@ namespace SciChart.Charting.Visuals.Axes.ChangeListener
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.charting.visuals.changeListener']/interface[@name='IChartListenerService']"
 	[Register ("com/scichart/charting/visuals/changeListener/IChartListenerService", "", "SciChart.Charting.Visuals.Axes.ChangeListener.IChartListenerServiceInvoker")]
-	internal interface IChartListenerService : global::SciChart.Charting.Visuals.Axes.ChangeListener.IChartListener {
+	public interface IChartListenerService : global::SciChart.Charting.Visuals.Axes.ChangeListener.IChartListener {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.changeListener']/interface[@name='IChartListenerService']/method[@name='addListener' and count(parameter)=1 and parameter[1][@type='com.scichart.charting.visuals.changeListener.IChartListener']]"
 		[Register ("addListener", "(Lcom/scichart/charting/visuals/changeListener/IChartListener;)V", "GetAddListener_Lcom_scichart_charting_visuals_changeListener_IChartListener_Handler:SciChart.Charting.Visuals.Axes.ChangeListener.IChartListenerServiceInvoker, SciChart.Android.Charting")]

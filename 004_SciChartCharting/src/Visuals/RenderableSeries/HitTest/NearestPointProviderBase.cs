@@ -10,7 +10,7 @@ namespace SciChart.Charting.Visuals.RenderableSeries.HitTest;
 /// </summary>
 [global::Android.Runtime.Register ("com/scichart/charting/visuals/renderableSeries/hitTest/NearestPointProviderBase", DoNotGenerateAcw=true)]
 [global::Java.Interop.JavaTypeParameters (new string [] {"T extends com.scichart.charting.visuals.renderableSeries.data.ISeriesRenderPassData"})]
-public abstract class NearestPointProviderBase : global::Java.Lang.Object, global::SciChart.Charting.Visuals.RenderableSeries.HitTest.INearestPointProvider, global::SciChart.Core.Framework.IAttachable {
+public abstract unsafe class NearestPointProviderBase : global::Java.Lang.Object, global::SciChart.Charting.Visuals.RenderableSeries.HitTest.INearestPointProvider, global::SciChart.Core.Framework.IAttachable {
 
 	internal static new IntPtr class_ref {
 		get {

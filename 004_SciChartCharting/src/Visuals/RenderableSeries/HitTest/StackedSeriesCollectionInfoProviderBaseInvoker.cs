@@ -10,7 +10,7 @@ namespace SciChart.Charting.Visuals.RenderableSeries.HitTest
 	/// subclass exists. Abstract members then call straight into Java.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/scichart/charting/visuals/renderableSeries/hitTest/StackedSeriesCollectionInfoProviderBase", DoNotGenerateAcw=true)]
-	internal class StackedSeriesCollectionInfoProviderBaseInvoker : global::SciChart.Charting.Visuals.RenderableSeries.HitTest.StackedSeriesCollectionInfoProviderBase {
+	internal unsafe class StackedSeriesCollectionInfoProviderBaseInvoker : global::SciChart.Charting.Visuals.RenderableSeries.HitTest.StackedSeriesCollectionInfoProviderBase {
 
 	/// <summary>
 	/// Called only by the runtime with an existing Java handle. transfer says whether this wrapper

@@ -9,7 +9,7 @@ namespace SciChart.Charting.Visuals.RenderableSeries.Tooltips {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries.tooltips']/class[@name='SeriesTooltipCore']"
 	[global::Android.Runtime.Register ("com/scichart/charting/visuals/renderableSeries/tooltips/SeriesTooltipCore", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"T extends com.scichart.charting.visuals.renderableSeries.hitTest.SeriesInfoCore"})]
-	public abstract class SeriesTooltipCore : global::SciChart.Charting.Visuals.RenderableSeries.Tooltips.TooltipBase, global::SciChart.Charting.Themes.IThemeable, global::SciChart.Charting.Visuals.RenderableSeries.Tooltips.ISeriesTooltipCore, global::SciChart.Charting.Visuals.RenderableSeries.Tooltips.ITooltip, global::SciChart.Core.Framework.IAttachable, global::SciChart.Core.Framework.ICleanable {
+	public abstract class SeriesTooltipCore : global::SciChart.Charting.Visuals.RenderableSeries.Tooltips.TooltipBase, global::SciChart.Charting.Themes.IThemeable, global::SciChart.Charting.Visuals.RenderableSeries.Tooltips.ISeriesTooltipCore, global::SciChart.Charting.Visuals.ITooltip, global::SciChart.Core.Framework.IAttachable, global::SciChart.Core.Framework.ICleanable {
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

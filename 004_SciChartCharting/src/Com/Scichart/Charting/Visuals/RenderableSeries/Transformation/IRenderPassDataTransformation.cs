@@ -10,7 +10,7 @@ namespace Com.Scichart.Charting.Visuals.RenderableSeries.Transformation
     /// runtime, so they must stay in step with the Java interface and the invoker class.
     /// </summary>
     [Register("com/scichart/charting/visuals/renderableSeries/transformation/IRenderPassDataTransformation", "", "Com.Scichart.Charting.Visuals.RenderableSeries.Transformation.IRenderPassDataTransformationInvoker")]
-	public interface IRenderPassDataTransformation : IAttachable, IJavaObject, IDisposable, IJavaPeerable
+	public interface IRenderPassDataTransformation : IAttachable, IJavaObject, global::System.IDisposable, IJavaPeerable
 	{
 
 		[Register("onRenderPassDataChanged", "()V", "GetOnRenderPassDataChangedHandler:Com.Scichart.Charting.Visuals.RenderableSeries.Transformation.IRenderPassDataTransformationInvoker, SciChart.Android.Charting")]

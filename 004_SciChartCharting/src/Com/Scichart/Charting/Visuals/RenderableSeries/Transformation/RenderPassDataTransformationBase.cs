@@ -16,7 +16,7 @@ namespace Com.Scichart.Charting.Visuals.RenderableSeries.Transformation
 
     [Register("com/scichart/charting/visuals/renderableSeries/transformation/RenderPassDataTransformationBase", DoNotGenerateAcw=true)]
     [JavaTypeParameters (new [] { "TRenderPassData extends com.scichart.charting.visuals.renderableSeries.data.ISeriesRenderPassData" })]
-    public abstract class RenderPassDataTransformationBase : Java.Lang.Object, global::Com.Scichart.Charting.Visuals.RenderableSeries.Transformation.IRenderPassDataTransformation
+    public abstract unsafe class RenderPassDataTransformationBase : Java.Lang.Object, global::Com.Scichart.Charting.Visuals.RenderableSeries.Transformation.IRenderPassDataTransformation
     {
         // Metadata.xml XPath field reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries.transformation']/class[@name='RenderPassDataTransformationBase']/field[@name='renderPassData']"
         [Register("renderPassData")]
@@ -327,7 +327,7 @@ namespace Com.Scichart.Charting.Visuals.RenderableSeries.Transformation
 
     // Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries.transformation']/class[@name='RenderPassDataTransformationBase']"
     [global::Android.Runtime.Register ("com/scichart/charting/visuals/renderableSeries/transformation/RenderPassDataTransformationBase", DoNotGenerateAcw=true)]
-    internal class RenderPassDataTransformationBaseInvoker : RenderPassDataTransformationBase {
+    internal unsafe class RenderPassDataTransformationBaseInvoker : RenderPassDataTransformationBase {
 
         /// <summary>
         /// Used when Java hands over an instance of a Java-only subclass. The abstract steps have

@@ -1,0 +1,15 @@
+//------------------------------------------------------------------------------
+// Binding of the Java type com.scichart.charting.model.dataSeries.IDataSeries, written in the form of the generated
+// bindings beside it: a JNI call goes through JniPeerMembers.
+//------------------------------------------------------------------------------
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace SciChart.Charting.Model.DataSeries {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.charting.model.dataSeries']/interface[@name='IDataSeries']"
+	[Register ("com/scichart/charting/model/dataSeries/IDataSeries", "", "SciChart.Charting.Model.DataSeries.IDataSeriesInvoker")]
+	public partial interface IDataSeries : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+	}
+}

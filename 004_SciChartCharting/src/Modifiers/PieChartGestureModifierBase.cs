@@ -1,0 +1,42 @@
+//------------------------------------------------------------------------------
+// Binding of the Java type com.scichart.charting.modifiers.PieChartGestureModifierBase, written in the form of the generated
+// bindings beside it: a JNI call goes through JniPeerMembers.
+//------------------------------------------------------------------------------
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace SciChart.Charting.Modifiers {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.charting.modifiers']/class[@name='PieChartGestureModifierBase']"
+	[global::Android.Runtime.Register ("com/scichart/charting/modifiers/PieChartGestureModifierBase", DoNotGenerateAcw=true)]
+	public abstract partial class PieChartGestureModifierBase : global::SciChart.Charting.Modifiers.PieChartModifierBase {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/scichart/charting/modifiers/PieChartGestureModifierBase", typeof (PieChartGestureModifierBase));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected PieChartGestureModifierBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,42 @@
+//------------------------------------------------------------------------------
+// Binding of the Java type com.scichart.charting.numerics.tickProviders.AxisTicks, written in the form of the generated
+// bindings beside it: a JNI call goes through JniPeerMembers.
+//------------------------------------------------------------------------------
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace SciChart.Charting.Numerics.TickProviders {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.charting.numerics.tickProviders']/class[@name='AxisTicks']"
+	[global::Android.Runtime.Register ("com/scichart/charting/numerics/tickProviders/AxisTicks", DoNotGenerateAcw=true)]
+	public sealed partial class AxisTicks : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/scichart/charting/numerics/tickProviders/AxisTicks", typeof (AxisTicks));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal AxisTicks (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

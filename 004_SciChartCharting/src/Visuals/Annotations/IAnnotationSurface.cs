@@ -1,0 +1,15 @@
+//------------------------------------------------------------------------------
+// Binding of the Java type com.scichart.charting.visuals.annotations.IAnnotationSurface, written in the form of the generated
+// bindings beside it: a JNI call goes through JniPeerMembers.
+//------------------------------------------------------------------------------
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace SciChart.Charting.Visuals.Annotations {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.charting.visuals.annotations']/interface[@name='IAnnotationSurface']"
+	[Register ("com/scichart/charting/visuals/annotations/IAnnotationSurface", "", "SciChart.Charting.Visuals.Annotations.IAnnotationSurfaceInvoker")]
+	public partial interface IAnnotationSurface : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+	}
+}

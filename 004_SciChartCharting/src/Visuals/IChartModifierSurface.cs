@@ -1,0 +1,15 @@
+//------------------------------------------------------------------------------
+// Binding of the Java type com.scichart.charting.visuals.IChartModifierSurface, written in the form of the generated
+// bindings beside it: a JNI call goes through JniPeerMembers.
+//------------------------------------------------------------------------------
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace SciChart.Charting.Visuals {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.charting.visuals']/interface[@name='IChartModifierSurface']"
+	[Register ("com/scichart/charting/visuals/IChartModifierSurface", "", "SciChart.Charting.Visuals.IChartModifierSurfaceInvoker")]
+	public partial interface IChartModifierSurface : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+	}
+}

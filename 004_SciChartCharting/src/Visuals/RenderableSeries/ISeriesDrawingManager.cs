@@ -1,0 +1,15 @@
+//------------------------------------------------------------------------------
+// Binding of the Java type com.scichart.charting.visuals.renderableSeries.ISeriesDrawingManager, written in the form of the generated
+// bindings beside it: a JNI call goes through JniPeerMembers.
+//------------------------------------------------------------------------------
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace SciChart.Charting.Visuals.RenderableSeries {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='ISeriesDrawingManager']"
+	[Register ("com/scichart/charting/visuals/renderableSeries/ISeriesDrawingManager", "", "SciChart.Charting.Visuals.RenderableSeries.ISeriesDrawingManagerInvoker")]
+	public partial interface ISeriesDrawingManager : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+	}
+}
