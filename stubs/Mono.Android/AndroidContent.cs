@@ -41,7 +41,7 @@ namespace Android.Content
 		public virtual Java.IO.File CacheDir => Folder ("cache");
 
 		/// <summary>System services are devices: none are offered here.</summary>
-		public virtual Java.Lang.Object GetSystemService (string name) => null;
+		public virtual Java.Lang.Object GetSystemService (string name) => name == NotificationService ? new Android.App.NotificationManager () : null;
 
 		static Java.IO.File Folder (string name)
 		{
