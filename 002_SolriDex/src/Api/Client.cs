@@ -88,6 +88,26 @@ namespace SolriDex.Api
             return CallFunctionAsync("accept_shared_profile", data);
         }
 
+        public static async Task<(string group_id, string invite_id)> GetGroupInviteInfoAsync(string inviteId)
+        {
+            Dictionary<string, object> data = new Dictionary<string, object>
+            {
+                ["invite"] = inviteId,
+            };
+            var info = await CallFunctionAsync<IReadOnlyDictionary<string, object>>("get_group_invite_info", data);
+            return ((string)info["group_id"], (string)info["invite_id"]);
+        }
+
+        public static Task AcceptGroupInviteAsync(string inviteId, string profileId)
+        {
+            Dictionary<string, object> data = new Dictionary<string, object>
+            {
+                ["invite"] = inviteId,
+                ["profile"] = profileId,
+            };
+            return CallFunctionAsync("accept_group_invite", data);
+        }
+
         private static async Task CallFunctionAsync(string function, Dictionary<string, object> data)
         {
             IFirebaseService fs = DependencyService.Get<IFirebaseService>();

@@ -1,6 +1,6 @@
 using System;
 using System.Globalization;
-using SolriDex.Models.Bmi;
+using static SolriDex.Models.Bmi;
 using SolriDex.Resources;
 using Xamarin.Forms;
 

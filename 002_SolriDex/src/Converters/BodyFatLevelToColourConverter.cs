@@ -1,6 +1,6 @@
 using System;
 using System.Globalization;
-using SolriDex.Models.BodyFat;
+using static SolriDex.Models.BodyFat;
 using SolriDex.Resources;
 using Xamarin.Forms;
 

@@ -1,6 +1,6 @@
 using System;
 using System.Globalization;
-using SolriDex.Models.BodyWater;
+using static SolriDex.Models.BodyWater;
 using SolriDex.Resources;
 using Xamarin.Forms;
 

@@ -1,6 +1,6 @@
 using System;
 using System.Globalization;
-using SolriDex.Models.Units;
+using static SolriDex.Models.Units;
 using Xamarin.Forms;
 using static SolriDex.Models.BloodPressure;
 

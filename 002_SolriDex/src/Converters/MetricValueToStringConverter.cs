@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 using SolriDex.Models;
-using SolriDex.Models.Metrics;
+using static SolriDex.Models.Metrics;
 using Xamarin.Forms;
 
 namespace SolriDex.Converters

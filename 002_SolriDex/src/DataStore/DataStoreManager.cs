@@ -1,4 +1,3 @@
-using SolriDex.ViewModels.TimeSeriesDataStores;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using Lorlerio.Firebase.Collection;
 
 namespace SolriDex.Models
 {

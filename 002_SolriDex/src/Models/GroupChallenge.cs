@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using SolriDex.Metrics;
+using static SolriDex.Models.Metrics;
 using Lorlerio;
 
 namespace SolriDex.Models{

@@ -2,7 +2,7 @@ using System;
 using Xamarin.Essentials;
 using System.Collections.Generic;
 using Lorlerio.Firebase;
-using SolriDex.Models.Metrics;
+using static SolriDex.Models.Metrics;
 using Lorlerio;
 
 namespace SolriDex.Models

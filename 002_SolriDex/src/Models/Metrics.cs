@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using SolriDex.Controls;
-using SolriDex.Services;
 using Lorlerio.Utils;
 using Xamarin.Forms;
 

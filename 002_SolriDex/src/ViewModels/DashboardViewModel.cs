@@ -1,4 +1,4 @@
-using SolriDex.Models.Metrics;
+using static SolriDex.Models.Metrics;
 using System.ComponentModel;
 using System.Linq;
 using System.Collections.Generic;
@@ -21,7 +21,7 @@ namespace SolriDex.ViewModels
         public MetricWrapper[] GraphMetrics
         {
             get { return _graphMetrics; }
-            set { SetProperty(ref _graphMetrics, value); }
+            set { Set(ref _graphMetrics, value); }
         }
 
         public GoalsViewViewModel GoalsVm { get; set; }
@@ -88,7 +88,7 @@ namespace SolriDex.ViewModels
             }
 
             public Metric Metric { get; }
-            public bool IsLast { get { return _isLast; } set { SetProperty(ref _isLast, value); } }
+            public bool IsLast { get { return _isLast; } set { Set(ref _isLast, value); } }
         }
     }
 }

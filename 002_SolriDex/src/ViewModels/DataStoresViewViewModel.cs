@@ -1,3 +1,4 @@
+using Lorlerio;
 using Lorlerio.Collections;
 using System.Collections.Generic;
 using SolriDex.DataStore;
@@ -67,7 +68,7 @@ namespace SolriDex.ViewModels
         /// <summary>
         /// Starts false and is only copied from the store when it raises an IsEnabled change.
         /// </summary>
-        public bool IsEnabled { get { return _enabled; } set { SetProperty(ref _enabled, value); } }
+        public bool IsEnabled { get { return _enabled; } set { Set(ref _enabled, value); } }
         
         public FFImageLoading.Forms.EmbeddedResourceImageSource ImageResource { get; private set; }
     }

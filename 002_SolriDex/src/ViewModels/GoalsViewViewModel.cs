@@ -1,5 +1,5 @@
 using SolriDex.Models;
-using SolriDex.Models.Metrics;
+using static SolriDex.Models.Metrics;
 using Lorlerio;
 using Lorlerio.Collections;
 using Lorlerio.Utils;
@@ -172,7 +172,7 @@ namespace SolriDex.ViewModels
         public Goal Goal { get; }
         public bool IsReadOnly { get; }
 
-        public MetricViewModel CurrentValue { get { return _currentValue; } set { SetProperty(ref _currentValue, value); } }
+        public MetricViewModel CurrentValue { get { return _currentValue; } set { Set(ref _currentValue, value); } }
 
         public static int Compare(GoalViewModel lhs, GoalViewModel rhs)
         {

@@ -16,7 +16,7 @@ namespace SolriDex.ViewModels
         }
 
         /// <summary>
-        /// Clearing the command removes the row's remove action; SetProperty is called with false
+        /// Clearing the command removes the row's remove action; Set is called with false
         /// as its third argument.
         /// </summary>
         public void Dispose()
@@ -25,7 +25,7 @@ namespace SolriDex.ViewModels
         }
 
         public GroupMember Member { get; }
-        public ObservableCommand<GroupMemberViewModel> RemoveMemberCommand { get { return _removeCommand; } set { SetProperty(ref _removeCommand, value, false); } }
+        public ObservableCommand<GroupMemberViewModel> RemoveMemberCommand { get { return _removeCommand; } set { Set(ref _removeCommand, value, false); } }
 
     }
 

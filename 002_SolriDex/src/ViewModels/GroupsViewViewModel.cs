@@ -5,7 +5,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using SolriDex.Converters;
 using SolriDex.Models;
-using SolriDex.Models.Metrics;
+using static SolriDex.Models.Metrics;
 using SolriDex.Popups;
 using SolriDex.Resources;
 using SolriDex.Resources.Strings;

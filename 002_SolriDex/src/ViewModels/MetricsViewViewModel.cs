@@ -7,7 +7,8 @@ using System.Windows.Input;
 using FFImageLoading.Forms;
 using SolriDex.DataSource.Ble;
 using SolriDex.Models;
-using SolriDex.Models.Metrics;
+using static SolriDex.Models.Metrics;
+using static SolriDex.Models.Units;
 using SolriDex.Popups;
 using SolriDex.Resources;
 using SolriDex.Resources.Strings;
@@ -56,7 +57,7 @@ namespace SolriDex.ViewModels
             {
                 // ToString always formats in kilograms, metres and kPa with the unit shown,
                 // whatever units the profile uses.
-                return $"{_metric} = {_metric.Format(_values, massUnits: Mass.Kilograms, heightUnits: Length.Metres, bodyUnits: Length.Metres, pressureUnits: Pressure.kPa, withUnit: true)}";
+                return $"{_metric} = {Models.Metrics.Format(_metric, _values, massUnits: Mass.Kilograms, heightUnits: Length.Metres, bodyUnits: Length.Metres, pressureUnits: Pressure.kPa)}";
             }
             else
             {

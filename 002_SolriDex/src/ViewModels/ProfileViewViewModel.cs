@@ -9,7 +9,7 @@ using Lorlerio.Firebase;
 using Lorlerio.Utils;
 
 using SolriDex.Models;
-using SolriDex.Models.Units;
+using static SolriDex.Models.Units;
 using static SolriDex.Models.Metrics;
 
 namespace SolriDex.ViewModels

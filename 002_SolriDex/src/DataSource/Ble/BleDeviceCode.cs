@@ -22,6 +22,10 @@ namespace SolriDex.DataSource.Ble
         Transtek_9159_SV3R,
         Transtek_BPA_9192,
         Transtek_BPA_9301,
-        Transtek_BPW_9154
+        Transtek_BPW_9154,
+        BodyTrace_Scale,
+        Soehnle_ComfortScaleBluetooth,
+        Uniqbody_Scale,
+        FromOz_Scale
     }
 }

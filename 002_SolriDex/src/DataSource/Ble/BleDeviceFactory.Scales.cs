@@ -52,7 +52,7 @@ namespace SolriDex.DataSource.Ble
 
 		private static string GetMacAddress(IBluetoothDevice device)
 		{
-			if (device.AdvertisingData.TryGetValue(BluetoothAdvertisment.ManufacturerSpecificData, out object value) && value is byte[] data && data.Length >= 16)
+			if (device.AdvertisingData.TryGetValue(BluetoothAdvertisment.ManufacturerData, out object value) && value is byte[] data && data.Length >= 16)
 				return string.Join(':', data.AsSpan().Slice(8, 6).ToArray().Reverse().Select(b => $"{b:x02}")).ToLower();
 			else
 				return null;

@@ -5,8 +5,8 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using SolriDex.Models;
-using SolriDex.Models.Metrics;
-using SolriDex.Models.Units;
+using static SolriDex.Models.Metrics;
+using static SolriDex.Models.Units;
 using Lorlerio;
 using Lorlerio.Bluetooth;
 using Lorlerio.Collections.ObjCollections;
@@ -348,7 +348,7 @@ namespace SolriDex.DataSource.Ble
 			// Create measurement
 			Dictionary<Metric, double[]> data = new Dictionary<Metric, double[]>();
 			data.Add(Weight, new double[] { weight });
-			data.Add(Bmi, new double[] { bmi });
+			data.Add(Metric.Bmi, new double[] { bmi });
 			if (lbm > 0)
 				data.Add(Lbm, new double[] { lbm });
 			if (profile.IsPregnant)
@@ -385,7 +385,7 @@ namespace SolriDex.DataSource.Ble
 			do
 			{
 				// Write command
-				await Device.WriteValueAsync(command, _commandCharacteristic, BluetoothCharacteristicWriteType.Request, ct);
+				await Device.WriteValueAsync(command, _commandCharacteristic, BluetoothCharacteristicWriteType.WriteWithResponse, ct);
 
 				// Wait for response
 				Task timeout = Task.Delay(CMD_RESPONSE_TIMEOUT, ct);

@@ -1,5 +1,5 @@
 using SolriDex.Models;
-using SolriDex.Models.Units;
+using static SolriDex.Models.Units;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -544,7 +544,7 @@ namespace SolriDex.DataSource.Ble
                     var recordIndex = responseBytes[3];
                     var recordPart = responseBytes[4];
                     var ack = new byte[] { 0x09, 0x05, CMD_ID_GET_NEXT_RECORD, recordIndex, recordPart };
-                    await Device.WriteValueAsync(ack, _writeCharacteristic, BluetoothCharacteristicWriteType.WithoutResponse, ct);
+                    await Device.WriteValueAsync(ack, _writeCharacteristic, BluetoothCharacteristicWriteType.WriteWithoutResponse, ct);
                 }
             }
 
@@ -570,7 +570,7 @@ namespace SolriDex.DataSource.Ble
             _characteristicUpdateTcs = new TaskCompletionSource<byte[]>();
             while (true)
             {
-                await Device.WriteValueAsync(command, _writeCharacteristic, BluetoothCharacteristicWriteType.WithoutResponse, ct);
+                await Device.WriteValueAsync(command, _writeCharacteristic, BluetoothCharacteristicWriteType.WriteWithoutResponse, ct);
                 var timeout = Task.Delay(CMD_RESPONSE_TIMEOUT, ct);
                 while (true)
                 {

@@ -316,7 +316,7 @@ namespace SolriDex.DataSource.Ble
             _response = new TaskCompletionSource<byte[]>();
             while (true)
             {
-                await Device.WriteValueAsync(packet, _writeCharacteristic, BluetoothCharacteristicWriteType.WithResponse, ct);
+                await Device.WriteValueAsync(packet, _writeCharacteristic, BluetoothCharacteristicWriteType.WriteWithResponse, ct);
 
                 // Wait for response
                 Task timeout = Task.Delay(CMD_RESPONSE_TIMEOUT, ct);
@@ -345,7 +345,7 @@ namespace SolriDex.DataSource.Ble
                                     // A pairing response outside pairing means the user put the
                                     // monitor in pairing mode during a normal sync; this aborts
                                     // instead of retrying.
-                                    throw new Exception($"Device not in pairing mode");
+                                    throw new Exception($"Device is in pairing mode");
                                 }
                             }
                             else if (responseCommand == TIME_SYNC_READ_RESPONSE)
@@ -356,7 +356,7 @@ namespace SolriDex.DataSource.Ble
                                 }
                                 else
                                 {
-                                    throw new Exception($"Device is in pairing mode");
+                                    throw new Exception($"Device not in pairing mode");
                                 }
                             }
                         }

@@ -191,7 +191,7 @@ namespace SolriDex.DataSource.Ble {
 			Log.d(this, Device.Name, "Discovering characteristics for service");
 			_readCharacteristic = Device.GetCharacteristic(SERVICE_ID, READ_CHARACTERISTIC_ID);
 			_writeCharacteristic = Device.GetCharacteristic(SERVICE_ID, WRITE_CHARACTERISTIC_ID);
-			await Device.EnableCharacteristicNotificationsAsync(_readCharacteristic, BluetoothCharacteristicNotification.Default, ct);
+			await Device.EnableCharacteristicNotificationsAsync(_readCharacteristic, BluetoothCharacteristicNotification.Notification, ct);
 			Log.d(this, Device.Name, "Connected");
 		}
 
@@ -418,12 +418,12 @@ namespace SolriDex.DataSource.Ble {
 						do {
 							var part = data.AsSpan().Slice(bytesWritten, Math.Min(_mtu, data.Length - bytesWritten)).ToArray();
 							bytesWritten += part.Length;
-							await Device.WriteValueAsync(part, _writeCharacteristic, BluetoothCharacteristicWriteType.Default, ct);
+							await Device.WriteValueAsync(part, _writeCharacteristic, BluetoothCharacteristicWriteType.WriteWithResponse, ct);
 							partCount++;
 						} while (bytesWritten < data.Length);
 						Log.d(this, Name, $"Wrote all {partCount} parts");
 					} else {
-						await Device.WriteValueAsync(data, _writeCharacteristic, BluetoothCharacteristicWriteType.Default, ct);
+						await Device.WriteValueAsync(data, _writeCharacteristic, BluetoothCharacteristicWriteType.WriteWithResponse, ct);
 					}
 					if (response != NO_RESPONSE) {
 

@@ -48,7 +48,7 @@ namespace SolriDex.DataSource.Ble {
 		/// colon-separated hex. Returns null when the data is absent or shorter than 6 bytes.
 		/// </summary>
 		private static string GetMacAddress(IBluetoothDevice device) {
-			if (device.AdvertisingData.TryGetValue(BluetoothAdvertisment.ManufacturerSpecificData, out object data)) {
+			if (device.AdvertisingData.TryGetValue(BluetoothAdvertisment.ManufacturerData, out object data)) {
 				if (data is byte[] bytes && bytes.Length >= 6) {
 					byte[] mac = bytes.AsSpan().Slice(0, 6).ToArray();
 					return string.Join(':', mac.Select(b => $"{b:x02}"));

@@ -3,9 +3,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using SolriDex.Models;
 using SolriDex.Resources;
-using SolriDex.Resources.Config;
 using SolriDex.Resources.Strings;
-using SolriDex.Services;
 using Lorlerio.Bluetooth;
 using Lorlerio.Utils;
 using static SolriDex.Models.Metrics;
@@ -47,7 +45,7 @@ namespace SolriDex.DataSource.Ble
 
             d(this, Name, "Discovering append measurement characteristic");
             _appendMeasurementCharacteristic = Device.GetCharacteristic(BROADCAST_SERVICE_ID, APPEND_MEASUREMENT_CHARACTERISTIC_ID);
-            await Device.EnableCharacteristicNotificationsAsync(_appendMeasurementCharacteristic, BluetoothCharacteristicNotification.Indicate, ct);
+            await Device.EnableCharacteristicNotificationsAsync(_appendMeasurementCharacteristic, BluetoothCharacteristicNotification.Indication, ct);
 
             await base.GetCharacteristicsAsync(ct);
 

@@ -6,7 +6,7 @@ using Lorlerio;
 using SolriDex.DataSource.MiBody.Gae;
 using SolriDex.DataSource.MiBody.UserData;
 using SolriDex.Models;
-using SolriDex.Models.Metrics;
+using static SolriDex.Models.Metrics;
 
 namespace SolriDex.DataSource.MiBody
 {
