@@ -6,4 +6,6 @@ namespace SciChart.Charting.Primitives { }
 namespace SciChart.Charting.Utility.Extensions { }
 namespace SciChart.Charting.Visuals.Labels { }
 namespace SciChart.Core.Extensions { }
-namespace SciChart.Charting.Model.ChartSeries { }
+// Another part (017) names this one in a `using` line too; a namespace with no type is not written into the assembly,
+// so this internal type is what lets that line resolve.
+namespace SciChart.Charting.Model.ChartSeries { internal static class NamespaceMarker { } }

@@ -9,8 +9,9 @@ using Java.Interop;
 namespace SciChart.Charting.Model {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.charting.model']/class[@name='RenderableSeriesCollection']"
+	// An observable Java list of renderable series, as AxisCollection is of axes: Add and Remove are the list's own.
 	[global::Android.Runtime.Register ("com/scichart/charting/model/RenderableSeriesCollection", DoNotGenerateAcw=true)]
-	public partial class RenderableSeriesCollection : global::Java.Lang.Object {
+	public partial class RenderableSeriesCollection : global::SciChart.Core.Observable.ObservableCollection {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/scichart/charting/model/RenderableSeriesCollection", typeof (RenderableSeriesCollection));
 
 		internal static new IntPtr class_ref {

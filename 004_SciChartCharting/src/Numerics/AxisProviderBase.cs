@@ -39,6 +39,25 @@ namespace SciChart.Charting.Numerics {
 		{
 		}
 
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.scichart.charting.numerics']/class[@name='AxisProviderBase']/field[@name='axis']"
+		[Register ("axis")]
+		protected global::SciChart.Charting.Visuals.Axes.IAxisCore Axis {
+			get {
+				const string __id = "axis.Lcom/scichart/charting/visuals/axes/IAxisCore;";
+				var __v = _members.InstanceFields.GetObjectValue (__id, this);
+				return global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.Axes.IAxisCore> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				const string __id = "axis.Lcom/scichart/charting/visuals/axes/IAxisCore;";
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				try {
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
 		public virtual unsafe bool IsAttached {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.numerics']/class[@name='AxisProviderBase']/method[@name='isAttached' and count(parameter)=0]"
 			[Register ("isAttached", "()Z", "GetIsAttachedHandler")]

@@ -109,5 +109,25 @@ namespace SciChart.Core.Model {
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			return __rm;
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.model']/class[@name='DoubleValues']/method[@name='add' and count(parameter)=1 and parameter[1][@type='double']]"
+		[Register ("add", "(D)V", "")]
+		public unsafe void Add (double value)
+		{
+			const string __id = "add.(D)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (value);
+			_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.model']/class[@name='DoubleValues']/method[@name='get' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("get", "(I)D", "")]
+		public unsafe double Get (int index)
+		{
+			const string __id = "get.(I)D";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (index);
+			return _members.InstanceMethods.InvokeNonvirtualDoubleMethod (__id, this, __args);
+		}
 	}
 }

@@ -198,6 +198,41 @@ namespace SciChart.Charting.Model.DataSeries {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.model.dataSeries']/class[@name='DataSeries']/method[@name='clear' and count(parameter)=0]"
+		[Register ("clear", "()V", "GetClearHandler")]
+		public virtual unsafe void Clear ()
+		{
+			const string __id = "clear.()V";
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+		public virtual unsafe bool AcceptsUnsortedData {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.model.dataSeries']/class[@name='DataSeries']/method[@name='getAcceptsUnsortedData' and count(parameter)=0]"
+			[Register ("getAcceptsUnsortedData", "()Z", "GetGetAcceptsUnsortedDataHandler")]
+			get {
+				const string __id = "getAcceptsUnsortedData.()Z";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.model.dataSeries']/class[@name='DataSeries']/method[@name='setAcceptsUnsortedData' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setAcceptsUnsortedData", "(Z)V", "GetSetAcceptsUnsortedData_ZHandler")]
+			set {
+				const string __id = "setAcceptsUnsortedData.(Z)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.model.dataSeries']/class[@name='DataSeries']/method[@name='getIndicesXRange' and count(parameter)=2]"
 		[Register ("getIndicesXRange", "(Lcom/scichart/data/model/IndexRange;Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;)V", "GetGetIndicesXRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_Handler")]
 		public virtual unsafe void GetIndicesXRange (global::SciChart.Data.Model.IndexRange xIndicesRange, global::SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculator xCoordinateCalculator)

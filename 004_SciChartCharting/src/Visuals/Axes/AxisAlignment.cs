@@ -38,5 +38,35 @@ namespace SciChart.Charting.Visuals.Axes {
 		internal AxisAlignment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.scichart.charting.visuals.axes']/class[@name='AxisAlignment']/field[@name='Bottom']"
+		[Register ("Bottom")]
+		public static global::SciChart.Charting.Visuals.Axes.AxisAlignment Bottom {
+			get {
+				const string __id = "Bottom.Lcom/scichart/charting/visuals/axes/AxisAlignment;";
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.Axes.AxisAlignment> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.scichart.charting.visuals.axes']/class[@name='AxisAlignment']/field[@name='Left']"
+		[Register ("Left")]
+		public static global::SciChart.Charting.Visuals.Axes.AxisAlignment Left {
+			get {
+				const string __id = "Left.Lcom/scichart/charting/visuals/axes/AxisAlignment;";
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.Axes.AxisAlignment> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.scichart.charting.visuals.axes']/class[@name='AxisAlignment']/field[@name='Right']"
+		[Register ("Right")]
+		public static global::SciChart.Charting.Visuals.Axes.AxisAlignment Right {
+			get {
+				const string __id = "Right.Lcom/scichart/charting/visuals/axes/AxisAlignment;";
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.Axes.AxisAlignment> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

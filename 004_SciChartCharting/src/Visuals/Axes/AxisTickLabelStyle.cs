@@ -38,5 +38,28 @@ namespace SciChart.Charting.Visuals.Axes {
 		protected AxisTickLabelStyle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.scichart.charting.visuals.axes']/class[@name='AxisTickLabelStyle']/constructor[@name='AxisTickLabelStyle' and count(parameter)=5 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int']]"
+		[Register (".ctor", "(IIIII)V", "")]
+		public unsafe AxisTickLabelStyle (int gravity, int marginLeft, int marginTop, int marginRight, int marginBottom) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(IIIII)V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
+				__args [0] = new JniArgumentValue (gravity);
+				__args [1] = new JniArgumentValue (marginLeft);
+				__args [2] = new JniArgumentValue (marginTop);
+				__args [3] = new JniArgumentValue (marginRight);
+				__args [4] = new JniArgumentValue (marginBottom);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+			}
+		}
 	}
 }

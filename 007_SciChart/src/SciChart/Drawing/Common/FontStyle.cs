@@ -35,6 +35,48 @@ namespace SciChart.Drawing.Common {
 		{
 		}
 
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.scichart.drawing.common']/class[@name='FontStyle']/field[@name='textSize']"
+		[Register ("textSize")]
+		public float TextSize {
+			get {
+				const string __id = "textSize.F";
+				var __v = _members.InstanceFields.GetSingleValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "textSize.F";
+				try {
+					_members.InstanceFields.SetValue (__id, this, value);
+				} finally {
+				}
+			}
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.scichart.drawing.common']/class[@name='FontStyle']/constructor[@name='FontStyle' and count(parameter)=2 and parameter[1][@type='float'] and parameter[2][@type='int']]"
+		[Register (".ctor", "(FI)V", "")]
+		public unsafe FontStyle (float textSize, int textColor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(FI)V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (textSize);
+				__args [1] = new JniArgumentValue (textColor);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+			}
+		}
+
+		// Takes the colour as a .NET colour (a Xamarin.Forms colour converts to it): its ARGB value is the Java int colour.
+		public FontStyle (float textSize, global::System.Drawing.Color textColor) : this (textSize, textColor.ToArgb ())
+		{
+		}
+
 		static Delegate cb_isVisible;
 #pragma warning disable 0169
 		static Delegate GetIsVisibleHandler ()
