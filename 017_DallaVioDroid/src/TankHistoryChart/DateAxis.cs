@@ -9,7 +9,7 @@ namespace DallaVio.Droid.TankHistoryChart
     /// Formats value-axis labels as percentages through PercentFormatter; cursor labels use the
     /// same text as tick labels.
     /// </summary>
-    internal class PercentAxisLabelFormatter : Java.Lang.Object, IDoubleLabelFormatter
+    internal class PercentAxisLabelFormatter : Java.Lang.Object, ILabelFormatter
     {
         public bool Update(System.Collections.Generic.IList<Java.Lang.ICharSequence> formattedTickLabels, SciChart.Core.Model.DoubleValues majorTicks)
         {
@@ -37,7 +37,7 @@ namespace DallaVio.Droid.TankHistoryChart
     /// Formats value-axis labels as a number followed by the unit given at construction, for both
     /// tick and cursor labels.
     /// </summary>
-    internal class UnitValueAxisLabelProvider : Java.Lang.Object, IDoubleLabelFormatter
+    internal class UnitValueAxisLabelProvider : Java.Lang.Object, ILabelFormatter
     {
         private readonly string unit;
 
@@ -70,7 +70,7 @@ namespace DallaVio.Droid.TankHistoryChart
     /// Labels time-axis ticks with the time of day, turning the chart's double value back into a
     /// DateTime first.
     /// </summary>
-    internal class SmallDateTimeLabelFormatter : Java.Lang.Object, IDoubleLabelFormatter
+    internal class SmallDateTimeLabelFormatter : Java.Lang.Object, ILabelFormatter
     {
         public bool Update(System.Collections.Generic.IList<Java.Lang.ICharSequence> formattedTickLabels, SciChart.Core.Model.DoubleValues majorTicks)
         {
@@ -100,7 +100,7 @@ namespace DallaVio.Droid.TankHistoryChart
     /// Labels time-axis ticks with the date; pairs with BigDateTimeTickProvider, while the small
     /// formatter pairs with SmallDateTimeTickProvider.
     /// </summary>
-    internal class BigDateTimeLabelFormatter : Java.Lang.Object, IDoubleLabelFormatter
+    internal class BigDateTimeLabelFormatter : Java.Lang.Object, ILabelFormatter
     {
         public bool Update(System.Collections.Generic.IList<Java.Lang.ICharSequence> formattedTickLabels, SciChart.Core.Model.DoubleValues majorTicks)
         {

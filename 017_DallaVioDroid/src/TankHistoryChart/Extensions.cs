@@ -11,6 +11,8 @@ using SciChart.Charting.Visuals.RenderableSeries;
 
 namespace DallaVio.Droid.TankHistoryChart
 {
+    using Models = DallaVio.Models;
+
     internal static class ColorExtension
     {
         /// <summary>

@@ -392,7 +392,7 @@ namespace DallaVio.Droid.TankHistoryChart
                 DrawMajorTicks = SecondaryAxisIsVisible,
                 DrawMinorTicks = false,
                 AxisBandsStyle = null!,
-                Visibility = SecondaryAxisIsVisible ? Android.Views.ViewStates.Visible : Android.Views.ViewStates.Gone,
+                Visibility = (int)(SecondaryAxisIsVisible ? Android.Views.ViewStates.Visible : Android.Views.ViewStates.Gone),
                 MajorGridLineStyle = new PenStyle(StyleColor.LIGHT_GRAY, dimensions.GridLineThickness, true),
                 MinorGridLineStyle = new PenStyle(StyleColor.DARK_GRAY, 0),
                 TickLabelStyle = new FontStyle(StyleColor.BLACK, dimensions.AxisLabelsFontSize),
@@ -590,7 +590,7 @@ namespace DallaVio.Droid.TankHistoryChart
                 yAxis2 = CreateSecondaryYAxis();
                 yAxis2.DrawMajorGridLines = SecondaryAxisIsVisible;
                 yAxis2.DrawMajorTicks = SecondaryAxisIsVisible;
-                yAxis2.Visibility = SecondaryAxisIsVisible ? Android.Views.ViewStates.Visible : Android.Views.ViewStates.Gone;
+                yAxis2.Visibility = (int)(SecondaryAxisIsVisible ? Android.Views.ViewStates.Visible : Android.Views.ViewStates.Gone);
                 YAxes.Add(yAxis2);
 
                 yAxis2.VisibleRangeChange += OnSecondaryYAxisSrollAndZoom;

@@ -19,6 +19,7 @@ using SciChart.Core.Model;
 using SciChart.Core.Framework;
 using Xamarin.Forms.Platform.Android;
 using DallaVio.NativeViewInterface;
+using Orientation = DallaVio.Models.Dashboard.WidgetConfig.InfoWidgetConfig.BarChart.Orientation;
 
 namespace DallaVio.Droid.WidgetBarChart
 {

@@ -1,0 +1,9 @@
+using DallaVio.Services.NFC;
+
+namespace DallaVio.Droid.Dependency
+{
+    /// <see cref="INFCReader"/>
+    public class NFCReader : INFCReader
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using DallaVio.Services.Share;
+
+namespace DallaVio.Droid.Dependency
+{
+    /// <see cref="IShareService"/>
+    public class ShareService : IShareService
+    {
+    }
+}
