@@ -2,16 +2,13 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using SolriDex.Controls;
-using SolriDex.DependencyServices.Interfaces;
 using SolriDex.Models;
 using SolriDex.Popups;
 using SolriDex.Resources;
 using SolriDex.Resources.Strings;
-using SolriDex.Interfaces;
 using SolriDex.ViewModels;
 using Lorlerio.Async;
 using Lorlerio.Firebase;
-using Lorlerio.Firebase.Sqlite;
 using Lorlerio.Utils;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -50,7 +47,7 @@ namespace SolriDex
             }
             catch(Exception exc)
             {
-                Debug.LogEx(this, "Unsupported deep link?");
+                Lorlerio.Log.e(this, "Unsupported deep link?", exc);
                 return;
             }
 
@@ -58,13 +55,13 @@ namespace SolriDex
             Profile profile = UserManager.instance.Profile;
 
             // Verification runs on the thread pool; an invite that fails it is dropped silently.
-            await Task.Run(Utils.TryUntil(async ct =>
+            await Task.Run(Lorlerio.Utils.Utils.TryUntil(async ct =>
             {
                 valid = await Profile.VerifyGroupInviteAsync(group, invite);
             }));
             if (!valid) return;
 
-            await Task.Run(Utils.TryUntil(async ct =>
+            await Task.Run(Lorlerio.Utils.Utils.TryUntil(async ct =>
             {
                 // The member check asks for the server copy of the profile's groups.
                 var groups = await _firebase.Firestore.GetDocumentsAsync(profile.GroupsPath, Source.Server);

@@ -20,8 +20,6 @@ using SolriDex.Resources.Strings;
 using Lorlerio;
 using Lorlerio.Dispatch;
 using Lorlerio.Firebase;
-using Lorlerio.Firebase.Auth;
-using Lorlerio.Firebase.Firestore;
 using Lorlerio.Xf;
 
 namespace SolriDex
@@ -199,7 +197,7 @@ namespace SolriDex
 			}
 		}
 
-		public async Task SignOutUserAsync(bool markAsDeleted)
+		public async Task SignOutUserAsync(bool markAsDeleted = false)
 		{
 			Log.entry(this);
 
@@ -209,7 +207,7 @@ namespace SolriDex
 			_signingOut = true;
 			await ProgressPopup.ShowAsync(Strings.APP_LOGGING_OUT_TEXT, async (ct) =>
 			{
-				User user = UserManager.instance.User;
+				Models.User user = UserManager.instance.User;
 
 				// Mark user as deleted (so can't log back in)
 				if (markAsDeleted)

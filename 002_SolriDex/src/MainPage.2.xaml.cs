@@ -1,5 +1,5 @@
 using SolriDex.Models;
-using SolriDex.Models.Metrics;
+using static SolriDex.Models.Metrics;
 using SolriDex.Popups;
 using SolriDex.Resources.Strings;
 using System;
@@ -14,7 +14,7 @@ namespace SolriDex
 {
     public partial class MainPage : ContentPage, IDisposable
     {
-        public async Task AddGoalAsync(Metric? metric)
+        public async Task AddGoalAsync(Metric? metric = null)
         {
             try
             {

@@ -10,7 +10,7 @@ using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using SolriDex.Controls;
 using SolriDex.DataSource.Ble;
 using SolriDex.Models;
-using SolriDex.Models.Metrics;
+using static SolriDex.Models.Metrics;
 using SolriDex.Popups;
 using SolriDex.Resources.Strings;
 using SolriDex.ViewModels;
@@ -18,6 +18,8 @@ using SolriDex.Views;
 using Lorlerio;
 using Lorlerio.Dispatch;
 using Lorlerio.Xf;
+using Application = Xamarin.Forms.Application;
+using ScrollView = Xamarin.Forms.ScrollView;
 
 namespace SolriDex
 {

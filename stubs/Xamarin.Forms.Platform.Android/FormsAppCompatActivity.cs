@@ -153,11 +153,24 @@ namespace Xamarin.Forms.Platform.Android
 
 		static void OnDescendantAdded (object sender, ElementEventArgs e) => EnablePlatform (e.Element);
 
+		/// <summary>What a scroll view's renderer does with a scroll request: it scrolls at once and reports it done.</summary>
+		static void OnScrollToRequested (object sender, ScrollToRequestedEventArgs e)
+		{
+			var scrollView = (ScrollView) sender;
+			if (e.Mode == ScrollToMode.Position)
+				scrollView.SetScrolledPosition (e.ScrollX, e.ScrollY);
+			((IScrollViewController) scrollView).SendScrollFinished ();
+		}
+
 		/// <summary>What creating the element's renderer does: the element (and its subtree) gets a native side.</summary>
 		static void EnablePlatform (Element element)
 		{
 			if (element is VisualElement visual)
 				visual.IsPlatformEnabled = true;
+			if (element is ScrollView scrollView) {
+				scrollView.ScrollToRequested -= OnScrollToRequested;
+				scrollView.ScrollToRequested += OnScrollToRequested;
+			}
 			foreach (var child in ((IElementController) element).LogicalChildren)
 				EnablePlatform (child);
 		}

@@ -12,8 +12,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Shapes;
 
 using SolriDex.Models;
-using SolriDex.Models.Metrics;
-using SolriDex.Models.Units;
+using static SolriDex.Models.Metrics;
+using static SolriDex.Models.Units;
 using SolriDex.Resources;
 
 using Rectangle = Xamarin.Forms.Rectangle;
@@ -389,8 +389,8 @@ namespace SolriDex.Controls
                 {
                     // By the names used here, index 0 is systolic and index 1 diastolic.
                     var bp = m.Metrics[Metric.BloodPressure];
-                    var sys = Units.ConvertPressure((bp[0], 0), from: Pressure.mmHg, to: Pressure.kPa).value1;
-                    var dia = Units.ConvertPressure((bp[1], 0), from: Pressure.mmHg, to: Pressure.kPa).value1;
+                    var sys = Models.Units.ConvertPressure((bp[0], 0), fromUnits: Pressure.mmHg, toUnits: Pressure.kPa).Item1;
+                    var dia = Models.Units.ConvertPressure((bp[1], 0), fromUnits: Pressure.mmHg, toUnits: Pressure.kPa).Item1;
 
                     // Min and max span every reading, history included, so both series fit on the
                     // axes.
@@ -469,7 +469,7 @@ namespace SolriDex.Controls
                 var sys = _data[hit].dia;
                 // Swapped back, because _data items hold diastolic first.
                 var dia = _data[hit].sys;
-                var text = Units.FormatBloodPressure(sys, dia,
+                var text = Models.Units.FormatBloodPressure(sys, dia,
                                                      _profile.PressureUnits,
                                                      Pressure.mmHg);
 

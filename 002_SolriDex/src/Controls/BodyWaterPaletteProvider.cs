@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using SolriDex.Converters;
 using SolriDex.Models;
-using SolriDex.Models.Metrics;
+using static SolriDex.Models.Metrics;
 using Lorlerio.SciChart.Xf;
 using Xamarin.Forms;
 

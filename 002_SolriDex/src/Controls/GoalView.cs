@@ -59,7 +59,7 @@ namespace SolriDex.Controls
         {
             Profile profile = UserManager.instance.Profile;
             // Returns null until a profile is loaded, since units come from the user's settings.
-            return profile != null? Models.Metrics.Format(_gvm.Goal.Metric, value, profile.MassUnits, profile.HeightUnits, profile.BodyUnits, profile.PressureUnits, true) : null;
+            return profile != null? Models.Metrics.Format(_gvm.Goal.Metric, new[] { value }, profile.MassUnits, profile.HeightUnits, profile.BodyUnits, profile.PressureUnits, true) : null;
         }
 
         protected override void OnBindingContextChanged()
@@ -128,7 +128,7 @@ namespace SolriDex.Controls
             if(_updateQueued == false)
             {
                 _updateQueued = true;
-                Dispatcher.mainQueue.post(() =>
+                Lorlerio.Dispatch.Dispatcher.mainQueue.post(() =>
                 {
                     // The flag is cleared before laying out so a change during the update queues
                     // another pass.

@@ -49,7 +49,7 @@ namespace SolriDex.Controls
             {
                 _updateQueued = true;
 
-                Dispatcher.mainQueue.post(() =>
+                Lorlerio.Dispatch.Dispatcher.mainQueue.post(() =>
                 {
                     _updateQueued = false;
                     UpdateProgress();

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using SolriDex.Utils;
 using Lorlerio;
 using Lorlerio.Dispatch;
 using Lorlerio.SciChart.Xf;

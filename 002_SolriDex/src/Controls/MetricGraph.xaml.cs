@@ -237,7 +237,7 @@ namespace SolriDex.Controls
 		/// Returns null when there is no loaded data, so the base class has no data range to work
 		/// with.
 		/// </summary>
-		protected override (DateTime from, DateTime to)? GetDataRange()
+		protected override (DateTime, DateTime)? GetDataRange()
 		{
 			if (_metricData != null)
 			{
@@ -276,7 +276,7 @@ namespace SolriDex.Controls
 
 				// Smoothing width and resample period depend on the current TimeSpan, so changing
 				// the span needs a reload to re-smooth.
-				var settings = INTERPOLATION_SETTINGS[TimeSpan];
+				(TimeSpan outputPeriod, int n) settings = INTERPOLATION_SETTINGS[TimeSpan];
 
 				var averaged = new Dictionary<Metrics.Metric, (DateTime[] dates, double[] values)>();
 				D.d(this, "", "Loading and re-sampling metric data");
@@ -289,7 +289,7 @@ namespace SolriDex.Controls
 					if (data.Length > 0)
 					{
 						var guassian = new Lorlerio.DataProcessing.GuassianFilter(settings.n);
-						var resampled = Metrics.Resample(data, settings.outputPeriod);
+						(DateTime[] dates, double[] values) resampled = Metrics.Resample(data, settings.outputPeriod);
 						var values = guassian.FilterValuesNonCausal(resampled.values);
 						lock (averaged)
 						{
@@ -663,7 +663,7 @@ namespace SolriDex.Controls
 					if (data.dates.Length > 0 && data.dates.Last() >= range.Min &&
 						data.dates.First() <= range.Max)
 					{
-						var settings = INTERPOLATION_SETTINGS[TimeSpan];
+						(TimeSpan outputPeriod, int n) settings = INTERPOLATION_SETTINGS[TimeSpan];
 						// This is the index of the smoothed sample at the left edge of the view,
 						// clamped to 0 when the data starts after range.Min. For example, a 10-day
 						// offset with a 1-day period gives index 10. The arrays are assumed to be

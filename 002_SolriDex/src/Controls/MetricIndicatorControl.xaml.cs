@@ -1,7 +1,7 @@
 using System;
 using SolriDex.Converters;
 using SolriDex.Models;
-using SolriDex.Models.Metrics;
+using static SolriDex.Models.Metrics;
 using Lorlerio.Dispatch;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -78,7 +78,7 @@ namespace SolriDex.Controls
             if (!_updateQueued)
             {
                 _updateQueued = true;
-                Dispatcher.mainQueue.post(() =>
+                Lorlerio.Dispatch.Dispatcher.mainQueue.post(() =>
                 {
                     // Cleared before the update runs, so a property change made during it posts a
                     // fresh update instead of being lost.
@@ -99,7 +99,7 @@ namespace SolriDex.Controls
                 // over.
                 if (metric == Metric.BloodPressure && values.Length == 2 && age >= 18)
                 {
-                    var level = BloodPressure.BloodPressureLevel(values[0], values[1], Units.Pressure.kPa);
+                    var level = BloodPressure.BloodPressureLevel(values[0], values[1], Models.Units.Pressure.kPa);
                     Color = BpLevelToColourConverter.Convert(level);
                     IsVisible = true;
                 }

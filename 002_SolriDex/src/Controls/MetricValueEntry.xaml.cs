@@ -1,5 +1,5 @@
 using static SolriDex.Models.Metrics;
-using SolriDex.Models.Units;
+using static SolriDex.Models.Units;
 using Xamarin.Forms;
 
 namespace SolriDex.Controls

@@ -191,7 +191,7 @@ namespace SolriDex.Controls
 					Log.d(this, "metricData=" + string.Join(", ", metricData.Values.Select(v => v.Length)));
 
 					// Get the interval
-					var settings = INTERPOLATION_SETTINGS[TimeSpan];
+					(TimeSpan interval, int filterOrder) settings = INTERPOLATION_SETTINGS[TimeSpan];
 					Log.d(this, $"Settings: interval={settings.interval}, filter={settings.filterOrder}");
 
 					// Interpolate and filter the data, to get it on consistent quarter hours
@@ -209,7 +209,7 @@ namespace SolriDex.Controls
 							GuassianFilter filter = new GuassianFilter(settings.filterOrder);
 							Log.d(this, $"{_metrics[i]}: filter={filter.Length}");
 
-							var data = rawData.Resample(settings.interval);
+							(DateTime[] dates, double[] values) data = Models.Metrics.Resample(rawData, settings.interval);
 							Log.d(this, $"{_metrics[i]}: resampled={data.values.Length}");
 
 							var filteredValues = filter.FilterValuesNonCausal(data.values);
@@ -531,7 +531,7 @@ namespace SolriDex.Controls
 			Log.entry(this, $"{nameof(range)}={range}");
 
 			// Get the interval
-			var settings = INTERPOLATION_SETTINGS[TimeSpan];
+			(TimeSpan interval, int filterOrder) settings = INTERPOLATION_SETTINGS[TimeSpan];
 
 			// Calculate the scaling for each metric, based on the range
 			_metricScalings.Clear();
@@ -637,7 +637,7 @@ namespace SolriDex.Controls
 
 				// Get the range and the interval
 				var range = (DateTimeRange) XAxis.VisibleRange;
-				var settings = INTERPOLATION_SETTINGS[TimeSpan];
+				(TimeSpan interval, int filterOrder) settings = INTERPOLATION_SETTINGS[TimeSpan];
 
 				// Produce the scaled metrics
 				var scaledData = new (DateTime[] dates, double[] values)[_dataArrays.Count];

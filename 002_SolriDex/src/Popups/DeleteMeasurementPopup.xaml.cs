@@ -44,8 +44,8 @@ namespace SolriDex.Popups
             var dataSource = Enum.TryParse<BleDeviceCode>(measurement.DataSource, out var code) ? BleManager.Instance.FactoriesByCode[code].Description : measurement.DataSource;
             var items = new List<Item>
             {
-                new Item(Resources.Strings.Strings.DELETE_MEASUREMENT_POPUP_SOURCE, dataSource),
-                new Item(Resources.Strings.Strings.DELETE_MEASUREMENT_POPUP_TIMESTAMP, measurement.Timestamp.ToString()),
+                new Item(SolriDex.Resources.Strings.Strings.DELETE_MEASUREMENT_POPUP_SOURCE, dataSource),
+                new Item(SolriDex.Resources.Strings.Strings.DELETE_MEASUREMENT_POPUP_TIMESTAMP, measurement.Timestamp.ToString()),
             };
             // ItemsSource is assigned after InitializeComponent, since _headerList and _valuesList
             // exist only from then on.
@@ -90,7 +90,7 @@ namespace SolriDex.Popups
             {
                 // The result is set only after the progress popup finishes, so awaiting ShowAsync
                 // waits for the deletion to complete.
-                await ProgressPopup.ShowAsync(Resources.Strings.Strings.DELETE_MEASUREMENT_POPUP_DELETING, ct =>
+                await ProgressPopup.ShowAsync(SolriDex.Resources.Strings.Strings.DELETE_MEASUREMENT_POPUP_DELETING, ct =>
                 {
                     _profile.DeleteMeasurement(_measurement);
                     return Task.CompletedTask;

@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 using SolriDex.DataSource.Ble;
 using SolriDex.Models;
 using static SolriDex.Models.Metrics;
-using SolriDex.Models.Units;
+using static SolriDex.Models.Units;
 using SolriDex.Resources;
 using SolriDex.Resources.Strings;
 using Lorlerio.Utils;

@@ -1,5 +1,5 @@
-using SolriDex.Models.Metrics;
-using SolriDex.Models.Units;
+using static SolriDex.Models.Metrics;
+using static SolriDex.Models.Units;
 using SolriDex.Resources;
 using SolriDex.Resources.Strings;
 using System;
@@ -44,7 +44,7 @@ namespace SolriDex.Popups
         // pending so the user can correct the value.
         if (!_valueEntry.IsValid || value <= 0)
         {
-          await AlertPopup.ShowAsync(Strings.ENTER_CHALLENGE_NO_VALUE);
+          await AlertPopup.ShowAsync(Strings.ENTER_CHALLENGE_NO_VALUE, null, Strings.BUTTON_OK);
           return;
         }
 

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 
 using Lorlerio.Utils;
 using Lorlerio.Xf;
-using Lorlerio.Xf.Enums;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 
 namespace SolriDex.Popups
 {
-	[XamlFilePath("Popups/EnterValuePopup.xaml")]
 	public partial class EnterValuePopup : Popup
 	{
 		/// <summary>

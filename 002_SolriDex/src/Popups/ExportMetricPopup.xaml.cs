@@ -5,12 +5,13 @@ using System.Threading.Tasks;
 using Lorlerio.Dispatch;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
 
 using SolriDex.Controls;
 using SolriDex.Converters;
 using SolriDex.Exporters;
 using SolriDex.Models;
-using SolriDex.Models.Metrics;
+using static SolriDex.Models.Metrics;
 using SolriDex.Resources;
 using SolriDex.Resources.Strings;
 

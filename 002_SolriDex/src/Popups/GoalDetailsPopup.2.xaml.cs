@@ -4,16 +4,17 @@ using Xamarin.Forms.Xaml;
 using Xamarin.Forms.Shapes;
 using SolriDex.Resources.Strings;
 using SolriDex.Resources;
-using SolriDex.Data.Generics;
 using SolriDex.Controls;
-using SolriDex.Popups.CalendarPopup;
 using System;
+using Application = Xamarin.Forms.Application;
 
 namespace SolriDex.Popups
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class GoalDetailsPopup : Popup
     {
+        // The named fields are declared in GoalDetailsPopup.cs; these are the same fields again.
+        /*
         Label _titleLabel;
         StackLayout _typeLayout;
         SolriDex.Controls.RadioButton _gainLoseRButton;
@@ -25,6 +26,7 @@ namespace SolriDex.Popups
         Button _cancelButton;
         Button _okButton;
         Button _deleteButton;
+        */
 
         void InitializeComponent()
         {
@@ -135,11 +137,11 @@ namespace SolriDex.Popups
                 Text = Strings.BUTTON_CANCEL,
                 Style = (Style)Application.Current.Resources["BUTTON_CANCEL_STYLE"]
             };
-            _cancelButton.Clicked += Button_Clicked;
+            _cancelButton.Clicked += OnButtonClicked;
             buttonGrid.Children.Add(_cancelButton);
 
             _okButton = new Button { Style = (Style)Application.Current.Resources["BUTTON_ACCEPT_STYLE"] };
-            _okButton.Clicked += Button_Clicked;
+            _okButton.Clicked += OnButtonClicked;
             Grid.SetColumn(_okButton, 1);
             buttonGrid.Children.Add(_okButton);
 
@@ -148,7 +150,7 @@ namespace SolriDex.Popups
                 Text = Strings.BUTTON_DELETE,
                 Style = (Style)Application.Current.Resources["BUTTON_DELETE_STYLE"]
             };
-            _deleteButton.Clicked += Button_Clicked;
+            _deleteButton.Clicked += OnButtonClicked;
 
             var mainLayout = new StackLayout { Spacing = 16 };
             mainLayout.Children.Add(_titleLabel);
@@ -169,14 +171,14 @@ namespace SolriDex.Popups
 
         /// <summary>
         /// Builds a style whose property shows value while unchecked and checkedValue once the
-        /// element's own IsChecked becomes true. The base style comes from the application resource
+        /// templated radio button's IsChecked becomes true. The base style comes from the application resource
         /// named by baseKey.
         /// </summary>
         static Style CreateCheckedStyle(Type targetType, string baseKey, BindableProperty property, object value, object checkedValue)
         {
             var trigger = new DataTrigger(targetType)
             {
-                Binding = new Binding("IsChecked", source: RelativeBindingSource.Self),
+                Binding = new Binding("IsChecked", source: RelativeBindingSource.TemplatedParent),
                 Value = "True"
             };
             trigger.Setters.Add(new Setter { Property = property, Value = checkedValue });
@@ -187,6 +189,10 @@ namespace SolriDex.Popups
             return style;
         }
 
+        // Initialize, Button_Clicked, Save and Delete were written for an older popup (Point, Close,
+        // Db<T>). The constructor (GoalDetailsPopup.xaml.cs) now fills the fields, and
+        // OnButtonClicked (GoalDetailsPopup.cs) saves or deletes the goal through the profile.
+        /*
         public override void Initialize()
         {
             // A Goal in Point puts the popup in edit mode. Anything else means a new goal, so
@@ -254,5 +260,6 @@ namespace SolriDex.Popups
             // otherwise.
             _ = (Db<Goal>.DeleteAsync((Goal)Point));
         }
+        */
     }
 }

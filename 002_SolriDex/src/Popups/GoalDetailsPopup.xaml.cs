@@ -1,10 +1,9 @@
 using SolriDex.Controls;
 using SolriDex.Models;
-using SolriDex.Models.Units;
+using static SolriDex.Models.Units;
 using SolriDex.Resources.Strings;
 using Lorlerio.Xf;
 using Xamarin.Forms;
-using SolriDex.Helpers;
 using System.Threading.Tasks;
 
 namespace SolriDex.Popups
@@ -96,6 +95,10 @@ namespace SolriDex.Popups
 
         #region Events
 
+        // Button_Clicked was written for an older popup (hideAsync, Services.WebServer); the
+        // buttons run OnButtonClicked (GoalDetailsPopup.cs), which saves the goal to the profile's
+        // goals or deletes it.
+        /*
         async void Button_Clicked(object sender, System.EventArgs e)
         {
             // Guards against re-entry while a server call or the delete confirmation is pending; a
@@ -170,6 +173,7 @@ namespace SolriDex.Popups
                 _operationInProgress = false;
             }
         }
+        */
 
         #endregion
     }

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using SolriDex.Models;
-using SolriDex.Models.Units;
+using static SolriDex.Models.Units;
 using Lorlerio.SciChart.Xf;
 using static SolriDex.Models.Metrics;
 
@@ -68,7 +68,7 @@ namespace SolriDex.Popups
                     double oneStone = 6.3502931807165846;
                     intervals = new[] { onePound / 4, onePound / 2, onePound, onePound * 2, oneStone / 4, oneStone / 2, oneStone, oneStone * 2, oneStone * 5, oneStone * 10, oneStone * 20, oneStone * 50, oneStone * 100 };
                 }
-                else if (Metrics.GROUPED_METRICS[Group.Measurements].Contains(Metric) &&
+                else if (Metrics.GROUPED_METRICS[Metrics.Group.Measurements].Contains(Metric) &&
                          (HeightUnits == Length.FeetAndInches || HeightUnits == Length.Inches))
                 {
                     // One inch in metres, so ticks fall on inch and foot steps.

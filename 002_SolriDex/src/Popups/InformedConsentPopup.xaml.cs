@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 
 namespace SolriDex.Popups
 {
-    [XamlFilePath("Popups/InformedConsentPopup.xaml")]
     public partial class InformedConsentPopup : Popup
     {
         readonly TaskCompletionSource<bool> _result = new TaskCompletionSource<bool>();

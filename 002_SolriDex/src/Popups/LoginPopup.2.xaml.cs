@@ -6,7 +6,8 @@ namespace SolriDex.Popups
 {
 	public partial class LoginPopup : Popup
 	{
-		private static readonly Easing ANIMATION_EASING = Easing.CubicInOut;
+		// ANIMATION_EASING is LoginPopup.xaml.cs's (SpringOut); this is a second value for it.
+		// private static readonly Easing ANIMATION_EASING = Easing.CubicInOut;
 
 		/// <summary>
 		/// Returns object so it can serve as a template factory. Content and alignment are bound to

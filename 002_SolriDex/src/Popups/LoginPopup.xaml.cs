@@ -1,7 +1,11 @@
 using FFImageLoading.Forms;
 using SolriDex.Controls;
+using SolriDex.DataSource.MiBody;
+using SolriDex.DataSource.MiBody.UserData;
 using SolriDex.Models;
 using SolriDex.Resources.Strings;
+using static SolriDex.Models.Metrics;
+using static SolriDex.Models.Units;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -16,6 +20,7 @@ using Xamarin.Forms.Xaml;
 using Button = Xamarin.Forms.Button;
 using Label = Xamarin.Forms.Label;
 using Switch = SolriDex.Controls.Switch;
+using Application = Xamarin.Forms.Application;
 
 namespace SolriDex.Popups
 {
@@ -50,8 +55,8 @@ namespace SolriDex.Popups
         private bool _tosSpanTapped = false;
 
         /// <summary>
-        /// Readings fetched by the import step. They are kept until the measurements step writes
-        /// them to the local store, so a second import replaces them rather than adding to them.
+        /// Readings fetched by the import step, which adds them to the new profile. A second
+        /// import replaces them rather than adding to them.
         /// </summary>
         private readonly List<Measurement> _miBodyMeasurements = new List<Measurement>();
 
@@ -86,7 +91,7 @@ namespace SolriDex.Popups
 
             // Resolves the bold font for the running platform from the OnPlatform resource.
             // First() throws if no platform entry matches Device.RuntimePlatform.
-            string boldFontName = ((OnPlatform<string>)Application.Current.Resources["FONT_BOLD"]).Platforms.Where((p) => p.Platform[0] == Device.RuntimePlatform).First().Value;
+            string boldFontName = (string)((OnPlatform<string>)Application.Current.Resources["FONT_BOLD"]).Platforms.Where((p) => p.Platform[0] == Device.RuntimePlatform).First().Value;
             // The bold spans copy the label's size explicitly, so they match the plain spans.
             double defaultFontSize = target.FontSize;
 
@@ -253,8 +258,8 @@ namespace SolriDex.Popups
             }
             else if (sender == _loginButton)
             {
-                bool emailValidated = _loginEmailEntry.Validate();
-                bool passwordValidated = _loginPasswordEntry.Validate();
+                bool emailValidated = await ValidateAsync(_loginEmailEntry, Strings.LOGIN_NO_EMAIL, true);
+                bool passwordValidated = emailValidated && await ValidateAsync(_loginPasswordEntry, Strings.LOGIN_NO_PASSWORD);
 
                 if (emailValidated && passwordValidated)
                 {
@@ -265,60 +270,21 @@ namespace SolriDex.Popups
 
                     try
                     {
-                        await _firebase.LoginAsync(_loginEmailEntry.Text, _loginPasswordEntry.Text);
+                        await UserManager.instance.LoginUserAsync(_loginEmailEntry.Text.Trim(), _loginPasswordEntry.Text);
 
-                        var userProfile = Preferences.UserProfile;
-
-                        // No stored profile on this device. The name and gender are rebuilt from
-                        // the cloud display name, whose trailing "Male" or "Female" marks the
-                        // gender, for example "AnnaFemale" gives the name "Anna". Without that
-                        // suffix the name stays null and the gender is Male.
-                        if (userProfile == null)
-                        {
-                            string displayName = _firebase.CurrentUser.DisplayName;
-
-                            string userName = null;
-                            UserGender userGender = UserGender.Male;
-
-                            var regexp = new System.Text.RegularExpressions.Regex(@"(Male|Female)$");
-                            var match = regexp.Match(displayName);
-
-                            if (match.Success)
-                            {
-                                string genderStr = match.Groups[1].Value;
-
-                                userName = displayName.Substring(0, match.Index);
-
-                                userGender = genderStr == "Male" ? UserGender.Male : UserGender.Female;
-                            }
-
-                            userProfile = new UserProfile { Email = _loginEmailEntry.Text, Name = userName, Birthday = new DateTime(2020, 8, 31), Gender = userGender, Height = MetricValue.FromCentimeter(170), WaistCircumference = MetricValue.FromCentimeter(70) };
-                        }
-                        else
-                        {
-                            userProfile.Email = _loginEmailEntry.Text;
-                        }
-
-                        Preferences.UserProfile = userProfile;
-                        // Units and devices are reset to defaults on every sign-in, even when a
-                        // profile already existed.
-                        Preferences.MetricUnits = MetricUnits.Kg;
-                        Preferences.LengthUnits = LengthUnits.Centimeter;
-                        Preferences.PressureUnits = PressureUnits.MmHg;
-                        Preferences.SelectedDevices = SelectedDevices.Both;
-
-                        // A sign-in skips the profile pages and goes straight to device selection.
-                        await TransitionToAsync(_selectDevicesLayout);
+                        // Signed in: the app loads the account's profiles once the popup has
+                        // closed.
+                        _result.TrySetResult(true);
                     }
-                    catch (FirebaseAuthException ex)
+                    catch (Exception ex) when (ex is InvalidUserException || ex is InvalidCredentialsException)
                     {
-                        await ErrorPopup.ShowAsync(ErrorCause.Login, ex.Code);
+                        await AlertPopup.ShowAsync(Strings.LOGIN_FAILED_TITLE, Strings.LOGIN_WRONG_EMAIL_OR_PASSWORD, Strings.BUTTON_OK);
 
                         await TransitionBackAsync();
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
-                        await ErrorPopup.ShowAsync(ErrorCause.Login, null);
+                        await AlertPopup.ShowAsync(Strings.LOGIN_FAILED_TITLE, ex.Message, Strings.BUTTON_OK);
 
                         await TransitionBackAsync();
                     }
@@ -328,9 +294,9 @@ namespace SolriDex.Popups
             {
                 string emailAddress = _forgottenPasswordEntry.Text;
 
-                if (_forgottenPasswordEntry.Validate())
+                if (await ValidateAsync(_forgottenPasswordEntry, Strings.LOGIN_NO_EMAIL, true))
                 {
-                    if (await ConfirmPopup.ShowAsync(emailAddress, Strings.LOGIN_CONFIRM, Strings.LOGIN_CONFIRM_OK, Strings.CONFIRM_NEGATIVE_BUTTON))
+                    if (await AlertPopup.ShowAsync(Strings.LOGIN_FORGOT_PASSWORD_TITLE, emailAddress, Strings.LOGIN_SEND_EMAIL_BUTTON, Strings.BUTTON_CANCEL))
                     {
                         await TransitionToAsync(_activityLayout, true);
 
@@ -343,23 +309,25 @@ namespace SolriDex.Popups
 
                         try
                         {
-                            await _firebase.ResetPasswordAsync(emailAddress);
+                            await _firebase.Auth.SendPasswordResetEmailAsync(emailAddress.Trim());
+
+                            await AlertPopup.ShowAsync(Strings.LOGIN_EMAIL_SENT_TITLE, Strings.LOGIN_EMAIL_SENT_INFO, Strings.BUTTON_OK);
                         }
-                        catch (FirebaseAuthException ex)
+                        catch (InvalidUserException)
                         {
-                            await ErrorPopup.ShowAsync(ErrorCause.PasswordReset, ex.Code);
+                            await AlertPopup.ShowAsync(Strings.LOGIN_EMAIL_SEND_FAILED, Strings.LOGIN_WRONG_EMAIL_OR_PASSWORD, Strings.BUTTON_OK);
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
-                            await ErrorPopup.ShowAsync(ErrorCause.PasswordReset, null);
+                            await AlertPopup.ShowAsync(Strings.LOGIN_EMAIL_SEND_FAILED, ex.Message, Strings.BUTTON_OK);
                         }
                     }
                 }
             }
             else if (sender == _signUpButton)
             {
-                bool emailValidated = _signUpEmailEntry.Validate();
-                bool passwordValidated = _signUpPasswordEntry.Validate();
+                bool emailValidated = await ValidateAsync(_signUpEmailEntry, Strings.LOGIN_NO_EMAIL, true);
+                bool passwordValidated = emailValidated && await ValidateAsync(_signUpPasswordEntry, Strings.LOGIN_NO_PASSWORD);
 
                 if (emailValidated && passwordValidated)
                 {
@@ -367,35 +335,20 @@ namespace SolriDex.Popups
 
                     try
                     {
-                        await _firebase.RegisterAsync(_signUpEmailEntry.Text, _signUpPasswordEntry.Text);
-
-                        Preferences.UserProfile = new UserProfile
-                        {
-                            Email = _signUpEmailEntry.Text,
-                            Birthday = new DateTime(2020, 8, 31),
-                            Gender = UserGender.Male,
-                            Height = MetricValue.FromCentimeter(170),
-                            WaistCircumference = MetricValue.FromCentimeter(70)
-                        };
-                        Preferences.MetricUnits = MetricUnits.Kg;
-                        Preferences.LengthUnits = LengthUnits.Centimeter;
-                        Preferences.PressureUnits = PressureUnits.MmHg;
-                        Preferences.SelectedDevices = SelectedDevices.Both;
-                        Preferences.NewsNotifications = _signUpNewsSwitch.IsToggled;
+                        // The account and its main profile are made with defaults, which the
+                        // following pages replace.
+                        _profile = await UserManager.instance.RegisterUserAsync(_signUpEmailEntry.Text.Trim(), _signUpPasswordEntry.Text,
+                            _signUpNewsSwitch.IsToggled, string.Empty, Gender.Male, new DateTime(2020, 8, 31),
+                            Mass.Kilograms, Length.Centimetres, Length.Centimetres, Pressure.mmHg,
+                            Profile.DEFAULT_PREFERRED_METRICS, Profile.DEFAULT_DAHSBOARD_METRICS);
 
                         // A new account continues through the details, units, measurements,
                         // devices and import pages in that order.
                         await TransitionToAsync(_userDetailsLayout);
                     }
-                    catch (FirebaseAuthException ex)
+                    catch (Exception ex)
                     {
-                        await ErrorPopup.ShowAsync(ErrorCause.Register, ex.Code);
-
-                        await TransitionBackAsync();
-                    }
-                    catch (Exception)
-                    {
-                        await ErrorPopup.ShowAsync(ErrorCause.Register, null);
+                        await AlertPopup.ShowAsync(Strings.LOGIN_SIGN_UP_FAILED, ex.Message, Strings.BUTTON_OK);
 
                         await TransitionBackAsync();
                     }
@@ -407,12 +360,12 @@ namespace SolriDex.Popups
             }
             else if (sender == _skipImportMiBodyButton)
             {
-                await TransitionToAsync(_choosePictureLayout);
+                _result.TrySetResult(true);
             }
             else if (sender == _importMiBodyButton)
             {
-                bool emailValidated = _importEmailEntry.Validate();
-                bool passwordValidated = _importPasswordEntry.Validate();
+                bool emailValidated = await ValidateAsync(_importEmailEntry, Strings.MIBODY_IMPORT_INVALID_EMAIL, true);
+                bool passwordValidated = emailValidated && await ValidateAsync(_importPasswordEntry, Strings.MIBODY_IMPORT_NO_PASSWORD);
 
                 if (emailValidated && passwordValidated)
                 {
@@ -420,20 +373,28 @@ namespace SolriDex.Popups
 
                     try
                     {
-                        var projectService = DependencyService.Get<IProjectService>();
+                        var importer = new MiBodyImporter();
 
                         // The timeout does not cancel the login. It only stops waiting, so the
                         // login may still finish in the background.
-                        Task loginTask = projectService.LoginAsync(_importEmailEntry.Text, _importPasswordEntry.Text);
-                        Task timeoutTask = Task.Delay(Globals.NetworkTimeout);
+                        Task loginTask = importer.LoginAsync(_importEmailEntry.Text.Trim(), _importPasswordEntry.Text);
+                        Task timeoutTask = Task.Delay(NETWORK_TIMEOUT);
 
                         if (await Task.WhenAny(loginTask, timeoutTask) == timeoutTask)
                             throw new TimeoutException();
+                        // A failed sign-in is rethrown here.
+                        await loginTask;
 
-                        // The import call runs on a worker thread, so it cannot block the UI
-                        // thread. A timeout again only stops waiting for it.
-                        Task<List<Measurement>> measurementsTask = Task.Run(() => { return projectService.ImportMeasurements(); });
-                        Task measurementsTaskTimeoutTask = Task.Delay(Globals.DownloadTimeout);
+                        // A timeout again only stops waiting for the download.
+                        Task<List<Measurement>> measurementsTask = Task.Run(async () =>
+                        {
+                            var measurements = new List<Measurement>();
+                            measurements.AddRange(await importer.GetMeasurementsAsync<WeightData>());
+                            measurements.AddRange(await importer.GetMeasurementsAsync<BodyData>());
+                            measurements.AddRange(await importer.GetMeasurementsAsync<HeartData>());
+                            return measurements;
+                        });
+                        Task measurementsTaskTimeoutTask = Task.Delay(DOWNLOAD_TIMEOUT);
 
                         if (await Task.WhenAny(measurementsTask, measurementsTaskTimeoutTask) == measurementsTaskTimeoutTask)
                             throw new TimeoutException();
@@ -443,51 +404,21 @@ namespace SolriDex.Popups
                         // A fault in the task is rethrown here and reaches the general catch.
                         _miBodyMeasurements.AddRange(measurementsTask.Result);
 
-                        // Only the first height and the first waist reading in the returned order
-                        // pre-fill the entries. They are read as centimetres and shown in the
-                        // current length unit.
-                        LengthUnits lengthUnits = Preferences.LengthUnits;
-                        var heightMeasurements = _miBodyMeasurements.Where(m => m.Type == WellnessType.Height);
-                        Measurement firstEntryFromMiBody = heightMeasurements.Any() ? heightMeasurements.First() : null;
-                        if (firstEntryFromMiBody != null)
-                        {
-                            _heightEntry.Unit = lengthUnits;
-                            _heightEntry.Value = MetricValue.FromCentimeter(firstEntryFromMiBody.ValueInBaseMetricComputed);
-                        }
+                        // The readings go to the new profile, and the sign-up is done.
+                        if (_miBodyMeasurements.Count > 0)
+                            _profile.AddMeasurements(_miBodyMeasurements);
 
-                        var waistMeasurements = _miBodyMeasurements.Where(m => m.Type == WellnessType.Waist);
-                        firstEntryFromMiBody = waistMeasurements.Any() ? waistMeasurements.First() : null;
-                        if (firstEntryFromMiBody != null)
-                        {
-                            _waistEntry.Unit = lengthUnits;
-                            _waistEntry.Value = MetricValue.FromCentimeter(firstEntryFromMiBody.ValueInBaseMetricComputed);
-                        }
-
-                        await TransitionToAsync(_choosePictureLayout);
-                    }
-                    catch (ProjectAuthException ex)
-                    {
-                        await ErrorPopup.ShowAsync(ErrorCause.Import, ex.ErrorCode);
-
-                        await TransitionBackAsync();
-                    }
-                    catch (ProjectServiceException ex)
-                    {
-                        await ErrorPopup.ShowAsync(ErrorCause.Import, ex.Message);
-
-                        await TransitionBackAsync();
+                        _result.TrySetResult(true);
                     }
                     catch (TimeoutException)
                     {
-                        // "TIMEOUT" is passed as the error code for both the login wait and the
-                        // download wait.
-                        await ErrorPopup.ShowAsync(ErrorCause.Import, "TIMEOUT");
+                        await AlertPopup.ShowAsync(Strings.MIBODY_IMPORT_LOGIN_FAILED_TITLE, null, Strings.BUTTON_OK);
 
                         await TransitionBackAsync();
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
-                        await ErrorPopup.ShowAsync(ErrorCause.Import, null);
+                        await AlertPopup.ShowAsync(Strings.MIBODY_IMPORT_LOGIN_FAILED_TITLE, Strings.MIBODY_IMPORT_LOGIN_FAILED_DETAIL, Strings.BUTTON_OK);
 
                         await TransitionBackAsync();
                     }
@@ -497,24 +428,12 @@ namespace SolriDex.Popups
             {
                 try
                 {
-                    FileResult result = await MediaPicker.PickPhotoAsync();
+                    // The picture comes from the camera or the photo library, as for a profile.
+                    _picture = await TakePhotoPopup.ShowAsync();
 
-                    if (result != null)
-                    {
-                        using (Stream stream = await result.OpenReadAsync())
-                        {
-                            using (var memoryStream = new MemoryStream())
-                            {
-                                await stream.CopyToAsync(memoryStream);
-
-                                _picture = memoryStream.ToArray();
-
-                                // The factory makes a new stream over the bytes each time the
-                                // image reloads, because a stream can be read only once.
-                                _pictureImage.Source = ImageSource.FromStream(() => { return new MemoryStream(_picture); });
-                            }
-                        }
-                    }
+                    // The factory makes a new stream over the bytes each time the image reloads,
+                    // because a stream can be read only once.
+                    _pictureImage.Source = ImageSource.FromStream(() => { return new MemoryStream(_picture); });
                 }
                 catch (Exception)
                 {
@@ -525,102 +444,74 @@ namespace SolriDex.Popups
             }
             else if (sender == _choosePictureNextButton)
             {
-                var userProfile = Preferences.UserProfile;
+                var userProfile = _profile;
 
-                // Throws if the name entry is empty (Text null).
+                if (!await ValidateAsync(_nameEntry, Strings.LOGIN_NO_NAME))
+                    return;
+
                 userProfile.Name = _nameEntry.Text.Trim();
-                userProfile.Birthday = _dateEntry.Date;
-                userProfile.Gender = _maleRButton.IsChecked ? UserGender.Male : UserGender.Female;
+                userProfile.Dob = _dateEntry.Date;
+                userProfile.Gender = _maleRButton.IsChecked ? Gender.Male : Gender.Female;
 
-                userProfile.Picture = _picture;
-
-                Preferences.UserProfile = userProfile;
+                // The picture, if one was chosen, is saved with the measurements.
 
                 await TransitionToAsync(_unitsLayout);
             }
             else if (sender == _unitsNextButton)
             {
-                var metricUnits = _massKgRButton.IsChecked ? MetricUnits.Kg : (_massStlbRButton.IsChecked ? MetricUnits.Stlb : MetricUnits.Lbs);
-                var lengthUnits = _lengthCmRButton.IsChecked ? LengthUnits.Centimeter : LengthUnits.Inch;
-                var pressureUnits = _pressureMmHgRButton.IsChecked ? PressureUnits.MmHg : PressureUnits.KPa;
+                var metricUnits = _massKgRButton.IsChecked ? Mass.Kilograms : (_massStlbRButton.IsChecked ? Mass.StoneAndPounds : Mass.Pounds);
+                var lengthUnits = _lengthCmRButton.IsChecked ? Length.Centimetres : Length.Inches;
+                var pressureUnits = _pressureMmHgRButton.IsChecked ? Pressure.mmHg : Pressure.kPa;
 
-                Preferences.MetricUnits = metricUnits;
-                Preferences.LengthUnits = lengthUnits;
-                Preferences.PressureUnits = pressureUnits;
+                _profile.MassUnits = metricUnits;
+                // Heights in inches are given in feet and inches.
+                _profile.HeightUnits = lengthUnits == Length.Inches ? Length.FeetAndInches : lengthUnits;
+                _profile.BodyUnits = lengthUnits;
+                _profile.PressureUnits = pressureUnits;
+
+                _heightEntry.HeightUnits = _profile.HeightUnits;
+                _waistEntry.BodyUnits = _profile.BodyUnits;
 
                 await TransitionToAsync(_measurementsLayout);
             }
             else if (sender == _measurementsNextButton)
             {
-                MetricValue heightValue = _heightEntry.Value;
-                MetricValue waistValue = _waistEntry.Value;
+                double heightValue = _heightEntry.Value;
+                double waistValue = _waistEntry.Value;
 
-                var userProfile = Preferences.UserProfile;
+                var userProfile = _profile;
 
-                userProfile.Height = heightValue;
-                userProfile.WaistCircumference = waistValue;
+                // Height and waist are measurements of the profile.
+                userProfile.AddMeasurements(new Measurement(DateTime.Now, "Manual", new Dictionary<Metric, double[]>
+                {
+                    { Metric.Height, new[] { heightValue } },
+                    { Metric.Waist, new[] { waistValue } }
+                }));
 
-                Preferences.UserProfile = userProfile;
-
-                // The cloud update and the local store writes run in parallel. An exception from
-                // either, including an unknown reading type in the switch, is rethrown here and
-                // stops the move to the next page.
-                await Task.WhenAll
-                (
-                    _firebase.UpdateProfileDetailsAsync(userProfile),
-                    Task.Run(() =>
-                    {
-                        var measurementManager = DependencyService.Get<IMeasurementManager>();
-
-                        measurementManager.Connect();
-
-                        measurementManager.InsertMeasurement(MeasurementState.RegisterHeight, heightValue);
-                        measurementManager.InsertMeasurement(MeasurementState.RegisterWaist, waistValue);
-
-                        if (userProfile.Picture != null)
-                            measurementManager.InsertMeasurement(MeasurementState.ProfilePicture, userProfile.Picture);
-
-                        foreach (var measurement in _miBodyMeasurements)
-                        {
-                            switch (measurement.Type)
-                            {
-                                // Height and waist are skipped here because they were already used
-                                // to pre-fill the entries saved above.
-                                case WellnessType.Height:
-                                case WellnessType.Waist:
-                                    break;
-                                case WellnessType.Weight:
-                                    measurementManager.InsertWeightMeasurement(measurement);
-                                    break;
-                                case WellnessType.Blood_pressure:
-                                    measurementManager.InsertBloodPressureMeasurement(measurement);
-                                    break;
-                                case WellnessType.Pulse:
-                                    measurementManager.InsertPulseMeasurement(measurement);
-                                    break;
-                                case WellnessType.Sleep:
-                                    measurementManager.InsertSleepMeasurement(measurement);
-                                    break;
-                                case WellnessType.Bodyfat_percentage:
-                                    measurementManager.InsertBodyfatPercentageMeasurement(measurement);
-                                    break;
-                                default:
-                                    throw new ArgumentOutOfRangeException();
-                            }
-                        }
-                    })
-                );
+                // The profile's details are saved, and its picture if one was chosen. An exception
+                // from either is rethrown here and stops the move to the next page.
+                _firebase.Firestore.SaveDocument(userProfile.CreateDocument());
+                if (_picture != null)
+                    await userProfile.SetProfilePictureAsync(_picture);
 
                 await TransitionToAsync(_selectDevicesLayout);
             }
             else if (sender == _selectDeviceNextButton)
             {
-                // If neither device is checked, BloodPressure is chosen.
-                var selectedDevices = _scaleDeviceRButton.IsChecked && _bpDeviceRButton.IsChecked ? SelectedDevices.Both : (_scaleDeviceRButton.IsChecked ? SelectedDevices.Scale : SelectedDevices.BloodPressure);
+                // The devices decide the metrics the profile shows first: a scale's, a blood
+                // pressure monitor's, or both. If neither device is checked, BloodPressure is
+                // chosen.
+                if (!_scaleDeviceRButton.IsChecked)
+                {
+                    _profile.PreferredMetrics = new[] { Metric.BloodPressure, Metric.HeartRate };
+                    _profile.DashboardMetrics = new[] { Metric.BloodPressure, Metric.HeartRate };
+                }
+                else if (!_bpDeviceRButton.IsChecked)
+                {
+                    _profile.PreferredMetrics = Profile.DEFAULT_PREFERRED_METRICS.Where(m => m != Metric.BloodPressure).ToArray();
+                }
 
-                Preferences.SelectedDevices = selectedDevices;
-
-                await _firebase.UpdateSelectedDevicesAsync(selectedDevices);
+                _firebase.Firestore.SaveDocument(_profile.CreateDocument());
 
                 await TransitionToAsync(_askMiBodyImportLayout);
             }

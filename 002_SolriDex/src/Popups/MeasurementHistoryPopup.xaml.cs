@@ -6,12 +6,11 @@ using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using Lorlerio.Linq;
 using Lorlerio.Xf;
 
 using SolriDex.Models;
 using SolriDex.ViewModels;
-using SolriDex.Models.Metrics;
+using static SolriDex.Models.Metrics;
 
 using Lorlerio.Firebase;
 using Lorlerio.Collections;

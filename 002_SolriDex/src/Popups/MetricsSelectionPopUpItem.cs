@@ -1,4 +1,4 @@
-using SolriDex.Models.Metrics;
+using static SolriDex.Models.Metrics;
 using Lorlerio;
 
 namespace SolriDex.Popups

@@ -10,7 +10,6 @@ using Strings = SolriDex.Resources.Strings.Strings;
 
 namespace SolriDex.Popups
 {
-    [XamlFilePath("Popups/NewGroupPopup.xaml")]
     public partial class NewGroupPopup : Popup
     {
         #region Shortcuts

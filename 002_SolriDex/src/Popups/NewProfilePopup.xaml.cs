@@ -5,7 +5,7 @@ using Xamarin.Forms.Xaml;
 using Lorlerio.Xf.Controls;
 
 using SolriDex.Models;
-using SolriDex.Models.Units;
+using static SolriDex.Models.Units;
 using SolriDex.Resources;
 using SolriDex.Resources.Strings;
 

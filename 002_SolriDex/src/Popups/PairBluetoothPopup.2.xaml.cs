@@ -1,6 +1,5 @@
 using SolriDex.DataSource.Ble;
 using SolriDex.Models;
-using SolriDex.Utils.Styles;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,7 +11,7 @@ using Xamarin.Forms.Xaml;
 using StrRes = SolriDex.Resources.Strings.Strings;
 
 namespace SolriDex.Popups {
-	public partial class PairBluetoothPopup : Popup {
+	public partial class PairBluetoothPopup : Lorlerio.Xf.Popup {
 		private async Task BackAsync() {
 			if (_currentLayout == _confirmModelLayout) {
 				_result.TrySetResult(false);
@@ -88,7 +87,7 @@ namespace SolriDex.Popups {
 		private async Task NextAsync() {
 			if (_currentLayout == _confirmModelLayout) {
 				_closeButton.IsVisible = true;
-				if (_mode == Mode.NormalPairing) {
+				if (_mode == Mode.Pair) {
 					_backButton.Text = StrRes.BUTTON_BACK;
 					_nextButton.Text = StrRes.BUTTON_NEXT;
 					await TransitionToAync(_turnOnLayout);
@@ -502,7 +501,7 @@ namespace SolriDex.Popups {
 					var bs = network.BaseStations.OrderByDescending(b => b.Rssi).First();
 					string password;
 
-					if (bs.Auth != SolriDex.DataSource.WifiNetwork.AuthenicationMethod.Open) {
+					if (bs.Auth != SolriDex.DataSource.WifiNetworkAuth.Open) {
 						try {
 							password = await WifiNetworkPasswordPopup.ShowAsync(network.Ssid);
 						} catch (OperationCanceledException) {

@@ -13,7 +13,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using SolriDex.DataSource;
 using SolriDex.Models;
-using SolriDex.Application;
 using Lorlerio.Xf.Controls;
 using SolriDex.Converters;
 using SolriDex.Resources;

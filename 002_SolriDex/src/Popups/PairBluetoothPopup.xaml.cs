@@ -6,22 +6,16 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Web;
 using SolriDex.Controls;
-using SolriDex.Core;
 using SolriDex.DataSource;
 using SolriDex.DataSource.Ble;
-using SolriDex.Firebase;
-using SolriDex.Helpers;
 using SolriDex.Models;
-using SolriDex.PageModels;
-using SolriDex.Resources.Resources;
 using SolriDex.Resources.Strings;
-using SolriDex.Utils;
 using Lorlerio;
 using Lorlerio.Firebase;
-using Lorlerio.Firebase.Sqlite;
 using Lorlerio.Xf;
 using Xamarin.Forms;
 using Page = Xamarin.Forms.Page;
+using Application = Xamarin.Forms.Application;
 
 namespace SolriDex.Popups
 {
@@ -129,9 +123,9 @@ namespace SolriDex.Popups
 
 			BackgroundClickedAction = async () => await CancelAsync();
 
-			// Renew starts on model confirmation for an already paired device. New pairings start
-			// on the scale placement step for scales, otherwise on user selection.
-			if (_mode == Mode.Renew)
+			// Pairing starts on model confirmation. The reading guide starts on the scale placement
+			// step for scales, otherwise on user selection.
+			if (_mode == Mode.Pair)
 			{
 				_currentLayout = _confirmModelLayout;
 				_closeButton.IsVisible = false;
@@ -142,7 +136,7 @@ namespace SolriDex.Popups
 			}
 			else
 			{
-				if (_selectedDeviceFactory.DeviceType == BleDeviceFactory.Type.Scale)
+				if (_selectedDeviceFactory.DeviceType == BleDeviceType.Scale)
 				{
 					_currentLayout = _placeScaleOnSurfaceLayout;
 				}

@@ -9,7 +9,6 @@ using Xamarin.Forms.Xaml;
 
 namespace SolriDex.Popups
 {
-    [XamlFilePath("Popups/ProfileMenuPopup.xaml")]
     public partial class ProfileMenuPopup : Lorlerio.Xf.Popup, IDisposable
     {
         readonly TaskCompletionSource<Profile> _result = new TaskCompletionSource<Profile>();

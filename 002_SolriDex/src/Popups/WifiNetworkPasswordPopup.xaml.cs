@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace SolriDex.Popups
 {
-    [XamlFilePath("Popups/WifiNetworkPasswordPopup.xaml")]
     public partial class WifiNetworkPasswordPopup : Popup
     {
         /// <summary>

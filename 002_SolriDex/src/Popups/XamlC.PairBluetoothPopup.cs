@@ -11,6 +11,8 @@ namespace SolriDex.Popups
 {
 	public partial class PairBluetoothPopup : global::Lorlerio.Xf.Popup
 	{
+		// ICON_WIDTHS is PairBluetoothPopup.xaml.cs's, which has every icon; this is a shorter copy.
+		/*
 		/// <summary>
 		/// Icon widths keyed by icon name.
 		/// </summary>
@@ -20,6 +22,7 @@ namespace SolriDex.Popups
 			{ "ICON_ERROR", 48 },
 			{ "ICON_MEM_JOYTECH", 36 },
 		};
+		*/
 		
 		static readonly global::Xamarin.Forms.Easing ANIMATION_EASING = Easing.SinInOut;
 		/// <summary>

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using SolriDex.Converters;
 using SolriDex.Models;
+using Group = SolriDex.Models.Group;
 using static SolriDex.Models.Metrics;
 using SolriDex.Popups;
 using SolriDex.Resources;

@@ -4,6 +4,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Threading;
 using System.Threading.Tasks;
 
+using Lorlerio;
 using Lorlerio.Collections;
 using Lorlerio.Comparers;
 

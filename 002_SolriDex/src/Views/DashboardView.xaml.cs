@@ -11,7 +11,7 @@ using Xamarin.Essentials;
 
 using SolriDex.Controls;
 using SolriDex.Models;
-using SolriDex.Models.Metrics;
+using static SolriDex.Models.Metrics;
 using SolriDex.Popups;
 using SolriDex.Resources.Strings;
 using SolriDex.ViewModels;

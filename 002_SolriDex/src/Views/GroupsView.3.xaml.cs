@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace SolriDex.Views
 {
-    [XamlFilePath("Views/GroupsView.xaml")]
     public partial class GroupsView : Xamarin.Forms.ContentView, IView
     {
         private static DataTemplate CreateLeaderboardItemTemplate()

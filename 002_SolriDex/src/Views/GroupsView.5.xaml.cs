@@ -10,6 +10,8 @@ namespace SolriDex.Views
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class GroupsView : ContentView, IView
     {
+        // The constructor is GroupsView.xaml.cs's; this is the same constructor again.
+        /*
         /// <summary>
         /// Initialises this.
         /// </summary>
@@ -17,6 +19,7 @@ namespace SolriDex.Views
         {
             InitializeComponent();
         }
+        */
 
         /// <summary>
         /// Builds the swipeable row shown for a pending group invite.

@@ -5,7 +5,6 @@ using SolriDex.ViewModels;
 using System;
 using System.Threading;
 using Lorlerio.Firebase;
-using Lorlerio.Firebase.Models;
 using Xamarin.Forms;
 
 namespace SolriDex.Views

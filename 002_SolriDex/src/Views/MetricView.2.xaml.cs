@@ -1,13 +1,12 @@
 using System;
 using System.Globalization;
 using SolriDex.Controls;
-using SolriDex.IO;
 using SolriDex.Models;
-using SolriDex.Models.Units;
+using static SolriDex.Models.Units;
 using SolriDex.ViewModels;
 using SkiaSharp;
 using Lorlerio.Firebase;
-using Lorlerio.IO;
+using Lorlerio.Io;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,6 +1,6 @@
 using SolriDex.Controls;
 using SolriDex.Models;
-using SolriDex.Models.Metrics;
+using static SolriDex.Models.Metrics;
 using SolriDex.Popups;
 using SolriDex.ViewModels;
 using System;
@@ -13,6 +13,7 @@ using Lorlerio.Utils;
 using Lorlerio.Xf;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Application = Xamarin.Forms.Application;
 
 namespace SolriDex.Views
 {

@@ -70,7 +70,7 @@ namespace SolriDex.Views
           bool deleteAccountResult = await DeleteAccountPopup.ShowAsync();
           if (deleteAccountResult)
           {
-            await ((App)(Application.Current)).SignOutUserAsync(isAccountDeleted: true);
+            await ((App)(Application.Current)).SignOutUserAsync(markAsDeleted: true);
           }
         }
         catch (OperationCanceledException) { }

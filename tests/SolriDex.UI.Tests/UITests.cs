@@ -1,0 +1,159 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Lorlerio.Xf;
+using SolriDex.Controls;
+using SolriDex.Models;
+using SolriDex.Popups;
+using SolriDex.Resources.Strings;
+using SolriDex.Views;
+using Xamarin.Forms;
+using Xunit;
+
+namespace SolriDex.UI.Tests
+{
+    [Collection("Phone")]
+    public class DateEntryTests
+    {
+        [Fact]
+        public void ATypedDateIsTakenOnlyWhenTheDayExists()
+        {
+            Phone.Run(() =>
+            {
+                var entry = new DateEntry { Date = new DateTime(2000, 1, 15) };
+                var fields = ((Grid)entry.Content).Children.OfType<Xamarin.Forms.Entry>().ToArray();
+                Assert.Equal(new[] { "15", "1", "2000" }, fields.Select(f => f.Text));
+
+                fields[0].Text = "29";
+                fields[1].Text = "2";
+                fields[2].Text = "2024";
+                Assert.True(entry.IsValid);
+                Assert.Equal(new DateTime(2024, 2, 29), entry.Date);
+
+                // 2023 has no 29 February: the text is invalid and the last valid date stays.
+                fields[2].Text = "2023";
+                Assert.False(entry.IsValid);
+                Assert.Equal(new DateTime(2024, 2, 29), entry.Date);
+
+                fields[2].Text = "";
+                Assert.False(entry.IsValid);
+                return Task.CompletedTask;
+            });
+        }
+    }
+
+    [Collection("Phone")]
+    public class MainPageTests
+    {
+        static readonly string[] TAB_VIEWS =
+        {
+            "_settingsTabView", "_addDeviceView", "_pairedDevicesTabView", "_shareSettingsTabView", "_profilesTabView",
+            "_profileTabView", "_dataStoresView", "_groupsTabView", "_dashboardTabView", "_metricsTabView",
+            "_metricsMetricTabView", "_goalsTabView"
+        };
+
+        static async Task TapAsync(MainPage page, string button)
+        {
+            var tabButton = page.FindByName<TabButton>(button);
+            ((TapGestureRecognizer)tabButton.GestureRecognizers[0]).SendTapped(tabButton);
+            // The page is disabled while a tab is being selected.
+            for (int i = 0; i < 500 && !page.IsEnabled; i++)
+            {
+                await Task.Delay(10);
+            }
+            Assert.True(page.IsEnabled);
+        }
+
+        [Fact]
+        public void ATabButtonShowsItsTabFromItsFirstView()
+        {
+            Phone.Run(async () =>
+            {
+                var app = new App();
+                var page = (MainPage)app.MainPage;
+                foreach (var name in TAB_VIEWS)
+                {
+                    // Selecting a tab scrolls its view to the top; a renderer answers the request,
+                    // and here it is answered at once.
+                    var scrollView = (ScrollView)page.FindByName<TabView>(name).GetTemplateChild("_scrollView");
+                    scrollView.ScrollToRequested += (s, e) => scrollView.SendScrollFinished();
+                }
+
+                // The app opens on the dashboard.
+                Assert.True(page.IsDashboardTabActive);
+                Assert.True(page.FindByName<Grid>("_dashboardTab").IsVisible);
+                Assert.False(page.FindByName<Grid>("_settingsTab").IsVisible);
+
+                await TapAsync(page, "_settingsButton");
+                Assert.True(page.FindByName<TabButton>("_settingsButton").IsSelected);
+                Assert.False(page.FindByName<TabButton>("_dashboardButton").IsSelected);
+                Assert.True(page.FindByName<Grid>("_settingsTab").IsVisible);
+                Assert.False(page.FindByName<Grid>("_dashboardTab").IsVisible);
+                Assert.Equal(0, Grid.GetColumn(page.FindByName<BindableObject>("_tabMarker")));
+
+                await page.ShowProfileViewAsync();
+                Assert.True(page.CanGoBack());
+                Assert.True(page.FindByName<TabView>("_profileTabView").IsVisible);
+                Assert.False(page.FindByName<TabView>("_settingsTabView").IsVisible);
+
+                // Leaving the tab and coming back shows its first view again.
+                await TapAsync(page, "_groupsButton");
+                Assert.False(page.FindByName<Grid>("_settingsTab").IsVisible);
+                Assert.True(page.FindByName<Grid>("_groupsTab").IsVisible);
+                await TapAsync(page, "_settingsButton");
+                Assert.False(page.CanGoBack());
+                Assert.True(page.FindByName<TabView>("_settingsTabView").IsVisible);
+                Assert.False(page.FindByName<TabView>("_profileTabView").IsVisible);
+            });
+        }
+    }
+
+    [Collection("Phone")]
+    public class SignInTests
+    {
+        static void Click(Element popup, string button) => ((IButtonController)popup.FindByName<Button>(button)).SendClicked();
+
+        [Fact]
+        public void TheAppAsksForAnAccountAndSignsItIn()
+        {
+            Phone.Run(async () =>
+            {
+                var shown = new System.Collections.Generic.List<Popup>();
+                PopupShownEventHandler onShown = p => shown.Add(p);
+                Popup.PopupShown += onShown;
+                try
+                {
+                    Phone.Show(new App());
+
+                    // No one is signed in: the app starts with the sign-in popup.
+                    var login = await Phone.WaitFor(() => shown.OfType<LoginPopup>().FirstOrDefault());
+                    var chooseMode = login.FindByName<View>("_chooseModeLayout");
+                    await Phone.WaitUntil(() => chooseMode.IsVisible);
+                    await Task.Delay(1500);
+                    Click(login, "_loginModeButton");
+                    await Phone.WaitUntil(() => !chooseMode.IsVisible);
+
+                    login.FindByName<Entry>("_loginEmailEntry").Text = Phone.EMAIL;
+                    login.FindByName<Entry>("_loginPasswordEntry").Text = "wrong";
+                    Click(login, "_loginButton");
+                    var alert = await Phone.WaitFor(() => shown.OfType<AlertPopup>().FirstOrDefault());
+                    Assert.Equal(Strings.LOGIN_FAILED_TITLE, alert.Title);
+                    await Task.Delay(500);
+                    Click(alert, "_acceptButton");
+                    var form = login.FindByName<View>("_loginLayout");
+                    await Phone.WaitUntil(() => form.IsVisible && form.TranslationX == 0);
+                    Assert.Null(UserManager.instance.FbUser);
+
+                    login.FindByName<Entry>("_loginPasswordEntry").Text = Phone.PASSWORD;
+                    Click(login, "_loginButton");
+                    await Phone.WaitUntil(() => login.Parent == null);
+                    Assert.Equal(Phone.EMAIL, UserManager.instance.FbUser.Email);
+                }
+                finally
+                {
+                    Popup.PopupShown -= onShown;
+                }
+            });
+        }
+    }
+}
