@@ -5,7 +5,7 @@ using Java.IO;
 using Lorlerio;
 using Lorlerio.Xf;
 using Xamarin.Essentials;
-using SolriDex.Shared.Services;
+using SolriDex;
 
 namespace SolriDex.Droid
 {

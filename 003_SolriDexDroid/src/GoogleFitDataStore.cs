@@ -11,7 +11,7 @@ using Android.Gms.Fitness.Result;
 using Java.Util.Concurrent;
 using SolriDex.DataStore;
 using SolriDex.Models;
-using SolriDex.Models.Metrics;
+using Metric = SolriDex.Models.Metrics.Metric;
 using SolriDex.Popups;
 using SolriDex.Resources.Strings;
 using Lorlerio;
@@ -23,6 +23,7 @@ using Result = Android.App.Result;
 
 namespace SolriDex.Droid
 {
+    using DataSource = Android.Gms.Fitness.Data.DataSource;
     public class GoogleFitDataStore : Observable, IDataStore
     {
         private static readonly DateTime REFERENCE_DATE = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
@@ -46,12 +47,12 @@ namespace SolriDex.Droid
         /// </summary>
         private static readonly IReadOnlyDictionary<Metric, DataType> DATA_TYPES = new Dictionary<Metric, DataType>
         {
-            { Metric.BASAL_METABOLIC_RATE, DataType.TypeBasalMetabolicRate },
-            { Metric.BODY_FAT_PERCENTAGE, DataType.TypeBodyFatPercentage },
-            { Metric.HEIGHT, DataType.TypeHeight },
-            { Metric.WEIGHT, DataType.TypeWeight },
-            { Metric.HEART_RATE, DataType.TypeHeartRateBpm },
-            { Metric.BLOOD_PRESSURE, HealthDataTypes.TypeBloodPressure },
+            { Metric.Bmr, DataType.TypeBasalMetabolicRate },
+            { Metric.BodyFat, DataType.TypeBodyFatPercentage },
+            { Metric.Height, DataType.TypeHeight },
+            { Metric.Weight, DataType.TypeWeight },
+            { Metric.HeartRate, DataType.TypeHeartRateBpm },
+            { Metric.BloodPressure, HealthDataTypes.TypeBloodPressure },
         };
 
         /// <summary>
@@ -61,11 +62,11 @@ namespace SolriDex.Droid
         /// </summary>
         private static readonly IReadOnlyDictionary<Metric, Field> FIELD_TYPES = new Dictionary<Metric, Field>
         {
-            { Metric.BASAL_METABOLIC_RATE, Field.FieldCalories },
-            { Metric.BODY_FAT_PERCENTAGE, Field.FieldPercentage },
-            { Metric.HEIGHT, Field.FieldHeight },
-            { Metric.WEIGHT, Field.FieldWeight },
-            { Metric.HEART_RATE, Field.FieldBpm },
+            { Metric.Bmr, Field.FieldCalories },
+            { Metric.BodyFat, Field.FieldPercentage },
+            { Metric.Height, Field.FieldHeight },
+            { Metric.Weight, Field.FieldWeight },
+            { Metric.HeartRate, Field.FieldBpm },
         };
 
         private readonly IReadOnlyDictionary<Metric, DataSource> _dataSources;
@@ -394,11 +395,11 @@ namespace SolriDex.Droid
 
                     var dataSource = _dataSources[kvp.Key];
                     var builder = DataPoint.InvokeBuilder(dataSource);
-                    if (kvp.Key == Metric.BLOOD_PRESSURE)
+                    if (kvp.Key == Metric.BloodPressure)
                     {
                         // Google Fit stores blood pressure as mmHg
-                        var (systolic, _) = Units.ConvertPressure((kvp.Value[0], 0), Units.Pressure.Pascal, Units.Pressure.MmHg);
-                        var (diastolic, __) = Units.ConvertPressure((kvp.Value[1], 0), Units.Pressure.Pascal, Units.Pressure.MmHg);
+                        var (systolic, _) = Units.ConvertPressure((kvp.Value[0], 0), Units.Pressure.mmHg, Units.Pressure.kPa);
+                        var (diastolic, __) = Units.ConvertPressure((kvp.Value[1], 0), Units.Pressure.mmHg, Units.Pressure.kPa);
                         builder.SetField(HealthFields.FieldBloodPressureSystolic, (float)systolic).SetField(HealthFields.FieldBloodPressureDiastolic, (float)diastolic);
                     }
                     else

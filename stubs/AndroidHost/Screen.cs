@@ -75,6 +75,8 @@ namespace AndroidHost
 			Lines = lines;
 			Dialog = dialog;
 			foreach (var line in lines.Where (l => l.Number > 0 && !l.InDialog)) {
+				if (line.Element != null && ScreenReader.ScrollIntoView (line.Element, false))
+					continue; // scrolled away: a tap scrolls it into view first
 				var target = Target (line);
 				if (target != null && target != line)
 					line.Notes.Add ($"taps go to {target.Number}");
@@ -172,6 +174,7 @@ namespace AndroidHost
 	sealed class ScreenReader
 	{
 		const double ScreenWidth = 360;
+		const double ScreenHeight = 640;
 
 		readonly List<ScreenLine> lines = new List<ScreenLine> ();
 		readonly ItemViews itemViews;
@@ -288,7 +291,7 @@ namespace AndroidHost
 		static Rectangle? ScreenBounds (VisualElement visual)
 		{
 			double x = 0, y = 0;
-			for (Element e = visual; e != null; e = e.Parent) {
+			for (Element e = visual; e != null; e = LayoutParent (e)) {
 				if (e is not VisualElement v)
 					continue;
 				if (v.Width < 0 || v.Height < 0)
@@ -302,6 +305,41 @@ namespace AndroidHost
 			}
 			return new Rectangle (x, y, visual.Width, visual.Height);
 		}
+
+		/// <summary>The element the layout places it in: a template's content lies in its ContentPresenter, which Parent passes over.</summary>
+		static Element LayoutParent (Element element) => element.RealParent ?? element.Parent;
+
+		/// <summary>
+		/// Scrolls the scroll views that hold the element (the innermost first) until it lies within the part of
+		/// each that shows, as a finger does before touching it; with scroll false only tells whether it would.
+		/// </summary>
+		internal static bool ScrollIntoView (Element element, bool scroll)
+		{
+			var visual = element;
+			while (visual != null && visual is not VisualElement)
+				visual = LayoutParent (visual);
+			var moved = false;
+			for (var e = visual == null ? null : LayoutParent (visual); e != null; e = LayoutParent (e)) {
+				if (e is not ScrollView view)
+					continue;
+				if (ScreenBounds ((VisualElement) visual) is not Rectangle place || ScreenBounds (view) is not Rectangle shown)
+					break;
+				shown = shown.Intersect (new Rectangle (0, 0, ScreenWidth, ScreenHeight));
+				var x = Math.Clamp (view.ScrollX + Shift (place.Left, place.Right, shown.Left, shown.Right), 0, Math.Max (0, view.ContentSize.Width - view.Width));
+				var y = Math.Clamp (view.ScrollY + Shift (place.Top, place.Bottom, shown.Top, shown.Bottom), 0, Math.Max (0, view.ContentSize.Height - view.Height));
+				if (x == view.ScrollX && y == view.ScrollY)
+					continue;
+				if (!scroll)
+					return true;
+				((IScrollViewController) view).SetScrolledPosition (x, y);
+				moved = true;
+			}
+			return moved;
+		}
+
+		/// <summary>How far to scroll so that from..to lies within the window (its start first, if it does not fit).</summary>
+		static double Shift (double from, double to, double windowFrom, double windowTo) =>
+			from < windowFrom || to - from > windowTo - windowFrom ? from - windowFrom : to > windowTo ? to - windowTo : 0;
 
 		static bool IsPopup (Element element)
 		{
@@ -523,8 +561,16 @@ namespace AndroidHost
 
 		void VisitSwipeView (SwipeView swipe, Where where)
 		{
+			// A tap on the content (not a swipe) goes to the SwipeView's own tap recognisers.
+			var tapLine = HasTaps (swipe) ? Add ("tap", null, swipe, where) : null;
+			if (tapLine != null) {
+				tapLine.Tap = () => FireTaps (swipe);
+				where.Absorber = tapLine;
+			}
 			if (swipe.Content != null)
 				Visit (swipe.Content, where);
+			if (tapLine != null && tapLine.Absorbed.Count == 0)
+				tapLine.Content = Name (swipe) ?? swipe.GetType ().Name;
 			var area = ScreenBounds (swipe) ?? where.Area;
 			foreach (var items in new [] { swipe.LeftItems, swipe.RightItems, swipe.TopItems, swipe.BottomItems }) {
 				if (items == null)

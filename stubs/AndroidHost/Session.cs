@@ -207,8 +207,19 @@ namespace AndroidHost
 			return error;
 		}
 
+		/// <summary>Scrolls the line's element into view first, as a finger would, and reads the screen again; returns its line there.</summary>
+		ScreenLine InView (ScreenLine line)
+		{
+			if (line.Element == null || !ScreenReader.ScrollIntoView (line.Element, true))
+				return line;
+			Settle ();
+			screen = ScreenReader.Read (Xamarin.Forms.Application.Current, dialogs.Top, itemViews);
+			return screen.Lines.FirstOrDefault (l => l.Number > 0 && l.Element == line.Element) ?? line;
+		}
+
 		string Tap (ScreenLine line)
 		{
+			line = InView (line);
 			var target = screen.Target (line);
 			if (target == null)
 				return $"{line.Number} takes no taps";
@@ -225,6 +236,7 @@ namespace AndroidHost
 		{
 			if (line.Type == null)
 				return $"{line.Number} takes no text";
+			line = InView (line);
 			var target = screen.Target (line);
 			if (target != line)
 				return $"{line.Number} is under {target?.Number}";
@@ -236,6 +248,7 @@ namespace AndroidHost
 		{
 			if (line.Pick == null)
 				return $"{line.Number} has no choices";
+			line = InView (line);
 			var target = screen.Target (line);
 			if (target != line)
 				return $"{line.Number} is under {target?.Number}";

@@ -201,6 +201,8 @@ namespace Android.Bluetooth
 				if (characteristic.Subscribed && !wasSubscribed) {
 					foreach (var message in characteristic.Description.Notify)
 						Send (characteristic, DeviceDescription.Hex (message));
+					foreach (var rule in characteristic.Description.OnSubscribe.Where (r => r.Take ()))
+						Answer (characteristic, rule);
 				}
 			});
 			return true;
@@ -218,18 +220,23 @@ namespace Android.Bluetooth
 			var written = characteristic.GetValue ()?.ToArray () ?? Array.Empty<byte> ();
 			Post (() => {
 				callback?.OnCharacteristicWrite (this, characteristic, GattStatus.Success);
-				var rule = characteristic.Description.Replies.FirstOrDefault (r => r.Matches (written));
-				if (rule == null)
-					return;
-				var from = rule.From == null ? characteristic : FindCharacteristic (DeviceDescription.Uuid (rule.From));
-				if (from == null) {
-					Console.Error.WriteLine ($"[bluetooth] {device.Address}: no characteristic {rule.From} to reply from");
-					return;
-				}
-				foreach (var message in rule.Reply)
-					Send (from, DeviceDescription.Hex (message));
+				var rule = characteristic.Description.Replies.FirstOrDefault (r => r.Matches (written) && r.Take ());
+				if (rule != null)
+					Answer (characteristic, rule);
 			});
 			return true;
+		}
+
+		/// <summary>Sends a rule's reply messages on the characteristic it names in "from", else on this one.</summary>
+		void Answer (BluetoothGattCharacteristic characteristic, ReplyRule rule)
+		{
+			var from = rule.From == null ? characteristic : FindCharacteristic (DeviceDescription.Uuid (rule.From));
+			if (from == null) {
+				Console.Error.WriteLine ($"[bluetooth] {device.Address}: no characteristic {rule.From} to reply from");
+				return;
+			}
+			foreach (var message in rule.Reply)
+				Send (from, DeviceDescription.Hex (message));
 		}
 
 		bool Owns (BluetoothGattCharacteristic characteristic) =>
@@ -389,11 +396,16 @@ namespace Android.Bluetooth
 	///     "services": [ { "uuid": "FFF0", "characteristics": [
 	///         { "uuid": "FFF1", "notify": [ "hex", … ] },     // sent once notifications are turned on
 	///         { "uuid": "FFF2", "replies": [                  // on a write that begins with afterWrite
-	///             { "afterWrite": "A1 02", "from": "FFF1", "reply": [ "hex", … ] } ] } ] } ]
+	///             { "afterWrite": "A1 02", "from": "FFF1", "reply": [ "hex", … ], "once": true } ] },
+	///         { "uuid": "FFF3", "onSubscribe": [                // each rule answers when notifications are turned on
+	///             { "from": "FFF4", "reply": [ "hex", … ], "once": true } ] } ] } ]
 	/// } ] }
 	/// </code>
 	/// UUIDs are 16-bit ("FFF0", on the Bluetooth base UUID) or full. Hex may hold spaces, ':' or '-'.
-	/// The file is read again for every scan round, so devices can come and go while the app runs.
+	/// A write is answered by the first rule that matches it; a rule marked "once" answers only once, so
+	/// a device can, for example, report its stored records until they are read and deleted. The file is
+	/// looked at for every scan round and read again when it has changed (which starts its "once" rules
+	/// afresh), so devices can come and go while the app runs.
 	/// </summary>
 	internal sealed class DeviceDescription
 	{
@@ -414,6 +426,10 @@ namespace Android.Bluetooth
 			[JsonPropertyName ("devices")] public List<DeviceDescription> Devices { get; set; } = new List<DeviceDescription> ();
 		}
 
+		static readonly object loadGate = new object ();
+		static (string Path, DateTime Written, long Length) loadedFile;
+		static List<DeviceDescription> loadedDevices;
+
 		/// <summary>The devices in range now: those of the file, or none if there is no file.</summary>
 		internal static List<DeviceDescription> Load ()
 		{
@@ -421,9 +437,17 @@ namespace Android.Bluetooth
 			if (string.IsNullOrEmpty (path) || !File.Exists (path))
 				return new List<DeviceDescription> ();
 			try {
-				var file = JsonSerializer.Deserialize<DevicesFile> (File.ReadAllText (path),
-					new JsonSerializerOptions { ReadCommentHandling = JsonCommentHandling.Skip, AllowTrailingCommas = true });
-				return file?.Devices ?? new List<DeviceDescription> ();
+				lock (loadGate) {
+					var info = new FileInfo (path);
+					var version = (path, info.LastWriteTimeUtc, info.Length);
+					if (loadedDevices == null || loadedFile != version) {
+						var file = JsonSerializer.Deserialize<DevicesFile> (File.ReadAllText (path),
+							new JsonSerializerOptions { ReadCommentHandling = JsonCommentHandling.Skip, AllowTrailingCommas = true });
+						loadedDevices = file?.Devices ?? new List<DeviceDescription> ();
+						loadedFile = version;
+					}
+					return loadedDevices;
+				}
 			} catch (Exception e) when (e is JsonException || e is IOException) {
 				Console.Error.WriteLine ($"[bluetooth] cannot read the devices file {path}: {e.Message}");
 				return new List<DeviceDescription> ();
@@ -492,6 +516,7 @@ namespace Android.Bluetooth
 		[JsonPropertyName ("uuid")] public string Uuid { get; set; }
 		[JsonPropertyName ("notify")] public List<string> Notify { get; set; } = new List<string> ();
 		[JsonPropertyName ("replies")] public List<ReplyRule> Replies { get; set; } = new List<ReplyRule> ();
+		[JsonPropertyName ("onSubscribe")] public List<ReplyRule> OnSubscribe { get; set; } = new List<ReplyRule> ();
 	}
 
 	internal sealed class ReplyRule
@@ -499,9 +524,15 @@ namespace Android.Bluetooth
 		[JsonPropertyName ("afterWrite")] public string AfterWrite { get; set; }
 		[JsonPropertyName ("from")] public string From { get; set; }
 		[JsonPropertyName ("reply")] public List<string> Reply { get; set; } = new List<string> ();
+		[JsonPropertyName ("once")] public bool Once { get; set; }
+
+		int used;
 
 		internal bool Matches (byte [] written) =>
 			AfterWrite == null || written.AsSpan ().StartsWith (DeviceDescription.Hex (AfterWrite));
+
+		/// <summary>Whether the rule may answer now; a "once" rule answers a single time while the file is unchanged.</summary>
+		internal bool Take () => !Once || Interlocked.Exchange (ref used, 1) == 0;
 	}
 }
 

@@ -1,7 +1,8 @@
 // Stand-in for Xamarin.Forms.Forms of Xamarin.Forms.Platform.Android: Init installs headless
 // platform services (PlatformServices.cs) so that Xamarin.Forms runs on plain .NET with no renderer:
 // the main thread is Android.OS.Looper.MainLooper, which the host runs; timers and animations tick
-// on it; sizes come from a phone screen of 360x640 (1080x1920 pixels).
+// on it; sizes come from a phone screen of 360x640 (1080x1920 pixels). The renderers that loaded
+// assemblies export ([assembly: ExportRenderer]) are registered, as on Android.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -45,6 +46,7 @@ namespace Xamarin.Forms
 			Device.Info = new AndroidDeviceInfo ();
 			Device.PlatformServices = new AndroidPlatformServices ();
 			DependencyService.Register<ISystemResourcesProvider, ResourcesProvider> ();
+			Registrar.RegisterAll (new [] { typeof (ExportRendererAttribute) });
 			IsInitialized = true;
 		}
 	}

@@ -9,6 +9,7 @@ using System.ComponentModel;
 using Android.App;
 using Android.Content;
 using Android.OS;
+using Xamarin.Forms.Internals;
 
 namespace Xamarin.Forms.Platform.Android
 {
@@ -162,11 +163,14 @@ namespace Xamarin.Forms.Platform.Android
 			((IScrollViewController) scrollView).SendScrollFinished ();
 		}
 
-		/// <summary>What creating the element's renderer does: the element (and its subtree) gets a native side.</summary>
+		/// <summary>What creating the element's renderer does: the element (and its subtree) gets a native side; an element with an exported renderer gets that renderer.</summary>
 		static void EnablePlatform (Element element)
 		{
-			if (element is VisualElement visual)
+			if (element is VisualElement visual) {
 				visual.IsPlatformEnabled = true;
+				if (Registrar.Registered.GetHandlerTypeForObject (visual) != null)
+					Platform.GetRenderer (visual);
+			}
 			if (element is ScrollView scrollView) {
 				scrollView.ScrollToRequested -= OnScrollToRequested;
 				scrollView.ScrollToRequested += OnScrollToRequested;

@@ -11,12 +11,13 @@ using System.Runtime.CompilerServices;
 using Android.Content;
 using Android.Runtime;
 using Android.Widget;
+using Xamarin.Forms.Internals;
 using AView = Android.Views.View;
 using AColor = Android.Graphics.Color;
 
 namespace Xamarin.Forms.Platform.Android
 {
-	public interface IVisualElementRenderer
+	public interface IVisualElementRenderer : IRegisterable
 	{
 		VisualElement Element { get; }
 
@@ -150,13 +151,14 @@ namespace Xamarin.Forms.Platform.Android
 	{
 		static readonly ConditionalWeakTable<VisualElement, IVisualElementRenderer> renderers = new ConditionalWeakTable<VisualElement, IVisualElementRenderer> ();
 
-		/// <summary>The renderer of a shown element (a plain one, made on first request); null for an element that is not shown.</summary>
+		/// <summary>The renderer of a shown element (its exported renderer or a plain one, made on first request); null for an element that is not shown.</summary>
 		public static IVisualElementRenderer GetRenderer (VisualElement bindable)
 		{
 			if (bindable == null || !bindable.IsPlatformEnabled)
 				return null;
 			return renderers.GetValue (bindable, element => {
-				IVisualElementRenderer renderer = element is NativeViewWrapper wrapper ? new NativeViewWrapperRenderer (wrapper.NativeView) : new DefaultRenderer (Forms.Context);
+				IVisualElementRenderer renderer = element is NativeViewWrapper wrapper ? new NativeViewWrapperRenderer (wrapper.NativeView)
+					: Registrar.Registered.GetHandlerForObject<IVisualElementRenderer> (element, Forms.Context) ?? new DefaultRenderer (Forms.Context);
 				renderer.SetElement (element);
 				return renderer;
 			});

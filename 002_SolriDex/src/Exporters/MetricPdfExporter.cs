@@ -166,7 +166,7 @@ namespace SolriDex.Exporters
             int row = 0, visCols = 0, page = 1;
             float bottom = A4Height - margin - rowPad - 0.5f * Cm;
             Measurement[] meas = profile.Measurements.ByDate
-                                           .Where(measurement => measurement.Timestamp >= _start && measurement.Timestamp <= _end && measurement.Metrics.ContainsKey(_metric))
+                                           .Where(measurement => measurement.Timestamp.Date >= _start.Date && measurement.Timestamp.Date <= _end.Date && measurement.Metrics.ContainsKey(_metric))
                                            .ToArray();
             int rowsLeft = meas.Length;
             int pages = 1;

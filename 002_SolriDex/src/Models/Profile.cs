@@ -134,8 +134,19 @@ namespace SolriDex.Models
         public string Name
         {
             get => _name;
-            set => Set(ref _name, value);
+            set
+            {
+                if (Set(ref _name, value))
+                {
+                    notifyPropertyChanged(nameof(Initials));
+                }
+            }
         }
+
+        /// <summary>
+        /// Up to three letters of the name, which ProfilePictureControl shows under the picture.
+        /// </summary>
+        public string Initials => Lorlerio.Utils.StringExtensions.Initials(_name, 3, true);
 
         public Gender Gender
         {

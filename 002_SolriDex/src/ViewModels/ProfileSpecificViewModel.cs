@@ -49,7 +49,8 @@ namespace SolriDex.ViewModels
                 return _profile;
             }
 
-            private set => Set(ref _profile, value);
+            // base.Set: a subclass's Set override marks user edits, and a profile swap is none.
+            private set => base.Set(ref _profile, value);
         }
 
         protected abstract void ProfileChanged(Profile oldProfile, Profile newProfile);

@@ -125,6 +125,8 @@ namespace SolriDex.Views {
             _historyStackLayout = new StackLayout();
             _historyStackLayout.Children.Add(_historyButton);
             _exportButton = new Button();
+            // Button_Clicked tells these four apart by sender.
+            _addMeasurementButton.Clicked += Button_Clicked; _addGoalButton.Clicked += Button_Clicked; _historyButton.Clicked += Button_Clicked; _exportButton.Clicked += Button_Clicked;
 
             _bmiTableUnderweightLabel = new Label();
             _bmiTableNormalLabel = new Label();

@@ -1,6 +1,6 @@
 // Stands in for the Android SciChart renderer glue's chart renderer (not in the first commit), as Chart.NativeHandler:
 // the series area is the whole chart, hit tests run over the points stored in the series' DataArray, and an export is a
-// blank bitmap of the chart's size. Whoever plays the renderer creates one per Chart: new ChartHandler(chart).
+// blank bitmap of the chart's size. ChartRenderer (the renderer Forms makes for a shown Chart) creates one per Chart.
 using System;
 
 using SkiaSharp;
