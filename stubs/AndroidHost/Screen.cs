@@ -585,7 +585,7 @@ namespace AndroidHost
 						line.Bounds = area;
 						line.CanCover = false;
 						line.Tap = () => {
-							if (!swipeItem.IsEnabled)
+							if (!swipeItem.IsEnabled || !swipe.IsEnabled)
 								return "it is disabled";
 							swipeItem.OnInvoked ();
 							return null;
@@ -598,7 +598,7 @@ namespace AndroidHost
 						viewLine.Bounds = area;
 						viewLine.CanCover = false;
 						viewLine.Tap = () => {
-							if (!swipeItemView.IsEnabled)
+							if (!swipeItemView.IsEnabled || !swipe.IsEnabled)
 								return "it is disabled";
 							swipeItemView.OnInvoked ();
 							return null;

@@ -28,12 +28,14 @@ namespace SolriDex.Droid.Tests
             phone.WaitFor("tap \"Dashboard |");
         }
 
-        /// <summary>From the sign-in screen's first page: signs in and waits for the dashboard, or for the alert.</summary>
+        /// <summary>On the sign-in screen (its first page or its sign-in page): signs in and waits for the dashboard, or
+        /// for the alert.</summary>
         static void SignIn(Phone phone, string email, string password, string expected = "tap \"Dashboard |")
         {
-            phone.Tap("button \"Sign in\"");
-            phone.Type("entry [name@example.com]", email);
-            phone.Type("entry [Password]", password);
+            if (!phone.Screen.Contains("Welcome back"))
+                phone.Tap("button \"Sign in\"");
+            phone.Send($"type {LastLine(phone, "Welcome back") + 1} {email}");
+            phone.Send($"type {LastLine(phone, "(password)")} {password}");
             TapLast(phone, "button \"Sign in\"");
             phone.WaitFor(expected);
         }
@@ -161,10 +163,9 @@ namespace SolriDex.Droid.Tests
                 phone.WaitFor("button \"Sign in\"");
                 SignIn(phone, "in-out@example.com", "wrong-password", "Wrong email address or password");
                 TapLast(phone, "button \"OK\"");
-                phone.Type("entry \"in-out@example.com\"", "in-out@example.com");
-                phone.Type("entry [Password]", Password);
-                TapLast(phone, "button \"Sign in\"");
-                phone.WaitFor("tap \"Dashboard |");
+                SignIn(phone, "in-out@example.com", Password);
+                for (var i = 0; i < 20 && !Documents(phone).Any(d => d.Key.Contains("/push_tokens/")); i++)
+                    phone.Send("wait 0.5");
                 Assert.Contains(Documents(phone), d => d.Key.Contains("/push_tokens/"));
                 AssertRunning(phone);
             }
@@ -194,10 +195,7 @@ namespace SolriDex.Droid.Tests
             SignOut(phone);
             SignIn(phone, "old@example.com", "newpass456", "Wrong email address or password");
             TapLast(phone, "button \"OK\"");
-            phone.Type("entry \"old@example.com\"", "new@example.com");
-            phone.Type("entry [Password]", "newpass456");
-            TapLast(phone, "button \"Sign in\"");
-            phone.WaitFor("tap \"Dashboard |");
+            SignIn(phone, "new@example.com", "newpass456");
             AssertRunning(phone);
         }
 
@@ -218,8 +216,6 @@ namespace SolriDex.Droid.Tests
             Assert.NotEmpty(link);
 
             // The link opens the app, which asks for the new password.
-            phone.Send("back");
-            phone.Send("back");
             phone.Send("open " + link);
             phone.WaitFor("--- popup ResetPasswordPopup ---");
             Assert.Contains("label \"forgot@example.com\"", phone.Screen);
@@ -231,6 +227,7 @@ namespace SolriDex.Droid.Tests
             phone.Send("open " + link);
             Acknowledge(phone, "The password reset link is not valid.");
 
+            phone.Tap("tap #_backButton");
             SignIn(phone, "forgot@example.com", "reset789");
             AssertRunning(phone);
         }

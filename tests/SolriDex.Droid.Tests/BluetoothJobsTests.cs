@@ -361,10 +361,12 @@ namespace SolriDex.Droid.Tests
             Bluetooth.KeepNewReading(phone, "120 / 80 mmHg");
             phone.WaitFor("--- popup DuplicateMeasurementPopup ---");
             Assert.Equal(2, Bluetooth.Readings(phone, "Joytech_DBP_6277B_W").Length);
+            // Tapping the older reading keeps it; the newer is deleted (its document stays, marked deleted).
             Bluetooth.TapLast(phone, "120 / 80 mmHg");
             Assert.DoesNotContain("DuplicateMeasurementPopup", phone.Screen);
             var kept = Assert.Single(Bluetooth.Readings(phone, "Joytech_DBP_6277B_W"));
             Assert.Equal(Bluetooth.Unix(first), Bluetooth.Seconds(kept, "timestamp"));
+            Assert.Equal(Bluetooth.Unix(second), Bluetooth.Seconds(Assert.Single(Bluetooth.Stored(phone, "measurements"), m => (bool)m["is_deleted"]), "timestamp"));
             Assert.Equal((16.0, 10.67, 70.0), (Math.Round(Bluetooth.Metric(kept, "Systolic"), 2), Math.Round(Bluetooth.Metric(kept, "Diastolic"), 2),
                 Bluetooth.Metric(kept, "Bpm")));
         }
@@ -407,15 +409,11 @@ namespace SolriDex.Droid.Tests
 
     /// <summary>
     /// The PN677 Wi-Fi scale. The app offers it on no screen (it is not among the models of Add a device), so its
-    /// Wi-Fi set-up is driven through the app's BleManager on the phone's Bluetooth, as the pairing popup would.
+    /// Wi-Fi set-up is driven through the app's BleManager on the phone's Bluetooth, in this process, as the pairing
+    /// popup would drive it.
     /// </summary>
     public class BluetoothWifiScaleJobsTests
     {
-        static BluetoothWifiScaleJobsTests()
-        {
-            Environment.SetEnvironmentVariable("ANDROID_HOST_DATA", Path.Combine(Path.GetTempPath(), "solridex-wifi-scale-tests-" + Guid.NewGuid().ToString("N")));
-        }
-
         /// <summary>A frame of the PN677: little-endian code, payload length, payload.</summary>
         static string Frame(int code, string payload = "")
         {
@@ -444,7 +442,7 @@ namespace SolriDex.Droid.Tests
             Environment.SetEnvironmentVariable("ANDROID_HOST_BLUETOOTH", Bluetooth.DevicesFile(Pn677()));
             try
             {
-                PlayPn677();
+                PhoneThread.Invoke(PlayPn677);
             }
             finally
             {
@@ -452,54 +450,64 @@ namespace SolriDex.Droid.Tests
             }
         }
 
+        /// <summary>
+        /// On the phone's main thread: SolriDex is started here unless another test has started it in this process
+        /// already (the app's objects stay, and a second app would disturb that test's), and the work is run on the
+        /// app's main loop.
+        /// </summary>
         static void PlayPn677()
         {
-            PhoneThread.Invoke(() =>
+            Session session = null;
+            if (BleManager.Instance == null)
             {
-                using var session = new Session(TextWriter.Null);
+                if (Environment.GetEnvironmentVariable("ANDROID_HOST_DATA") == null)
+                    Environment.SetEnvironmentVariable("ANDROID_HOST_DATA", Directory.CreateTempSubdirectory("solridex-wifi-scale-").FullName);
+                session = new Session(TextWriter.Null);
                 session.Launch(typeof(MainActivity));
+            }
+            try
+            {
+                T Run<T>(Func<Task<T>> work)
+                {
+                    var task = work();
+                    Assert.True(Android.OS.Looper.MainLooper.RunUntil(() => task.IsCompleted, TimeSpan.FromSeconds(30)), "The scale did not answer in time.");
+                    return task.Result;
+                }
+
+                var manager = BleManager.Instance;
+                var factory = manager.FactoriesByCode[BleDeviceCode.Scale_PN677];
+                var found = new TaskCompletionSource<BleDevice>();
+                manager.DiscoverDevices(new[] { factory }, d => found.TrySetResult(d));
+                var device = Run(() => found.Task);
+                manager.StopDiscovering();
+                Assert.Equal(("c8:00:00:00:06:77", true, true), (device.MacAddress, device.RequiresWifi, device.IsFirmwareUpgradeable));
+
+                Run(async () => { await manager.ConnectDevice(device, CancellationToken.None); return 0; });
                 try
                 {
-                    T Run<T>(Func<Task<T>> work)
-                    {
-                        var task = work();
-                        for (var i = 0; i < 120 && !task.IsCompleted; i++)
-                            session.Execute("wait 0.25");
-                        Assert.True(task.IsCompleted, "The scale did not answer in time.");
-                        return task.Result;
-                    }
-
-                    var manager = BleManager.Instance;
-                    var factory = manager.FactoriesByCode[BleDeviceCode.Scale_PN677];
-                    var found = new TaskCompletionSource<BleDevice>();
-                    manager.DiscoverDevices(new[] { factory }, d => found.TrySetResult(d));
-                    var device = Run(() => found.Task);
-                    manager.StopDiscovering();
-                    Assert.Equal(("c8:00:00:00:06:77", true, true), (device.MacAddress, device.RequiresWifi, device.IsFirmwareUpgradeable));
-
-                    Run(async () => { await manager.ConnectDevice(device, CancellationToken.None); return 0; });
-                    try
-                    {
-                        Assert.Null(Run(() => device.GetWifiNetworkAsync(CancellationToken.None)));
-                        var networks = Run(() => device.ScanForWifiNetworksAsync(CancellationToken.None));
-                        Assert.Equal(new[] { ("home", WifiNetworkAuth.Wpa2Psk, (sbyte)-60), ("guest", WifiNetworkAuth.Open, (sbyte)-80) },
-                            networks.Select(n => (n.Ssid, n.Auth, n.Rssi)));
-                        Assert.False(Run(() => device.ConnectWifiAsync(networks[0], "wrong", CancellationToken.None)));
-                        Assert.True(Run(() => device.ConnectWifiAsync(networks[0], "secret", CancellationToken.None)));
-                        Assert.Equal("home", Run(() => device.GetWifiNetworkAsync(CancellationToken.None)).Ssid);
-                        var version = Run(() => device.GetOtaVersionAsync(CancellationToken.None));
-                        Assert.Equal((OtaProjectId.OPL1000, OtaChipId.A2, (ushort)0x0102), (version.ProjectId, version.ChipId, version.FirmwareId));
-                    }
-                    finally
-                    {
-                        Run(async () => { await manager.DisconnectDevice(device); return 0; });
-                    }
+                    Assert.Null(Run(() => device.GetWifiNetworkAsync(CancellationToken.None)));
+                    var networks = Run(() => device.ScanForWifiNetworksAsync(CancellationToken.None));
+                    Assert.Equal(new[] { ("home", WifiNetworkAuth.Wpa2Psk, (sbyte)-60), ("guest", WifiNetworkAuth.Open, (sbyte)-80) },
+                        networks.Select(n => (n.Ssid, n.Auth, n.Rssi)));
+                    Assert.False(Run(() => device.ConnectWifiAsync(networks[0], "wrong", CancellationToken.None)));
+                    Assert.True(Run(() => device.ConnectWifiAsync(networks[0], "secret", CancellationToken.None)));
+                    Assert.Equal("home", Run(() => device.GetWifiNetworkAsync(CancellationToken.None)).Ssid);
+                    var version = Run(() => device.GetOtaVersionAsync(CancellationToken.None));
+                    Assert.Equal((OtaProjectId.OPL1000, OtaChipId.A2, (ushort)0x0102), (version.ProjectId, version.ChipId, version.FirmwareId));
                 }
                 finally
                 {
-                    session.Execute("quit");
+                    Run(async () => { await manager.DisconnectDevice(device); return 0; });
                 }
-            });
+            }
+            finally
+            {
+                if (session != null)
+                {
+                    session.Execute("quit");
+                    session.Dispose();
+                }
+            }
         }
     }
 }

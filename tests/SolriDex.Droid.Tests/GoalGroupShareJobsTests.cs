@@ -57,12 +57,13 @@ namespace SolriDex.Droid.Tests
         }
 
         [Fact]
-        public void GroupWithChallengeAndTargetIsJoinedFromTheInvitationLink()
+        public void GroupAndProfileInvitationsAreAcceptedFromTheirLinksByASecondAccount()
         {
             using var phone = new Phone();
             SignUp(phone, "ann@example.com", "Ann");
             AddWeight(phone, "80");
 
+            // Ann creates a group.
             phone.Tap("tap \"Groups\"");
             phone.Tap("tap PathButton");
             phone.Type("entry [Your group", "Walkers");
@@ -74,8 +75,8 @@ namespace SolriDex.Droid.Tests
             phone.Tap("button \"Invite a new member\"");
             phone.Type("entry [Enter the email", "bob@example.com");
             TapLast(phone, "button \"Invitation pending\"");
-            var link = Regex.Match(phone.Output, @"https://\S+/app/join_group\?\S+").Value;
-            Assert.Contains("name=Walkers&owner=Ann&invite=", link);
+            var joinLink = Regex.Match(phone.Output, @"https://\S+/app/join_group\?\S+").Value;
+            Assert.Contains("name=Walkers&owner=Ann&invite=", joinLink);
             phone.Tap("button \"Invite a new member\"");
             phone.Type("entry [Enter the email", "BOB@example.com");
             TapLast(phone, "button \"Invitation pending\"");
@@ -83,7 +84,7 @@ namespace SolriDex.Droid.Tests
             TapLast(phone, "button \"OK\"");
             Single(phone, "/invites/");
 
-            // A challenge (on weight), and this member's target from the latest weight.
+            // A challenge (on weight), and Ann's target from her latest weight.
             phone.Tap("button \"Create a challenge\"");
             phone.Type("entry [Name your challenge", "Spring loss");
             TapLast(phone, "button \"Create\"");
@@ -99,39 +100,29 @@ namespace SolriDex.Droid.Tests
             Assert.Equal(75, Number(owner.GetProperty("target_value")), 3);
             Assert.Contains("label \"75 kg\"", phone.Screen);
 
-            // Bob signs up on the same phone and opens the link: his profile joins the group.
-            SignOut(phone);
-            SignUp(phone, "bob@example.com", "Bob");
-            phone.Send("open " + link);
-            Assert.Contains("Ann has invited you to join Walkers", phone.Screen);
-            TapLast(phone, "button #_profilePictureButton");
-            var bob = Single(phone, "/members/", d => d.Value.GetProperty("name").GetString() == "Bob").Key.Split('/').Last();
-            Assert.Contains($"profiles/{bob}/groups/{group.Key.Split('/').Last()}", Documents(phone).Keys);
-            phone.Tap("tap \"Groups\"");
-            Assert.Contains("tap \"Spring loss\"", phone.Screen);
-            Assert.Contains("label \"Bob\"", phone.Screen);
-            Assert.Contains("button \"Leave the group\"", phone.Screen);
-        }
-
-        [Fact]
-        public void SharedProfileIsAcceptedFromTheInvitationLink()
-        {
-            using var phone = new Phone();
-            SignUp(phone, "ann@example.com", "Ann");
+            // Ann shares her profile: the e-mail carries its link.
             phone.Tap("tap \"Account settings\"");
             phone.Tap("button \"Sharing\"");
             phone.Tap("button \"Invite a user\"");
             TapLast(phone, "button \"OK\"");
             phone.Type("entry [Enter the email", "bob@example.com");
             TapLast(phone, "button \"Share\"");
-            var link = Regex.Match(phone.Output, @"https://\S+/app/accept_profile_share\?invite=\w+").Value;
-            Assert.NotEmpty(link);
+            var shareLink = Regex.Match(phone.Output, @"https://\S+/app/accept_profile_share\?invite=\w+").Value;
+            Assert.NotEmpty(shareLink);
             Assert.Contains("label \"bob@example.com\"", phone.Screen);
             var ann = Single(phone, "profiles/", d => d.Key.Split('/').Length == 2).Key;
 
+            // Bob signs up on the same phone and opens the group link: his profile joins the group.
             SignOut(phone);
             SignUp(phone, "bob@example.com", "Bob");
-            phone.Send("open " + link);
+            phone.Send("open " + joinLink);
+            Assert.Contains("Ann has invited you to join Walkers", phone.Screen);
+            TapLast(phone, "button #_profilePictureButton");
+            var bob = Single(phone, "/members/", d => d.Value.GetProperty("name").GetString() == "Bob").Key.Split('/').Last();
+            Assert.Contains($"profiles/{bob}/groups/{group.Key.Split('/').Last()}", Documents(phone).Keys);
+
+            // He opens the share link and accepts: he views Ann's profile, and the invitation is used up.
+            phone.Send("open " + shareLink);
             Assert.Contains("Ann has been shared with you", phone.Screen);
             TapLast(phone, "button \"Yes\"");
             Assert.Contains("The profile Ann has been added.", phone.Screen);
@@ -140,12 +131,14 @@ namespace SolriDex.Droid.Tests
             Assert.Equal("bob@example.com", viewer.Value.GetProperty("email").GetString());
             Assert.Contains($"users/{viewer.Key.Split('/').Last()}/{ann}", Documents(phone).Keys);
             Assert.Empty(Documents(phone).Where(d => d.Key.StartsWith("profile_invites/")));
-
-            // The invitation is used up: the link no longer works.
-            phone.Send("open " + link);
+            phone.Send("open " + shareLink);
             Assert.Contains("An error occurred accepting the invitation", phone.Screen);
             TapLast(phone, "button \"OK\"");
 
+            phone.Tap("tap \"Groups\"");
+            Assert.Contains("tap \"Spring loss\"", phone.Screen);
+            Assert.Contains("label \"Bob\"", phone.Screen);
+            Assert.Contains("button \"Leave the group\"", phone.Screen);
             phone.Tap("tap \"Account settings\"");
             phone.Tap("button \"Sharing\"");
             Assert.Contains("label \"Ann\"", phone.Screen);

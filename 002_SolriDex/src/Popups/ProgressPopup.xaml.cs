@@ -68,11 +68,16 @@ namespace SolriDex.Popups
                 // Error
                 _result.TrySetException(ex);
             }
+            finally
+            {
+                // Stops the spinner once the task has ended.
+                _cts.Cancel();
+            }
         }
 
         /// <summary>
-        /// async void, so it runs alongside the task; it stops only when the token is cancelled,
-        /// and the check happens between steps.
+        /// async void, so it runs alongside the task; it stops when the token is cancelled (at the
+        /// latest when the task ends), and the check happens between steps.
         /// </summary>
         private async void RotateSpinner(CancellationToken ct)
         {
