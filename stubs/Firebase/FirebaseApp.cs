@@ -19,18 +19,6 @@ namespace Firebase
 
 		public string ProjectId { get; }
 
-		public sealed class Builder : Java.Lang.Object
-		{
-			string projectId;
-
-			public Builder SetProjectId (string projectId)
-			{
-				this.projectId = projectId;
-				return this;
-			}
-
-			public FirebaseOptions Build () => new FirebaseOptions (projectId);
-		}
 	}
 
 	public sealed class FirebaseApp : Java.Lang.Object

@@ -149,12 +149,6 @@ namespace Android.Content
 			return this;
 		}
 
-		public Intent PutExtra (string name, bool value)
-		{
-			ExtrasForWrite.PutBoolean (name, value);
-			return this;
-		}
-
 		public string GetStringExtra (string name) => Extras?.GetString (name);
 
 		public int GetIntExtra (string name, int defaultValue) => Extras?.GetInt (name, defaultValue) ?? defaultValue;

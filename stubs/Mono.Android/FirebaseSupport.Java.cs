@@ -128,8 +128,6 @@ namespace Java.Util
 
 		public virtual Java.Lang.Object Get (Java.Lang.Object key) => entries.TryGetValue (key, out var value) ? value : null;
 
-		public virtual int Size () => entries.Count;
-
 		public virtual ICollection<Java.Lang.Object> KeySet () => entries.Keys;
 	}
 }

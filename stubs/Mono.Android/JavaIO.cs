@@ -15,10 +15,6 @@ namespace Java.IO
 
 		public string AbsolutePath => System.IO.Path.GetFullPath (Path);
 
-		public string Name => System.IO.Path.GetFileName (Path);
-
-		public bool Exists () => System.IO.File.Exists (Path) || System.IO.Directory.Exists (Path);
-
 		public override string ToString () => Path;
 	}
 }

@@ -104,46 +104,31 @@ namespace Android.Runtime
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 
 		// Creating instances
-		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) => IntPtr.Zero;
 		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) => IntPtr.Zero;
-		public static IntPtr StartCreateInstance (string jniClassName, string constructorSignature, JValue* constructorParameters) => IntPtr.Zero;
 		public static IntPtr StartCreateInstance (string jniClassName, string constructorSignature, params JValue[] constructorParameters) => IntPtr.Zero;
-		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters) => IntPtr.Zero;
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue[] constructorParameters) => IntPtr.Zero;
-		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters) { }
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters) { }
-		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) { }
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) { }
 
 		// Instance methods
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) { }
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { }
-		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { }
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => IntPtr.Zero;
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
-		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => IntPtr.Zero;
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => default;
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
-		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => default;
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => default;
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => default;
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => default;
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
-		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => default;
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => default;
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => default;
 
 		// Fields
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => IntPtr.Zero;
 		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => default;
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) { }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) { }
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) { }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, long val) { }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, float val) { }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, double val) { }
 
 		// Strings
 		public static IntPtr NewString (string text) => IntPtr.Zero;
@@ -153,36 +138,19 @@ namespace Android.Runtime
 		// and an array read from Java is null.
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) => null;
 
-		public static IntPtr NewArray (bool[] array) => IntPtr.Zero;
 		public static IntPtr NewArray (byte[] array) => IntPtr.Zero;
-		public static IntPtr NewArray (char[] array) => IntPtr.Zero;
-		public static IntPtr NewArray (short[] array) => IntPtr.Zero;
 		public static IntPtr NewArray (int[] array) => IntPtr.Zero;
-		public static IntPtr NewArray (long[] array) => IntPtr.Zero;
 		public static IntPtr NewArray (float[] array) => IntPtr.Zero;
-		public static IntPtr NewArray (double[] array) => IntPtr.Zero;
 		public static IntPtr NewArray (string[] array) => IntPtr.Zero;
 		public static IntPtr NewArray<T> (T[] array) => IntPtr.Zero;
 
-		public static void CopyArray (IntPtr src, bool[] dest) { }
 		public static void CopyArray (IntPtr src, byte[] dest) { }
-		public static void CopyArray (IntPtr src, char[] dest) { }
-		public static void CopyArray (IntPtr src, short[] dest) { }
 		public static void CopyArray (IntPtr src, int[] dest) { }
-		public static void CopyArray (IntPtr src, long[] dest) { }
 		public static void CopyArray (IntPtr src, float[] dest) { }
-		public static void CopyArray (IntPtr src, double[] dest) { }
 		public static void CopyArray (IntPtr src, string[] dest) { }
 		public static void CopyArray<T> (IntPtr src, T[] dest) { }
-		public static void CopyArray (bool[] src, IntPtr dest) { }
-		public static void CopyArray (byte[] src, IntPtr dest) { }
-		public static void CopyArray (char[] src, IntPtr dest) { }
-		public static void CopyArray (short[] src, IntPtr dest) { }
 		public static void CopyArray (int[] src, IntPtr dest) { }
-		public static void CopyArray (long[] src, IntPtr dest) { }
 		public static void CopyArray (float[] src, IntPtr dest) { }
-		public static void CopyArray (double[] src, IntPtr dest) { }
-		public static void CopyArray (string[] src, IntPtr dest) { }
 		public static void CopyArray<T> (T[] src, IntPtr dest) { }
 	}
 
