@@ -52,6 +52,13 @@ namespace SolriDex.Droid
             MessagingService.ProcessIntent(intent);
         }
 
+        public override void OnBackPressed()
+        {
+            // The topmost popup takes back first; with none open the page does.
+            if (!Lorlerio.Xf.Popup.SendBackPressed())
+                base.OnBackPressed();
+        }
+
         protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
         {
             base.OnActivityResult(requestCode, resultCode, data);
