@@ -89,7 +89,7 @@ namespace SolriDex.Droid.Tests
             phone.Tap("button \"Add\"");
             phone.Tap("tap \"Metrics\"");
             phone.Tap("tap \"Weight |");
-            var exportButton = phone.Screen.Contains("button \"Export\"") ? "button \"Export\"" : "button (no text)";
+            var exportButton = "button \"Export\"";
 
             // An end date before the start date is refused; nothing is written.
             phone.Tap(exportButton);

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
+using SolriDex.Resources.Strings;
 using Xunit;
 
 namespace SolriDex.Droid.Tests
@@ -84,10 +85,24 @@ namespace SolriDex.Droid.Tests
             Assert.Equal("Manual", (string)stored.Value["data"]["data_source"]);
             Assert.False((bool)stored.Value["is_deleted"]);
 
+            // The BMI view: its range label follows the span chosen, its table is labelled, a goal set there shows.
+            phone.Tap("tap \"Metrics\"");
+            phone.Tap("tap \"BMI |");
+            Assert.Contains("radio (o) \"Time line\"", phone.Screen);
+            phone.Tap("radio ( ) \"1 year\"");
+            Assert.Matches(@"label ""\d{4} - \d{4}""", phone.Screen);
+            Assert.Contains($"label \"{Strings.BMI_KEY_VALUE_MEANING}\"", phone.Screen);
+            Assert.Contains($"label \"{Strings.BMI_LEVEL_NORMAL.Replace("\n", "\\n")}\"", phone.Screen);
+            phone.Send("tap " + Regex.Match(phone.Screen, @"(\d+)\. tap PathButton\s*\n\s*\d+\. label ""You can set goals").Groups[1].Value);
+            phone.Type("entry \"25.1\"", "23");
+            TapLast(phone, "button \"Add\"");
+            Assert.Contains("tap \"My goal | BMI |", phone.Screen);
+            phone.Tap("tap #_backButton");
+
             // The metric view, and its history (the last button before the export button) lists the reading.
             phone.Tap("tap \"Weight |");
             Assert.Contains("tap \"Weight\"", phone.Screen);
-            var history = Regex.Matches(phone.Screen, @"^\s*(\d+)\. tap PathButton\s*\n\s*\d+\. button \(no text\)", RegexOptions.Multiline).Single();
+            var history = Regex.Matches(phone.Screen, @"^\s*(\d+)\. tap PathButton\s*\n\s*\d+\. button ""Export""", RegexOptions.Multiline).Single();
             phone.Send("tap " + history.Groups[1].Value);
             Assert.Contains("--- popup MeasurementHistoryPopup ---", phone.Screen);
             Assert.Matches(@"item "".*\| 72\.5 kg""", phone.Screen);

@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using SolriDex.Controls;
 using SolriDex.Models;
+using SolriDex.Resources.Strings;
 using static SolriDex.Models.Units;
 using SolriDex.ViewModels;
 using SkiaSharp;
@@ -75,15 +76,16 @@ namespace SolriDex.Views {
         private void InitializeComponent() {
             var negate = new NegateConverter();
 
-            var pregnancyWarning = new Label();
+            var pregnancyWarning = new Label { Text = Strings.METRIC_VIEW_PREGNANCY_WARNING_TEXT };
             pregnancyWarning.SetBinding(IsVisibleProperty, "ShowPregnancyWarning");
 
             _timeRangeLabel = new Label();
             _addMeasurementButton = new PathButton();
             _addMeasurementButton.SetBinding(IsVisibleProperty, "Profile.IsReadOnly", converter: negate);
 
-            _timelineButton = new Controls.RadioButton();
-            _scatterButton = new Controls.RadioButton();
+            _timelineButton = new Controls.RadioButton { Content = Strings.METRIC_VIEW_TIME_LINE_BUTTON, ControlTemplate = new ControlTemplate(CreateTealOptionLabel), IsChecked = true };
+            _timelineButton.CheckedChanged += TimelineButton_CheckedChanged;
+            _scatterButton = new Controls.RadioButton { Content = Strings.METRIC_VIEW_SCATTER_BUTTON, ControlTemplate = new ControlTemplate(CreateTealOptionLabel) };
             _graphTimeSpanControl = new GraphTimespanControl();
 
             _metricGraph = new MetricGraph();
@@ -96,10 +98,12 @@ namespace SolriDex.Views {
             _metricGraph.SetBinding(MetricGraph.GenderProperty, "Gender");
             _metricGraph.SetBinding(MetricGraph.GoalProperty, "Goal");
             _metricGraph.SetBinding(MetricGraph.MeasurementsProperty, "Measurements");
+            _metricGraph.SetBinding(HistoryGraph.TimeSpanProperty, new Binding("TimeSpan", source: _graphTimeSpanControl));
             _metricGraphOverlayLayout = new AbsoluteLayout();
 
             _scatterGraph = new BloodPressureGraph();
             _scatterGraph.SetBinding(BloodPressureGraph.DateOfBirthProperty, "DateOfBirth");
+            _scatterGraph.SetBinding(BloodPressureGraph.TimeSpanProperty, new Binding("TimeSpan", source: _graphTimeSpanControl));
             _scatterGraphOverlayLayout = new AbsoluteLayout();
 
             var graphGrid = new Grid();
@@ -117,14 +121,14 @@ namespace SolriDex.Views {
             _addGoalButton.SetBinding(IsVisibleProperty, "CanSetGoal");
             _addGoalButton.SetBinding(IsEnabledProperty, "CanSetGoal");
 
-            var goalsLayout = new StackLayout();
+            var goalsLayout = new GoalsList();
             goalsLayout.SetBinding(IsEnabledProperty, "Profile.IsReadOnly", converter: negate);
-            goalsLayout.SetBinding(BindableLayout.ItemsSourceProperty, "Goals");
+            goalsLayout.SetBinding(Lorlerio.Xf.Controls.BindableLayout.ItemsSourceProperty, "Goals");
 
             _historyButton = new PathButton();
             _historyStackLayout = new StackLayout();
             _historyStackLayout.Children.Add(_historyButton);
-            _exportButton = new Button();
+            _exportButton = new Button { Text = Strings.METRIC_VIEW_EXPORT_BUTTON };
             // Button_Clicked tells these four apart by sender.
             _addMeasurementButton.Clicked += Button_Clicked; _addGoalButton.Clicked += Button_Clicked; _historyButton.Clicked += Button_Clicked; _exportButton.Clicked += Button_Clicked;
 
@@ -186,6 +190,19 @@ namespace SolriDex.Views {
             _bloodPressureTableGrid.Children.Add(_bpTableSysSevereLabel, 1, 5);
             _bloodPressureTableGrid.Children.Add(_bpTableDiaSevereLabel, 2, 5);
 
+            // Column 0 of each table names its bands; its legend, just above it, heads its columns.
+            void AddLabels(Grid grid, bool across, params string[] texts) {
+                for (var i = 0; i < texts.Length; i++) grid.Children.Add(new Label { Text = texts[i] }, across ? i : 0, across ? 0 : i);
+            }
+            AddLabels(_bmiTableGrid, false, Strings.BMI_LEVEL_UNDERWEIGHT, Strings.BMI_LEVEL_NORMAL, Strings.BMI_LEVEL_PRE_OBESITY, Strings.BMI_LEVEL_OBESITY_CLASS_1, Strings.BMI_LEVEL_OBESITY_CLASS_2, Strings.BMI_LEVEL_OBESITY_CLASS_3);
+            AddLabels(_bmiLegendGrid, true, Strings.BMI_KEY_VALUE_MEANING, Strings.METRIC_BMI);
+            AddLabels(_bodyFatTableGrid, false, Strings.BODY_FAT_LEVEL_LOW, Strings.BODY_FAT_LEVEL_NORMAL, Strings.BODY_FAT_LEVEL_MODERATE, Strings.BODY_FAT_LEVEL_HIGH);
+            AddLabels(_bodyFatLegendGrid, true, Strings.BODY_FAT_KEY_VALUE_MEANING, Strings.BODY_FAT_KEY_PERCENT);
+            AddLabels(_bodyWaterTableGrid, false, Strings.BODY_WATER_LEVEL_LOW, Strings.BODY_WATER_LEVEL_NORMAL, Strings.BODY_WATER_LEVEL_MODERATE);
+            AddLabels(_bodyWaterLegendGrid, true, Strings.BODY_WATER_KEY_VALUE_MEANING, Strings.BODY_WATER_KEY_PERCENT);
+            AddLabels(_bloodPressureTableGrid, false, Strings.BLOOD_PRESSURE_LEVEL_OPTIMUM, Strings.BLOOD_PRESSURE_LEVEL_NORMAL, Strings.BLOOD_PRESSURE_LEVEL_HIGH_NORMAL, Strings.BLOOD_PRESSURE_LEVEL_MILD, Strings.BLOOD_PRESSURE_LEVEL_MODERATE, Strings.BLOOD_PRESSURE_LEVEL_SEVERE);
+            AddLabels(_bpLegendGrid, true, Strings.BLOOD_PRESSURE_KEY_CLASSIFICATION, Strings.BLOOD_PRESSURE_KEY_SYSTOLIC, Strings.BLOOD_PRESSURE_KEY_DIASTOLIC);
+
             var header = new Grid();
             header.Children.Add(_timeRangeLabel, 0, 0);
             header.Children.Add(_addMeasurementButton, 1, 0);
@@ -200,17 +217,17 @@ namespace SolriDex.Views {
             content.Children.Add(graphTypes);
             content.Children.Add(_graphTimeSpanControl);
             content.Children.Add(graphGrid);
-            content.Children.Add(_bmiLegendGrid);
-            content.Children.Add(_bodyFatLegendGrid);
-            content.Children.Add(_bodyWaterLegendGrid);
-            content.Children.Add(_bpLegendGrid);
             content.Children.Add(_addGoalButton);
             content.Children.Add(goalsLayout);
             content.Children.Add(_historyStackLayout);
             content.Children.Add(_exportButton);
+            content.Children.Add(_bmiLegendGrid);
             content.Children.Add(_bmiTableGrid);
+            content.Children.Add(_bodyFatLegendGrid);
             content.Children.Add(_bodyFatTableGrid);
+            content.Children.Add(_bodyWaterLegendGrid);
             content.Children.Add(_bodyWaterTableGrid);
+            content.Children.Add(_bpLegendGrid);
             content.Children.Add(_bloodPressureTableGrid);
 
             _view = new ContentView { Content = new ScrollView { Content = content } };
