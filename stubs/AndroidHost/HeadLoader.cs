@@ -1,13 +1,15 @@
 // The phone's package installer and launcher: loads an Android head's assembly (and the assemblies and
 // native libraries beside it) into the host process, and finds the activity that the launcher starts,
-// the one marked [Activity(MainLauncher = true)].
+// the one marked [Activity(MainLauncher = true)], and the content providers that start with the app.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.Loader;
 using Android.App;
+using Android.Content;
 
 namespace AndroidHost
 {
@@ -57,15 +59,43 @@ namespace AndroidHost
 		/// <summary>The activity class marked [Activity(MainLauncher = true)].</summary>
 		public static Type FindLauncherActivity (Assembly head)
 		{
-			Type [] types;
-			try {
-				types = head.GetTypes ();
-			} catch (ReflectionTypeLoadException e) {
-				types = e.Types.Where (t => t != null).ToArray ();
-			}
-			var launcher = types.FirstOrDefault (t => typeof (Activity).IsAssignableFrom (t) && !t.IsAbstract
+			var launcher = Types (head).FirstOrDefault (t => typeof (Activity).IsAssignableFrom (t) && !t.IsAbstract
 				&& (t.GetCustomAttribute<ActivityAttribute> (false)?.MainLauncher ?? false));
 			return launcher ?? throw new InvalidOperationException ($"{head.GetName ().Name} has no activity marked [Activity(MainLauncher = true)]");
+		}
+
+		/// <summary>
+		/// The content providers of the app's manifest, into which its Android libraries' manifests are merged: the
+		/// classes marked [ContentProvider] in the head and in the libraries it uses that build on Mono.Android.
+		/// </summary>
+		public static IEnumerable<Type> FindProviders (Assembly head)
+		{
+			var seen = new HashSet<string> { head.GetName ().Name };
+			var pending = new Stack<Assembly> (new [] { head });
+			while (pending.Count > 0) {
+				var assembly = pending.Pop ();
+				var references = assembly.GetReferencedAssemblies ();
+				if (assembly != head && !references.Any (r => r.Name == "Mono.Android"))
+					continue;
+				foreach (var type in Types (assembly).Where (t => typeof (ContentProvider).IsAssignableFrom (t) && !t.IsAbstract && t.IsDefined (typeof (ContentProviderAttribute), false)))
+					yield return type;
+				foreach (var reference in references.Where (r => seen.Add (r.Name))) {
+					try {
+						pending.Push (Assembly.Load (reference));
+					} catch (IOException) {
+						// Not shipped with the app: nothing of it is merged.
+					}
+				}
+			}
+		}
+
+		static Type [] Types (Assembly assembly)
+		{
+			try {
+				return assembly.GetTypes ();
+			} catch (ReflectionTypeLoadException e) {
+				return e.Types.Where (t => t != null).ToArray ();
+			}
 		}
 	}
 }

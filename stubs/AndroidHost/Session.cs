@@ -1,8 +1,8 @@
-// The phone for one run of an Android head: it starts the launcher activity and drives its lifecycle as
-// Android would (OnCreate, OnStart, OnResume; OnPause, OnStop, OnDestroy when the user leaves), runs the
-// app's main thread (Android.OS.Looper.MainLooper) and takes the user's commands, printing the screen after
-// each. It runs on the thread that plays the phone's main thread. Usable in-process: it reads commands
-// from any TextReader and writes to any TextWriter.
+// The phone for one run of an Android head: it creates the app's content providers, starts the launcher
+// activity and drives its lifecycle as Android would (OnCreate, OnStart, OnResume; OnPause, OnStop,
+// OnDestroy when the user leaves), runs the app's main thread (Android.OS.Looper.MainLooper) and takes
+// the user's commands, printing the screen after each. It runs on the thread that plays the phone's main
+// thread. Usable in-process: it reads commands from any TextReader and writes to any TextWriter.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -68,6 +68,9 @@ namespace AndroidHost
 			if (Activity != null)
 				throw new InvalidOperationException ("The activity has already been started.");
 			Guard (() => {
+				// The app's process starts: Android creates the content providers of its manifest before any activity.
+				foreach (var provider in HeadLoader.FindProviders (activityType.Assembly))
+					((ContentProvider) Activator.CreateInstance (provider)).AttachInfo (Application.Context);
 				try {
 					Activity = (Activity) Activator.CreateInstance (activityType);
 				} catch (TargetInvocationException e) when (e.InnerException != null) {

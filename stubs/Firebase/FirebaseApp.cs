@@ -1,5 +1,6 @@
 // Stand-in for the Firebase core SDK (Firebase.FirebaseApp, FirebaseOptions, FirebaseException,
-// Timestamp), and the stand-in's own plumbing: where the server keeps its data (the "firebase"
+// Timestamp, and the FirebaseInitProvider by which Android initialises the default app when the app
+// starts), and the stand-in's own plumbing: where the server keeps its data (the "firebase"
 // folder in the host's data folder, ANDROID_HOST_DATA), the address of the links its e-mails carry,
 // the emulator setting, and the main-thread callbacks.
 using System;
@@ -24,17 +25,18 @@ namespace Firebase
 	public sealed class FirebaseApp : Java.Lang.Object
 	{
 		static FirebaseApp instance;
+		readonly Context context;
 
 		FirebaseApp (Context context, FirebaseOptions options)
 		{
+			this.context = context;
 			Options = options;
-			// With no google-services.json the project is named for the app's package.
-			ProjectId = options?.ProjectId ?? context.PackageName.Replace ('.', '-');
 		}
 
 		public FirebaseOptions Options { get; }
 
-		internal string ProjectId { get; }
+		/// <summary>With no google-services.json the project is named for the app's package (known once its activity exists).</summary>
+		internal string ProjectId => Options?.ProjectId ?? context.PackageName.Replace ('.', '-');
 
 		/// <summary>Initialises the default app once; later calls return it.</summary>
 		public static FirebaseApp InitializeApp (Context context) => InitializeApp (context, null);
@@ -45,7 +47,7 @@ namespace Firebase
 				return instance ??= new FirebaseApp (context, options);
 		}
 
-		/// <summary>The default app; the SDK refuses service use before InitializeApp.</summary>
+		/// <summary>The default app; the SDK refuses service use before InitializeApp (which its provider does).</summary>
 		internal static FirebaseApp Default {
 			get {
 				lock (typeof (FirebaseApp))
@@ -136,6 +138,26 @@ namespace Firebase
 			var temp = path + ".tmp";
 			File.WriteAllBytes (temp, bytes);
 			File.Move (temp, path, true);
+		}
+	}
+}
+
+namespace Firebase.Provider
+{
+	/// <summary>
+	/// The SDK's content provider, which its manifest brings into the app's: Android creates it when the app's
+	/// process starts, and it initialises the default app before any of the app's code runs.
+	/// </summary>
+	[ContentProvider (new [] { "firebaseinitprovider" })]
+	public sealed class FirebaseInitProvider : ContentProvider
+	{
+		public override bool OnCreate ()
+		{
+			FirebaseApp.InitializeApp (Context);
+			// Messaging starts with the default app and, with auto-init on, fetches the token once the main
+			// thread is free: on a first start a new token goes to the app's messaging service.
+			Host.Post (() => Messaging.FirebaseMessaging.Instance.GetToken ());
+			return false;
 		}
 	}
 }

@@ -1,6 +1,6 @@
 // Stand-in for Firebase Cloud Messaging (Firebase.Messaging): the phone's push token (made on
-// first request, kept in "messaging_token" of the stand-in's data folder; a new token is handed
-// to the app's messaging service through OnNewToken), the messaging service base class and
+// first request, which the SDK's auto-init makes when the app starts; kept in "messaging_token" of
+// the stand-in's data folder; a new token is handed to the app's messaging service through OnNewToken), the messaging service base class and
 // RemoteMessage. A push message arrives when the host calls FirebaseMessaging.Deliver: as on a
 // phone, the app's messaging service (the most derived FirebaseMessagingService the app has) is
 // created and its OnMessageReceived runs, on the calling thread, not the main thread.

@@ -1,7 +1,8 @@
 // Stand-in for Android.Content: Context (and ContextWrapper) with the app's files, cache and data
 // folders, which live under the host's data folder (the ANDROID_HOST_DATA environment variable;
 // default "android-host" under the temp folder), and Intent, which carries an action, a data URI
-// (an app link) and extras.
+// (an app link) and extras; ContentProvider and its [ContentProvider] attribute, by which the host
+// finds the providers to create when the app starts.
 // Also the Android.Content.PM enums that activities and their attributes name.
 using System;
 using System.IO;
@@ -159,6 +160,33 @@ namespace Android.Content
 	{
 		ClearTop = 0x04000000,
 		NewTask = 0x10000000,
+	}
+
+	/// <summary>A component that Android creates when the app's process starts, before any activity.</summary>
+	public abstract class ContentProvider : Java.Lang.Object
+	{
+		public Context Context { get; private set; }
+
+		public abstract bool OnCreate ();
+
+		/// <summary>What Android does with each provider of the manifest at the process's start; the host calls it.</summary>
+		public void AttachInfo (Context context)
+		{
+			Context = context;
+			OnCreate ();
+		}
+	}
+
+	/// <summary>Declares a content provider in the manifest (a library's manifest is merged into the app's).</summary>
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+	public sealed class ContentProviderAttribute : Attribute
+	{
+		public ContentProviderAttribute (string [] authorities)
+		{
+			Authorities = authorities;
+		}
+
+		public string [] Authorities { get; }
 	}
 }
 

@@ -2,9 +2,9 @@
 // Top, SetPadding, Draw, DrawingCacheEnabled, VerticalScrollBarEnabled), MotionEvent.GetX, ViewGroup.LayoutParams sizes
 // and MarginLayoutParams, ViewStates, an activity's Window with its DecorView, PixelCopy, SurfaceView
 // with its ISurfaceHolder and callbacks, and IWindowManager/Display/SurfaceOrientation. No Java VM and
-// no renderer exist here: a view's own drawing and layout state is a JNI call that does nothing
-// (sizes read 0), a view is never attached to a window, so a SurfaceView's surface is never created,
-// and no window has pixels to copy.
+// no renderer exist here: a view's own drawing is a JNI call that does nothing, a window's decor view
+// is laid out at the screen's size (1080x1920 pixels), a view is never attached to a window, so a
+// SurfaceView's surface is never created, and no window has pixels to copy.
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -137,6 +137,7 @@ namespace Android.Views
 		internal Window (Context context)
 		{
 			DecorView = new View (context);
+			DecorView.Layout (0, 0, 1080, 1920);
 		}
 
 		public View DecorView { get; }

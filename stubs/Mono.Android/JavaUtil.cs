@@ -98,22 +98,20 @@ namespace Java.Util
 		}
 
 		/// <summary>
-		/// The name of this locale's country: in English when inLocale's language is English or
-		/// unknown, otherwise in the country's own language; empty when there is no country.
+		/// The name of this locale's country in inLocale's language (in English when it has none);
+		/// empty when there is no country.
 		/// </summary>
 		public string GetDisplayCountry (Locale inLocale)
 		{
 			if (Country.Length == 0)
 				return "";
-			RegionInfo region;
+			var language = inLocale == null || inLocale.Language.Length == 0 ? "en" : inLocale.Language;
 			try {
-				region = new RegionInfo (Country);
+				// The region of the culture "language-country" has the country's name in that language.
+				return new RegionInfo (language + "-" + Country).NativeName;
 			} catch (ArgumentException) {
 				return Country;
 			}
-			if (inLocale == null || inLocale.Language.Length == 0 || inLocale.Language == "en")
-				return region.EnglishName;
-			return region.NativeName;
 		}
 
 

@@ -3,7 +3,8 @@
 // GravityFlags), Android.Widget (FrameLayout, TextView, CheckBox), Android.Opengl.GLSurfaceView and
 // Android.Animation. Only the members the bindings call or override; the classes are partial so
 // other stand-ins can add members. No Java VM exists here: a JNI call does nothing and returns the
-// default (a null handle for objects, zero sizes), so a bound view draws nothing.
+// default (a null handle for objects), so a bound view draws nothing; a view's size is the one its
+// last Layout gave it.
 using System;
 using Android.Content;
 using Android.Graphics;
@@ -61,14 +62,18 @@ namespace Android.Views
 			get => Java.Lang.Object.GetObject<Context> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getContext.()Landroid/content/Context;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
-		public unsafe int Width {
-			[Register ("getWidth", "()I", "")]
-			get => _members.InstanceMethods.InvokeNonvirtualInt32Method ("getWidth.()I", this, null);
-		}
+		int width, height;
 
-		public unsafe int Height {
-			[Register ("getHeight", "()I", "")]
-			get => _members.InstanceMethods.InvokeNonvirtualInt32Method ("getHeight.()I", this, null);
+		/// <summary>The width its last Layout gave it (0 until laid out).</summary>
+		public int Width => width;
+
+		public int Height => height;
+
+		/// <summary>Places the view in its parent, as a layout pass does; the view keeps the size of these bounds.</summary>
+		public void Layout (int l, int t, int r, int b)
+		{
+			width = r - l;
+			height = b - t;
 		}
 
 		public virtual unsafe int PaddingLeft {

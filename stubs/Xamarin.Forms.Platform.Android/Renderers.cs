@@ -5,7 +5,8 @@
 // Color.ToAndroid(). No native drawing: a renderer makes its native control (an EditText or TextView
 // that keeps its text) when it gets its element, and nothing draws it. Showing a page does what
 // creating renderers does (see FormsAppCompatActivity), so GetRenderer gives a shown element a plain
-// renderer on first request; a wrapped native view is its own renderer's view.
+// renderer on first request; a wrapped native view is its own renderer's view. A renderer's native
+// view is laid out where its element is, in pixels (3 per unit), and follows the element's layout.
 using System;
 using System.Runtime.CompilerServices;
 using Android.Content;
@@ -160,8 +161,21 @@ namespace Xamarin.Forms.Platform.Android
 				IVisualElementRenderer renderer = element is NativeViewWrapper wrapper ? new NativeViewWrapperRenderer (wrapper.NativeView)
 					: Registrar.Registered.GetHandlerForObject<IVisualElementRenderer> (element, Forms.Context) ?? new DefaultRenderer (Forms.Context);
 				renderer.SetElement (element);
+				// As the renderer's tracker does: the native view follows the element's layout, in pixels.
+				UpdateLayout (element, renderer.View);
+				element.PropertyChanged += (sender, e) => {
+					if (e.PropertyName is "X" or "Y" or "Width" or "Height")
+						UpdateLayout (element, renderer.View);
+				};
 				return renderer;
 			});
+		}
+
+		static void UpdateLayout (VisualElement element, AView view)
+		{
+			var density = Device.Info.ScalingFactor;
+			int x = (int) Math.Round (element.X * density), y = (int) Math.Round (element.Y * density);
+			view.Layout (x, y, x + (int) Math.Round (Math.Max (0, element.Width) * density), y + (int) Math.Round (Math.Max (0, element.Height) * density));
 		}
 
 		sealed class DefaultRenderer : VisualElementRenderer<VisualElement>

@@ -1,24 +1,17 @@
-using System;
 using System.IO;
-using AndroidHost;
+using DallaVio.Services.Notifications;
+using Xamarin.Forms;
 using Xunit;
 
 namespace DallaVio.Droid.Tests
 {
     public class PushNotificationTests
     {
-        static PushNotificationTests()
-        {
-            Environment.SetEnvironmentVariable("ANDROID_HOST_DATA", Path.Combine(Path.GetTempPath(), "dallavio-droid-tests-" + Guid.NewGuid().ToString("N")));
-        }
-
         [Fact]
         public void TappedNotificationOpensItsPayloadAndABrokenOneIsIgnored()
         {
-            var (broken, shown) = PhoneThread.Invoke(() =>
+            var (broken, shown) = Phone.Run(session =>
             {
-                using var session = new Session(new StringWriter()) { Quiet = TimeSpan.FromMilliseconds(150) };
-                session.Launch(typeof(MainActivity));
                 session.Execute("notify AndroidPushNotificationCustomPayload='{\"title\": '");
                 var afterBroken = session.Screen.Text;
                 session.Execute("notify AndroidPushNotificationCustomPayload='{\"title\":\"Tank 4 low\",\"message\":\"Below 20%\",\"badge\":3}'");
@@ -29,6 +22,21 @@ namespace DallaVio.Droid.Tests
             Assert.Contains("Title: Tank 4 low", shown);
             Assert.Contains("Message: Below 20%", shown);
             Assert.Contains("BadgeNumber: 3", shown);
+        }
+
+        [Fact]
+        public void FirstStartHandsThePushTokenToTheAuthenticationService()
+        {
+            var kept = Phone.Run(session =>
+            {
+                var service = (PushNotificationAuthenticationService)DependencyService.Get<IPushNotificationAuthenticationService>();
+                for (var i = 0; i < 50 && service.Token == null; i++)
+                    session.Execute("wait 0.1");
+                return service.Token;
+            });
+
+            Assert.NotNull(kept);
+            Assert.Equal(File.ReadAllText(Path.Combine(Phone.DataFolder, "firebase", "messaging_token")), kept);
         }
     }
 }

@@ -7,16 +7,18 @@ namespace DallaVio.Droid.Tests
     public class RegionInfoProviderTests
     {
         [Fact]
-        public void NamesCountriesAndTellsTheCurrentRegion()
+        public void NamesCountriesInTheDeviceLanguageAndTellsTheCurrentRegion()
         {
             var provider = new RegionInfoProvider();
             var culture = CultureInfo.CurrentCulture;
             try
             {
-                CultureInfo.CurrentCulture = new CultureInfo("en-GB");
+                CultureInfo.CurrentCulture = new CultureInfo("de-AT");
+                Assert.Equal("Norwegen", provider.LocalizedNameForCountryCode("NO"));
+                Assert.Equal("AT", provider.CountryCodeForCurrentRegion());
 
-                Assert.Equal("Germany", provider.LocalizedNameForCountryCode("DE"));
-                Assert.Equal("GB", provider.CountryCodeForCurrentRegion());
+                CultureInfo.CurrentCulture = new CultureInfo("fr-FR");
+                Assert.Equal("Allemagne", provider.LocalizedNameForCountryCode("DE"));
                 Assert.Contains("FR", provider.CountryCodes());
             }
             finally
