@@ -99,11 +99,13 @@ namespace SolriDex.Views {
             _metricGraph.SetBinding(MetricGraph.GoalProperty, "Goal");
             _metricGraph.SetBinding(MetricGraph.MeasurementsProperty, "Measurements");
             _metricGraph.SetBinding(HistoryGraph.TimeSpanProperty, new Binding("TimeSpan", source: _graphTimeSpanControl));
+            _metricGraph.SetBinding(IsVisibleProperty, new Binding("IsChecked", source: _timelineButton));
             _metricGraphOverlayLayout = new AbsoluteLayout();
 
             _scatterGraph = new BloodPressureGraph();
             _scatterGraph.SetBinding(BloodPressureGraph.DateOfBirthProperty, "DateOfBirth");
             _scatterGraph.SetBinding(BloodPressureGraph.TimeSpanProperty, new Binding("TimeSpan", source: _graphTimeSpanControl));
+            _scatterGraph.SetBinding(IsVisibleProperty, new Binding("IsChecked", source: _scatterButton));
             _scatterGraphOverlayLayout = new AbsoluteLayout();
 
             var graphGrid = new Grid();
