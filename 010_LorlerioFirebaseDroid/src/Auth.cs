@@ -91,13 +91,13 @@ namespace Lorlerio.Firebase.Droid
             }
         }
 
-        public Task ReauthenticateUserAsync(string email, string password)
+        public async Task ReauthenticateUserAsync(string email, string password)
         {
             try
             {
                 var cred = NativeAuth.EmailAuthProvider.GetCredential(email, password);
                 // Throws a null reference error when nobody is signed in.
-                return _auth.CurrentUser.ReauthenticateAsync(cred);
+                await _auth.CurrentUser.ReauthenticateAsync(cred);
             }
             catch (NativeAuth.FirebaseAuthInvalidCredentialsException)
             {

@@ -137,14 +137,13 @@ namespace Lorlerio.Firebase
             Log.entry(this, _collectionPath, $"item={item.Id}", nameof(Add));
 
             // Dictionary.Add throws on a duplicate id, and then nothing is queued or raised. The
-            // row write is queued, so _db must already be set when the queue runs, which is only
-            // after LoadAndMonitorAsync.
+            // row write is queued, and skipped if no cache is open when the queue runs.
             _items.Add(item.Id, item);
             _dbQueue.post(() =>
             {
                 // Serialized without _jsonOptions, unlike the bulk Add and the loader.
                 var json = JsonSerializer.Serialize(item);
-                _db.insert(_tableName,
+                _db?.insert(_tableName,
                     (ID_COLUMN, item.Id),
                     (JSON_COLUMN, json));
             });
@@ -177,7 +176,7 @@ namespace Lorlerio.Firebase
                 foreach (var item in items)
                 {
                     var json = JsonSerializer.Serialize(item, _jsonOptions);
-                    _db.insert(_tableName,
+                    _db?.insert(_tableName,
                         (ID_COLUMN, item.Id),
                         (JSON_COLUMN, json));
                 }
@@ -201,7 +200,7 @@ namespace Lorlerio.Firebase
             _dbQueue.post(() =>
             {
                 // The row is deleted even if the id was not in memory.
-                _db.delete(_tableName, ID_COLUMN, item.Id);
+                _db?.delete(_tableName, ID_COLUMN, item.Id);
             });
 
             InvokeCollectionChanged(null, null, new[] {item});

@@ -45,7 +45,8 @@ namespace Lorlerio.Tests
                 writer.WriteLine(new List<string> { "2024-01-02", "80.5" });
                 writer.WriteLine();
             }
-            Assert.Equal("date;weight\r\n2024-01-02;80.5\r\n\r\n", Encoding.UTF8.GetString(stream.ToArray()));
+            // In the encoding it is given (UTF-8 by default, with its byte order mark).
+            Assert.Equal("\uFEFFdate;weight\r\n2024-01-02;80.5\r\n\r\n", Encoding.UTF8.GetString(stream.ToArray()));
         }
 
         [Fact]

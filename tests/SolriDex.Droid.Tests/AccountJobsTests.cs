@@ -130,6 +130,8 @@ namespace SolriDex.Droid.Tests
             Assert.Equal("Pounds", (string)profile["mass_units"]);
             var measurement = documents.Single(d => d.Key.StartsWith($"profiles/{profileId}/measurements/")).Value;
             Assert.Equal(1.8, (double)measurement["data"]["metrics"]["Height"]["$double"], 6);
+            // The first measurements are stored with no cache open, which reports no crash.
+            Assert.DoesNotContain("[Firebase Crashlytics] non-fatal", phone.Output);
         }
 
         [Fact]
@@ -186,7 +188,10 @@ namespace SolriDex.Droid.Tests
 
             phone.Tap("button \"Change email address\"");
             TypeLast(phone, "entry [New email", "new@example.com");
-            TypeLast(phone, "entry [Current password", "newpass456");
+            TypeLast(phone, "entry [Current password", "wrongpass456");
+            TapLast(phone, "button \"Change\"");
+            Acknowledge(phone, "label \"Incorrect password\"");
+            TypeLast(phone, "(password)", "newpass456");
             TapLast(phone, "button \"Change\"");
             Acknowledge(phone, "label \"Email changed\"");
             Assert.Equal("new@example.com", (string)UserDocument(phone)["email"]);

@@ -25,7 +25,7 @@ namespace Lorlerio.Io
     /// </summary>
     public CsvWriter(Stream stream, Encoding encoding)
     {
-      _writer = new StreamWriter(stream);
+      _writer = new StreamWriter(stream, encoding);
       _writer.NewLine = "\r\n";
     }
 
