@@ -183,13 +183,6 @@ namespace AndroidHost
 			AfterCommand (true);
 		}
 
-		/// <summary>Reads the screen (after letting the app settle) without printing it.</summary>
-		public Screen ReadScreen ()
-		{
-			AfterCommand (false);
-			return screen;
-		}
-
 		// ---- commands
 
 		string WithLine (string rest, bool takesText, Func<ScreenLine, string, string> act)

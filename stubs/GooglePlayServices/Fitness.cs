@@ -234,7 +234,6 @@ namespace Android.Gms.Fitness.Data
 	public sealed class DataSource : Java.Lang.Object
 	{
 		public const int TypeRaw = 0;
-		public const int TypeDerived = 1;
 
 		internal DataSource (string appPackageName, DataType dataType, int type)
 		{

@@ -115,7 +115,6 @@ namespace Android.App
 		// What Android's activity thread does; the host calls these.
 		public void PerformCreate (Bundle savedInstanceState) => OnCreate (savedInstanceState);
 		public void PerformStart () => OnStart ();
-		public void PerformRestart () => OnRestart ();
 		public void PerformResume () => OnResume ();
 		public void PerformPause () => OnPause ();
 		public void PerformStop () => OnStop ();

@@ -31,8 +31,6 @@ namespace Android.Content
 
 		public virtual string PackageName => Android.App.Application.HostPackageName;
 
-		public virtual Context ApplicationContext => Android.App.Application.Context;
-
 		/// <summary>The app's private folder (API 24).</summary>
 		public virtual Java.IO.File DataDir => Folder (null);
 

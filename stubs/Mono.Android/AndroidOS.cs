@@ -25,7 +25,6 @@ namespace Android.OS
 
 		public void PutString (string key, string value) => values [key] = value;
 		public void PutInt (string key, int value) => values [key] = value;
-		public void PutBoolean (string key, bool value) => values [key] = value;
 
 		public string GetString (string key) => values.TryGetValue (key, out var v) ? v as string : null;
 		public int GetInt (string key, int defaultValue = 0) => values.TryGetValue (key, out var v) && v is int i ? i : defaultValue;
@@ -98,12 +97,6 @@ namespace Android.OS
 				queue.Add ((clock.ElapsedMilliseconds + Math.Max (0, delayMillis), seq++, action));
 				Monitor.PulseAll (gate);
 			}
-		}
-
-		internal void RemoveAll (Action action)
-		{
-			lock (gate)
-				queue.RemoveAll (m => m.action == action);
 		}
 
 		Action TakeDue (out long wait)
@@ -251,7 +244,5 @@ namespace Android.OS
 			Looper.Enqueue (action, delayMillis);
 			return true;
 		}
-
-		public void RemoveCallbacks (Action action) => Looper.RemoveAll (action);
 	}
 }

@@ -147,7 +147,6 @@ namespace Android.Views
 	{
 		public const int Success = 0;
 		public const int ErrorUnknown = 1;
-		public const int ErrorTimedOut = 2;
 		public const int ErrorSourceNoData = 3;
 
 		PixelCopy ()

@@ -1,11 +1,9 @@
-// Stand-in for Xamarin.Essentials.FileSystem: the app's data and cache folders, which are the
-// Android Context's files and cache folders under the host's data folder.
+// Stand-in for Xamarin.Essentials.FileSystem: the app's cache folder, which is the Android
+// Context's cache folder under the host's data folder.
 namespace Xamarin.Essentials
 {
 	public static class FileSystem
 	{
-		public static string AppDataDirectory => Android.App.Application.Context.FilesDir.AbsolutePath;
-
 		public static string CacheDirectory => Android.App.Application.Context.CacheDir.AbsolutePath;
 	}
 }

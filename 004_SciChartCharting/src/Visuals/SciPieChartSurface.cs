@@ -1,8 +1,3 @@
-//------------------------------------------------------------------------------
-// Binding of the Java type com.scichart.charting.visuals.SciPieChartSurface, written in the form of the generated
-// bindings beside it: a JNI call goes through JniPeerMembers. Holds the members its callers use and the ones
-// SciChartSurfaceBase leaves abstract.
-//------------------------------------------------------------------------------
 using System;
 using Android.Runtime;
 using Java.Interop;

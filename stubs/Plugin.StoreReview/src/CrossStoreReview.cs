@@ -20,9 +20,6 @@ namespace Plugin.StoreReview
     {
         private readonly List<DateTime> _requests = new List<DateTime>();
 
-        /// <summary>When each review prompt was asked for.</summary>
-        public IReadOnlyList<DateTime> Requests => _requests;
-
         /// <summary>Records the request; no store answers, so no review is shown.</summary>
         public Task<bool> RequestReview(bool testMode)
         {

@@ -1,7 +1,3 @@
-//------------------------------------------------------------------------------
-// Binding of the Java type com.scichart.charting.visuals.renderableSeries.ISeriesDrawingManager, written in the form of the generated
-// bindings beside it: a JNI call goes through JniPeerMembers.
-//------------------------------------------------------------------------------
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -1,8 +1,3 @@
-//------------------------------------------------------------------------------
-// Binding of the Java type com.scichart.charting.visuals.renderableSeries.paletteProviders.PaletteProviderBase<T>,
-// written in the form of the generated bindings beside it: a JNI call goes through JniPeerMembers. Kept generic in T
-// (the series type the provider serves), whose Java class the constructor hands on. Holds the members its callers use.
-//------------------------------------------------------------------------------
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -1,7 +1,3 @@
-//------------------------------------------------------------------------------
-// Binding of the Java type com.scichart.drawing.common.SolidPenStyle, written in the form of the generated
-// bindings beside it: a JNI call goes through JniPeerMembers. Holds the members its callers use.
-//------------------------------------------------------------------------------
 using System;
 using Android.Runtime;
 using Java.Interop;
