@@ -1,7 +1,7 @@
 // Stand-in for the Android.Widget and Android.Text members part 017's renderers (DallaVio.Droid) call:
 // TextView(Context) with its text (kept here, with TextChanged raised on each change), InputType and
 // SetMaxLines, EditText, InputTypes and TextChangedEventArgs. The keyboard kind and line count only
-// matter to drawing and typing on a phone: they are JNI calls that do nothing, as no Java VM exists.
+// matter to drawing and typing on a phone: they are JNI calls, which the stand-in's JNI layer keeps.
 using System;
 using System.Collections.Generic;
 using Android.Content;

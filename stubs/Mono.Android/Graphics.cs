@@ -1,8 +1,8 @@
 // Stand-in for the Android.Graphics types the SciChart and Dynamsoft bindings name (PointF, Rect,
 // RectF, Path, Paint, Typeface, Canvas, Bitmap, Color, Drawables.Drawable). Only the types and
 // members the bindings use; they are partial so the drawing stand-ins can add their members. No
-// Java VM exists here: a JNI call does nothing and returns the default (a null handle for objects).
-// Color is a plain .NET value.
+// Java VM exists here: a JNI call goes to the stand-in's JNI layer (Java.Interop.JniObjects), which
+// draws nothing. Color is a plain .NET value.
 using System;
 using Android.Runtime;
 using Java.Interop;

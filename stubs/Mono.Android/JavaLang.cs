@@ -1,8 +1,8 @@
 // Stand-in for the Java.Lang part of Mono.Android: java.lang.Object (the base of every binding
 // class), Throwable/Exception, Enum, Class, the number boxes, String and the java.lang interfaces
-// the bindings name. No Java VM exists here: a JNI call does nothing and returns the default (a
-// null handle for objects), so GetObject of a Java handle gives null. The number boxes and String
-// hold their value in .NET, so boxing a value and reading it back works.
+// the bindings name. No Java VM exists here: an object gets its handle from Java.Interop.JniObjects
+// (a managed-made one when it first crosses to Java), and GetObject finds its peer by it. The number
+// boxes and String hold their value in .NET, so boxing a value and reading it back works.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -15,21 +15,33 @@ namespace Java.Lang
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
 
 		IntPtr handle;
+		// Made by managed code: its Java object is made when it first crosses to Java.
+		bool peerPending;
 
 		[Register (".ctor", "()V", "")]
 		public Object ()
 		{
+			peerPending = true;
 		}
 
 		public Object (IntPtr handle, JniHandleOwnership transfer)
 		{
 			this.handle = handle;
+			JniObjects.Register (this, handle);
 		}
 
-		/// <summary>The JNI reference of the Java peer; with no VM it stays zero.</summary>
-		public IntPtr Handle => handle;
+		/// <summary>The JNI reference of the Java peer.</summary>
+		public IntPtr Handle {
+			get {
+				if (peerPending) {
+					peerPending = false;
+					SetHandle (JniObjects.NewHandle (), JniHandleOwnership.TransferLocalRef);
+				}
+				return handle;
+			}
+		}
 
-		public JniObjectReference PeerReference => new JniObjectReference (handle, JniObjectReferenceType.Global);
+		public JniObjectReference PeerReference => new JniObjectReference (Handle, JniObjectReferenceType.Global);
 
 		public virtual JniPeerMembers JniPeerMembers => _members;
 
@@ -40,6 +52,7 @@ namespace Java.Lang
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			handle = value;
+			JniObjects.Register (this, value);
 		}
 
 		public void Dispose ()
@@ -50,15 +63,17 @@ namespace Java.Lang
 
 		protected virtual void Dispose (bool disposing)
 		{
+			JniObjects.Unregister (this, handle);
 			handle = IntPtr.Zero;
+			peerPending = false;
 		}
 
-		/// <summary>The managed peer of a Java handle: none exist with no VM, so always null.</summary>
+		/// <summary>The managed peer of a Java handle (see JniObjects.GetObject).</summary>
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
-			=> null;
+			=> JniObjects.GetObject<T> (handle, transfer);
 
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
-			=> null;
+			=> JniObjects.GetObject<T> (handle, transfer);
 	}
 
 	/// <summary>java.lang.Throwable is a .NET exception, so Java exceptions can be caught as such.</summary>

@@ -1,8 +1,8 @@
 // Stand-in for the Java.Util and Java.Text parts of Mono.Android that the bindings name: Date,
 // TimeZone, Locale, UUID, the collection interfaces, ArrayList, AtomicInteger, IReadWriteLock and
-// SimpleDateFormat. No Java VM exists here: where a type only forwards to Java, a JNI call does
-// nothing and returns the default (a null handle for objects). Date, Locale, UUID and ArrayList do
-// their work over .NET (a Date is milliseconds since 1970-01-01 UTC, as in Java).
+// SimpleDateFormat. No Java VM exists here: where a type only forwards to Java, a JNI call goes to
+// Java.Interop.JniObjects. Date, Locale and UUID do their work over .NET (a Date is milliseconds
+// since 1970-01-01 UTC, as in Java); ArrayList keeps its elements with its Java object.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -189,13 +189,13 @@ namespace Java.Util
 	}
 
 	/// <summary>
-	/// A java.util.ArrayList whose elements are kept in .NET. Bindings that derive from it forward
-	/// their overrides to Java instead.
+	/// A java.util.ArrayList whose elements are kept with its Java object (Java.Interop.JniObjects), so
+	/// that bindings that derive from it and forward their overrides to Java see the same elements.
 	/// </summary>
 	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
 	public partial class ArrayList : AbstractList
 	{
-		readonly List<Java.Lang.Object> items = new List<Java.Lang.Object> ();
+		List<object> items => JniObjects.Items (Handle);
 
 		public ArrayList ()
 		{
@@ -203,7 +203,6 @@ namespace Java.Util
 
 		public ArrayList (int capacity)
 		{
-			items.Capacity = capacity;
 		}
 
 		public ArrayList (System.Collections.ICollection collection)
@@ -218,7 +217,7 @@ namespace Java.Util
 		{
 		}
 
-		public virtual Java.Lang.Object Get (int index) => items [index];
+		public virtual Java.Lang.Object Get (int index) => JniObjects.ToObject<Java.Lang.Object> (items [index]);
 
 		public virtual int Size () => items.Count;
 
@@ -238,7 +237,7 @@ namespace Java.Util
 
 		public virtual Java.Lang.Object Remove (int index)
 		{
-			var old = items [index];
+			var old = Get (index);
 			items.RemoveAt (index);
 			return old;
 		}
@@ -247,7 +246,7 @@ namespace Java.Util
 
 		public virtual Java.Lang.Object Set (int index, Java.Lang.Object @object)
 		{
-			var old = items [index];
+			var old = Get (index);
 			items [index] = @object;
 			return old;
 		}

@@ -1,7 +1,8 @@
 // Stand-in for the Android.Runtime part of Mono.Android: the Register and marshalling attributes,
 // IJavaObject, XAPeerMembers, JValue, JNIEnv and the Java collection/array/char-sequence helpers
-// the generated bindings call. No Java VM exists here: every JNI call does nothing and returns the
-// default value (a null handle for objects, null for arrays, lists and strings read from Java).
+// the generated bindings call. No Java VM exists here: JNIEnv's instance calls and fields go to
+// Java.Interop.JniObjects, as JniPeerMembers' do, and a string crosses as a java.lang.String peer;
+// arrays, lists and maps do not cross (a null handle; null when read from Java).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -82,20 +83,20 @@ namespace Android.Runtime
 	}
 
 	/// <summary>
-	/// The JNI environment. With no Java VM every call does nothing: lookups give a null ID, object
-	/// results a null handle, strings and arrays read from Java null, primitives their default.
+	/// The JNI environment. With no Java VM, classes are not known (a class reference is null, and
+	/// every object is taken as an instance of any class); a method or field ID stands for its name
+	/// and signature, and instance calls and fields go to JniObjects.
 	/// </summary>
 	public static unsafe class JNIEnv
 	{
 		// Classes, methods and fields
 		public static IntPtr FindClass (string className, ref IntPtr cachedJniClassHandle) => cachedJniClassHandle;
-		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => IntPtr.Zero;
-		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => IntPtr.Zero;
+		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => JniObjects.MemberId (name, signature);
+		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => JniObjects.MemberId (name, signature);
 		public static IntPtr GetObjectClass (IntPtr jobject) => IntPtr.Zero;
 		public static string GetClassNameFromInstance (IntPtr jobject) => null;
 
-		/// <summary>JNI answers true for a null reference, which is every reference here.</summary>
-		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => obj == IntPtr.Zero;
+		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => true;
 
 		// References
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
@@ -104,35 +105,37 @@ namespace Android.Runtime
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 
 		// Creating instances
-		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) => IntPtr.Zero;
-		public static IntPtr StartCreateInstance (string jniClassName, string constructorSignature, params JValue[] constructorParameters) => IntPtr.Zero;
-		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue[] constructorParameters) => IntPtr.Zero;
+		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) => JniObjects.NewHandle ();
+		public static IntPtr StartCreateInstance (string jniClassName, string constructorSignature, params JValue[] constructorParameters) => JniObjects.NewHandle ();
+		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue[] constructorParameters) => JniObjects.NewHandle ();
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters) { }
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) { }
 
 		// Instance methods
-		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) { }
-		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { }
-		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => IntPtr.Zero;
-		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
-		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => default;
-		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => default;
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
-		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => default;
-		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => default;
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
+		static long Call (IntPtr jobject, IntPtr jmethod, JValue* parms) => JniObjects.Invoke (jobject, JniObjects.Member (jmethod), (long*) parms);
+
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null);
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms);
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => (IntPtr) Call (jobject, jmethod, null);
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (IntPtr) Call (jobject, jmethod, parms);
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null) != 0;
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms) != 0;
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Call (jobject, jmethod, null);
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Call (jobject, jmethod, parms);
+		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => BitConverter.Int32BitsToSingle ((int) Call (jobject, jmethod, null));
+		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => BitConverter.Int32BitsToSingle ((int) Call (jobject, jmethod, parms));
+		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => BitConverter.Int64BitsToDouble (Call (jobject, jmethod, null));
+		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => BitConverter.Int64BitsToDouble (Call (jobject, jmethod, parms));
 
 		// Fields
-		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => IntPtr.Zero;
-		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => default;
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) { }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) { }
+		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => (IntPtr) JniObjects.GetField (jobject, JniObjects.Member (jfieldID));
+		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => (int) JniObjects.GetField (jobject, JniObjects.Member (jfieldID));
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => JniObjects.SetField (jobject, JniObjects.Member (jfieldID), (long) val);
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) => JniObjects.SetField (jobject, JniObjects.Member (jfieldID), val);
 
 		// Strings
-		public static IntPtr NewString (string text) => IntPtr.Zero;
-		public static string GetString (IntPtr value, JniHandleOwnership transfer) => null;
+		public static IntPtr NewString (string text) => text == null ? IntPtr.Zero : new Java.Lang.String (text).Handle;
+		public static string GetString (IntPtr value, JniHandleOwnership transfer) => Java.Lang.Object.GetObject<Java.Lang.String> (value, transfer)?.ToString ();
 
 		// Arrays: nothing crosses to Java, so a new Java array is a null handle, copies do nothing
 		// and an array read from Java is null.
@@ -154,10 +157,10 @@ namespace Android.Runtime
 		public static void CopyArray<T> (T[] src, IntPtr dest) { }
 	}
 
-	/// <summary>Hands a .NET string or ICharSequence to Java; with no VM the handle is null.</summary>
+	/// <summary>Hands a .NET string or ICharSequence to Java.</summary>
 	public static class CharSequence
 	{
-		public static IntPtr ToLocalJniHandle (string value) => IntPtr.Zero;
+		public static IntPtr ToLocalJniHandle (string value) => JNIEnv.NewString (value);
 		public static IntPtr ToLocalJniHandle (Java.Lang.ICharSequence value) => value == null ? IntPtr.Zero : value.Handle;
 	}
 
@@ -220,7 +223,7 @@ namespace Android.Runtime
 
 	public static class Extensions
 	{
-		/// <summary>The managed peer of a Java handle; with no VM, every handle is null.</summary>
+		/// <summary>The managed peer of a Java handle.</summary>
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle) where T : class, IJavaObject
 			=> Java.Lang.Object.GetObject<T> (jnienv, handle, JniHandleOwnership.DoNotTransfer);
 

@@ -2,8 +2,8 @@
 // ViewGroup and its LayoutParams, MotionEvent, the gesture detectors and their listeners,
 // GravityFlags), Android.Widget (FrameLayout, TextView, CheckBox), Android.Opengl.GLSurfaceView and
 // Android.Animation. Only the members the bindings call or override; the classes are partial so
-// other stand-ins can add members. No Java VM exists here: a JNI call does nothing and returns the
-// default (a null handle for objects, zero sizes), so a bound view draws nothing.
+// other stand-ins can add members. No Java VM exists here: a JNI call goes to the stand-in's JNI
+// layer (Java.Interop.JniObjects), which keeps what is set and draws nothing.
 using System;
 using Android.Content;
 using Android.Graphics;
