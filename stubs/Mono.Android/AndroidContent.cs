@@ -40,8 +40,12 @@ namespace Android.Content
 
 		public virtual Java.IO.File CacheDir => Folder ("cache");
 
-		/// <summary>System services are devices: none are offered here.</summary>
-		public virtual Java.Lang.Object GetSystemService (string name) => name == NotificationService ? new Android.App.NotificationManager () : null;
+		/// <summary>The notification and window managers; the other system services are devices, which are not offered here.</summary>
+		public virtual Java.Lang.Object GetSystemService (string name) => name switch {
+			NotificationService => new Android.App.NotificationManager (),
+			WindowService => new Android.Views.WindowManager (),
+			_ => null,
+		};
 
 		static Java.IO.File Folder (string name)
 		{

@@ -1,10 +1,10 @@
 // Stand-in for the Android.Views members part 017 (DallaVio.Droid) calls: View (Resources, RootView,
 // Top, SetPadding, Draw, DrawingCacheEnabled, VerticalScrollBarEnabled), MotionEvent.GetX, ViewGroup.LayoutParams sizes
 // and MarginLayoutParams, ViewStates, an activity's Window with its DecorView, PixelCopy, SurfaceView
-// with its ISurfaceHolder and callbacks, and IWindowManager/Display/SurfaceOrientation. No Java VM and
-// no renderer exist here: a view's own drawing and layout state is a JNI call that does nothing
-// (sizes read 0), a view is never attached to a window, so a SurfaceView's surface is never created,
-// and no window has pixels to copy.
+// with its ISurfaceHolder and callbacks, and the window manager (IWindowManager/Display/SurfaceOrientation).
+// No Java VM and no renderer exist here: a view's own drawing and layout state is a JNI call, which
+// the stand-in's JNI layer keeps as set (sizes read 0), a view is never attached to a window, so a
+// SurfaceView's surface is never created, and no window has pixels to copy.
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -219,6 +219,12 @@ namespace Android.Views
 	public interface IWindowManager : IJavaObject, IJavaPeerable
 	{
 		Display DefaultDisplay { get; }
+	}
+
+	/// <summary>The window manager that Context.GetSystemService (WindowService) hands out.</summary>
+	sealed class WindowManager : Java.Lang.Object, IWindowManager
+	{
+		public Display DefaultDisplay { get; } = new Display ();
 	}
 
 	public class Display : Java.Lang.Object

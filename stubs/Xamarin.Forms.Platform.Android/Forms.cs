@@ -15,17 +15,24 @@ namespace Xamarin.Forms
 	public static class Forms
 	{
 		static IReadOnlyList<string> flags = new string [0];
+		static bool flagsSet;
 
 		public static bool IsInitialized { get; private set; }
 
 		public static Context Context { get; private set; }
 
-		/// <summary>Flags must be set before Init.</summary>
+		/// <summary>
+		/// Flags must be set before Init. Once set, a later call is ignored, as when an activity is
+		/// created again in the same process.
+		/// </summary>
 		public static void SetFlags (params string [] flags)
 		{
+			if (flagsSet)
+				return;
 			if (IsInitialized)
 				throw new InvalidOperationException ("SetFlags must be called before Init");
 			Forms.flags = flags;
+			flagsSet = true;
 		}
 
 		/// <summary>
