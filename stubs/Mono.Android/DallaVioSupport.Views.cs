@@ -1,9 +1,10 @@
 // Stand-in for the Android.Views members part 017 (DallaVio.Droid) calls: View (Resources, RootView,
 // Top, SetPadding, Draw, DrawingCacheEnabled, VerticalScrollBarEnabled), MotionEvent.GetX, ViewGroup.LayoutParams sizes
 // and MarginLayoutParams, ViewStates, an activity's Window with its DecorView, PixelCopy, SurfaceView
-// with its ISurfaceHolder and callbacks, and IWindowManager/Display/SurfaceOrientation. No Java VM and
-// no renderer exist here: a view's own drawing is a JNI call that does nothing, a window's decor view
-// is laid out at the screen's size (1080x1920 pixels), a view is never attached to a window, so a
+// with its ISurfaceHolder and callbacks, and the window manager (IWindowManager/Display/SurfaceOrientation).
+// No Java VM and no renderer exist here: a view's own drawing is a JNI call, which the stand-in's JNI
+// layer keeps as set, a window's decor view is laid out at the screen's size (1080x1920 pixels), a
+// view is never attached to a window, so a
 // SurfaceView's surface is never created, and no window has pixels to copy.
 using System;
 using System.Collections.Generic;
@@ -219,6 +220,12 @@ namespace Android.Views
 	public interface IWindowManager : IJavaObject, IJavaPeerable
 	{
 		Display DefaultDisplay { get; }
+	}
+
+	/// <summary>The window manager that Context.GetSystemService (WindowService) hands out.</summary>
+	sealed class WindowManager : Java.Lang.Object, IWindowManager
+	{
+		public Display DefaultDisplay { get; } = new Display ();
 	}
 
 	public class Display : Java.Lang.Object

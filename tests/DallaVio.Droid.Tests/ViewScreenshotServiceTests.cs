@@ -21,7 +21,7 @@ namespace DallaVio.Droid.Tests
             {
                 var box = new BoxView { WidthRequest = 100, HeightRequest = 50, HorizontalOptions = LayoutOptions.Start, VerticalOptions = LayoutOptions.Start };
                 ((NavigationPage)Application.Current.MainPage).PushAsync(new ContentPage { Content = box });
-                session.ReadScreen();
+                session.Execute("screen");
                 var screenshots = DependencyService.Get<IViewScreenshotService>();
                 return (screenshots.SaveScreenshotToCacheFolderAndGetPath("view", box), screenshots.SaveScreenshotToCacheFolderAndGetPath("window"));
             });
