@@ -44,6 +44,20 @@ namespace SolriDex
 
 		public event BackgroundColorChangedDelegate BackgroundColorChanged;
 
+		/// <summary>
+		/// The templates of App.3.xaml.cs and App.4.xaml.cs that App.xaml's styles and the views
+		/// name; App.xaml merges them into its resources.
+		/// </summary>
+		internal static ResourceDictionary Templates => new ResourceDictionary
+		{
+			{ "_bottomCardTemplate", CreateBottomCardTemplate() },
+			{ "_cardTemplate", CreateCardTemplate() },
+			{ "_topCardTemplate", CreateTopCardTemplate() },
+			{ "_lightCheckableLabelTemplate", CreateCheckableLabelTemplate() },
+			{ "_darkCheckableLabelTemplate", new ControlTemplate(new bp().LoadDataTemplate) },
+			{ "PROFILE_TEMPLATE", new ControlTemplate(new bq().LoadDataTemplate) }
+		};
+
 		public App()
 			: base(Strings.APP_NAME, ("Cylelix|Lorlerio", "Talrerex"))
 		{

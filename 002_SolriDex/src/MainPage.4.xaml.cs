@@ -11,6 +11,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Shapes;
 using Xamarin.Forms.Xaml;
+using Application = Xamarin.Forms.Application;
+using Rectangle = Xamarin.Forms.Rectangle;
 
 namespace SolriDex
 {
@@ -248,7 +250,7 @@ namespace SolriDex
 					VerticalOptions = LayoutOptions.Fill
 				};
 				Grid.SetRow(bottomBackground, 2);
-				bottomBackground.SetAppTheme<Brush>(VisualElement.BackgroundProperty, Theme.LIGHT_BACKGROUND_COLOUR, Theme.DARK_BACKGROUND_COLOUR);
+				bottomBackground.SetOnAppTheme<Brush>(VisualElement.BackgroundProperty, Theme.LIGHT_BACKGROUND_COLOUR, Theme.DARK_BACKGROUND_COLOUR);
 				contentGrid.Children.Add(bottomBackground);
 
 				var pictureLayout = new AbsoluteLayout

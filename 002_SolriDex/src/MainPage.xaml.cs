@@ -43,6 +43,8 @@ namespace SolriDex
             this.AddGoalCommand = new ObservableCommand(async (o) => await this.AddGoalAsync(o as Metric?));
             this.HeaderPassthroughTappedCommand = new ObservableCommand<Point>(this.HeaderPassthrough_Tapped);
 
+            // The tab views' template (MainPage.4.xaml.cs), which the page's TabView style names.
+            this.Resources["_tabViewTemplate"] = new ControlTemplate(new ci { root = this }.LoadDataTemplate);
             this.InitializeComponent();
 
             _tabButtons = new[] { _settingsButton, _groupsButton, _dashboardButton, _metricsButton, _goalsButton };
@@ -59,6 +61,12 @@ namespace SolriDex
             bleDeviceMonitor.DisconnectedFromDevice += this.Ble_DisconnectedFromDevice;
 
             Popup.Layout = this._popupGrid;
+        }
+
+        /// <summary>The other half of the tab views' template builder (MainPage.4.xaml.cs).</summary>
+        private sealed partial class ci
+        {
+            internal MainPage root;
         }
 
         public void Dispose()

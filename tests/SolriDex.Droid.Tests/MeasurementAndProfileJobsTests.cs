@@ -118,8 +118,8 @@ namespace SolriDex.Droid.Tests
                 phone.Type("entry \"Fay\"", "Fay Smith");
                 phone.Tap("radio ( ) \"Female\"");
                 phone.Type("entry \"170\"", "165");
-                // Leaving the view saves it.
-                phone.Tap("tap #_backButton");
+                // Leaving the view (the header's back button, its first PathButton) saves it.
+                phone.Tap("tap PathButton");
                 Assert.Contains("label \"Welcome, Fay Smith\"", phone.Screen);
 
                 var profile = (string)UserDocument(phone)["profile"];

@@ -1,5 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Shapes;
+using Xamarin.Forms.Xaml;
 
 using SolriDex.Resources;
 using SolriDex.Resources.Strings;
@@ -7,18 +8,32 @@ using SolriDex.Resources.Strings;
 namespace SolriDex.Popups
 {
     /// <summary>
-    /// The looks of the two goal-type radio buttons, as GoalDetailsPopup.xaml (gain or lose) and
-    /// GoalDetailsPopup.2.xaml (maintain) lay them out: a title, an icon and a description, greyed
-    /// until the button is checked. The styles they use are the ones InitializeComponent puts in
-    /// the type grid's resources.
+    /// The looks of the two goal-type radio buttons: a title, an icon and a description, greyed
+    /// until the button is checked, in the styles that InitializeComponent puts in the type grid's
+    /// resources. The maintain button's is GoalDetailsPopup.2.xaml; the gain-or-lose button's is
+    /// built here as GoalDetailsPopup.xaml lays it out, since that file cannot be loaded (see
+    /// SolriDex.csproj).
     /// </summary>
     public partial class GoalDetailsPopup : Lorlerio.Xf.Popup
     {
         private static object LoadGainLoseTemplate() =>
             CreateTypeTemplate(Strings.GOAL_DETAILS_TARGET_TYPE, "ICON_TARGET", Strings.GOAL_DETAILS_TARGET_TYPE_DETAILS);
 
-        private static object LoadMaintainTemplate() =>
-            CreateTypeTemplate(Strings.GOAL_DETAILS_MAINTAIN_TYPE, "ICON_BALANCE", Strings.GOAL_DETAILS_MAINTAIN_TYPE_DETAILS);
+        /// <summary>
+        /// GoalDetailsPopup.2.xaml, its styles found in the type grid's resources (the grid holds
+        /// the gain-or-lose button by now).
+        /// </summary>
+        private object LoadMaintainTemplate()
+        {
+            using (var reader = new System.IO.StreamReader(typeof(GoalDetailsPopup).Assembly.GetManifestResourceStream("SolriDex.Popups.GoalDetailsPopup.2.xaml")))
+                return new XamlView { Resources = ((VisualElement)_gainLoseRButton.Parent).Resources }.LoadFromXaml(reader.ReadToEnd());
+        }
+
+        /// <summary>
+        /// The root of a XAML file loaded here: a view of this assembly, in which the file's
+        /// clr-namespaces, which name no assembly, are looked up.
+        /// </summary>
+        private sealed class XamlView : ContentView { }
 
         private static View CreateTypeTemplate(string title, string icon, string details)
         {

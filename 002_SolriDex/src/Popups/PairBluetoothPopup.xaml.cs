@@ -74,6 +74,8 @@ namespace SolriDex.Popups
 			}
 
 			InitializeComponent();
+			// The user slots, under the label of _chooseUserLayout.
+			BindableLayout.SetItemTemplate(_chooseUserLayout.Children[1], CreateUserItemTemplate());
 
 			// Each model gets its own instruction text and icons. Models not listed only fill the
 			// user-select and sync texts, leaving the other flowing layouts empty.
