@@ -64,8 +64,8 @@ namespace SolriDex.Popups
                 grid.Children.Add(label);
 
                 // The button is added last so it sits on top of the ellipse and label and receives
-                // the tap; it is transparent, as Android's default button background would hide them.
-                var button = new Button { BackgroundColor = Color.Transparent };
+                // the tap.
+                var button = new Button();
                 button.SetBinding(Button.CommandProperty, new Binding("SelectUserCommand", source: this));
                 // Passes the whole bound user item to SelectUserCommand.
                 button.SetBinding(Button.CommandParameterProperty, ".");
