@@ -232,7 +232,7 @@ namespace SolriDex.Droid.Tests
             phone.Send("open " + link);
             Acknowledge(phone, "The password reset link is not valid.");
 
-            phone.Tap("tap #_backButton");
+            phone.Tap("tap PathButton");
             SignIn(phone, "forgot@example.com", "reset789");
             AssertRunning(phone);
         }

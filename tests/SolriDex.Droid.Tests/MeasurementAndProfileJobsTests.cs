@@ -97,7 +97,7 @@ namespace SolriDex.Droid.Tests
             phone.Type("entry \"25.1\"", "23");
             TapLast(phone, "button \"Add\"");
             Assert.Contains("tap \"My goal | BMI |", phone.Screen);
-            phone.Tap("tap #_backButton");
+            phone.Tap("tap PathButton");
 
             // The metric view, and its history (the last button before the export button) lists the reading.
             phone.Tap("tap \"Weight |");
