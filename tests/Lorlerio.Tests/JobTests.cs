@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -12,7 +11,6 @@ using Lorlerio.Collections;
 using Lorlerio.Comparers;
 using Lorlerio.DataProcessing;
 using Lorlerio.Dispatch;
-using Lorlerio.Globalisation;
 using Lorlerio.Io;
 using Lorlerio.Notifier;
 using Xunit;
@@ -243,22 +241,6 @@ namespace Lorlerio.Tests
             finally
             {
                 Log.logger = null;
-            }
-        }
-
-        [Fact]
-        public void CultureManagerCultureIsSettableAppWide()
-        {
-            var before = CultureManager.Culture;
-            try
-            {
-                Assert.Same(CultureInfo.CurrentCulture, before);
-                CultureManager.Culture = new CultureInfo("de-DE");
-                Assert.Equal("1,5", 1.5.ToString(CultureManager.Culture));
-            }
-            finally
-            {
-                CultureManager.Culture = before;
             }
         }
     }

@@ -32,7 +32,6 @@ namespace Lorlerio.Tests
     public class RecordingLogger : Log.ILogger
     {
         public readonly List<string> Entries = new List<string>();
-        public readonly List<int> Lines = new List<int>();
 
         public List<(Regex regex, string substition)> Filters { get; } = new List<(Regex regex, string substition)>();
 
@@ -42,7 +41,6 @@ namespace Lorlerio.Tests
             lock (Entries)
             {
                 Entries.Add($"{level}|{type.Name}|{tag}|{message}|{method}|{ex?.GetType().Name}");
-                Lines.Add(line);
             }
         }
 
