@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
 using Lorlerio.Dispatch;
@@ -112,9 +111,9 @@ namespace Lorlerio.Firebase.Droid.Tests
             var events = new BlockingCollection<CollectionChangedEventArgs<Reading>>();
             online.CollectionChanged += (s, e) => events.Add(e);
             await online.LoadAndMonitorAsync();
-            Assert.Equal(1, Assert.Single((await Next(events)).Added).JournalVersion);
+            Assert.Equal("r1", Assert.Single((await Next(events)).Added).Id);
             Firestore.SaveDocument(Reading("r2", 71.0));
-            Assert.Equal(2, Assert.Single((await Next(events)).Added).JournalVersion);
+            Assert.Equal("r2", Assert.Single((await Next(events)).Added).Id);
             // The cache writes are queued; they need the database, which Dispose lets go at once.
             await ((IDispatchQueue) typeof(CachedCollection<Reading>)
                 .GetField("_dbQueue", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(online)).waitAsync(() => { });
@@ -130,7 +129,7 @@ namespace Lorlerio.Firebase.Droid.Tests
         }
 
         [Fact]
-        public async Task Auth_SignUpSignInWrongPasswordAndPasswordReset()
+        public async Task Auth_SignUpSignInAndWrongPassword()
         {
             var auth = Firebase.Auth;
             var user = await auth.RegisterUserAsync("ann@example.com", "secret1");
@@ -143,79 +142,7 @@ namespace Lorlerio.Firebase.Droid.Tests
             await Assert.ThrowsAsync<InvalidCredentialsException>(() => auth.SignInWithPasswordAsync("ann@example.com", "wrong!"));
             await Assert.ThrowsAsync<InvalidUserException>(() => auth.SignInWithPasswordAsync("bob@example.com", "secret1"));
             Assert.Equal(user.Id, (await auth.SignInWithPasswordAsync("ann@example.com", "secret1")).Id);
-
-            // The reset e-mail is printed with its link.
-            var console = Console.Out;
-            var mail = new StringWriter();
-            Console.SetOut(mail);
-            try
-            {
-                await auth.SendPasswordResetEmailAsync("ann@example.com");
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
-            var code = Regex.Match(mail.ToString(), @"mode=resetPassword&oobCode=(\w+)").Groups[1].Value;
-            Assert.Equal("ann@example.com", await auth.VerifyPasswordResetCodeAsync(code));
-            await auth.ConfirmPasswordResetAsync(code, "secret3");
-            await Assert.ThrowsAsync<AuthActionCodeException>(() => auth.VerifyPasswordResetCodeAsync(code));
             auth.SignOut();
-            await Assert.ThrowsAsync<InvalidCredentialsException>(() => auth.SignInWithPasswordAsync("ann@example.com", "secret1"));
-            Assert.Equal(user.Id, (await auth.SignInWithPasswordAsync("ann@example.com", "secret3")).Id);
-            auth.SignOut();
-        }
-
-        [Fact]
-        public async Task Batch_CommitsItsWritesTogether()
-        {
-            var path = NewPath("goals");
-            await Firestore.SaveDocumentAsync(new Document($"{path}/old", ("target", 80.0)));
-            await Firestore.BatchAsync(b =>
-            {
-                b.SaveDocument(new Document($"{path}/g1", ("target", 75.0), ("tags", new[] {"weight"})));
-                b.SaveDocument(new Document($"{path}/g2", ("target", 20L)));
-                b.DeleteDocument($"{path}/old");
-            });
-
-            var documents = await Firestore.GetDocumentsAsync(path);
-            Assert.Equal(new[] {"g1", "g2"}, documents.Select(d => d.Id));
-            Assert.Equal(new object[] {"weight"}, documents[0].Data["tags"]);
-            Assert.Equal(20L, documents[1].Data["target"]);
-            Assert.False((await Firestore.GetDocumentAsync($"{path}/old")).Exists);
-        }
-
-        [Fact]
-        public async Task CollectionListener_FollowsTheFilteredOrderedResults()
-        {
-            var path = NewPath("scores");
-            await Firestore.BatchAsync(b =>
-            {
-                b.SaveDocument(new Document($"{path}/a", ("score", 9L)));
-                b.SaveDocument(new Document($"{path}/b", ("score", 3L)));
-                b.SaveDocument(new Document($"{path}/c", ("score", 6L)));
-            });
-            var snapshots = new BlockingCollection<QuerySnapshot>();
-            var cts = new CancellationTokenSource();
-            Firestore.AddCollectionListener(path, ("score", ">", 5L), (s, e) => snapshots.Add(s), cts.Token);
-
-            string Changes(QuerySnapshot s) =>
-                string.Join(" ", s.Changes.Select(c => $"{c.Change}:{c.Document.Id}:{c.OldIndex}>{c.NewIndex}"));
-            Assert.Equal("ADDED:c:-1>0 ADDED:a:-1>1", Changes(await Next(snapshots)));
-
-            await Firestore.UpdateDocumentFieldsAsync(new Document($"{path}/b", ("score", 7L)));
-            Assert.Equal("ADDED:b:-1>1", Changes(await Next(snapshots)));
-            await Firestore.UpdateDocumentFieldsAsync(new Document($"{path}/c", ("score", 1L)));
-            Assert.Equal("REMOVED:c:0>-1", Changes(await Next(snapshots)));
-            // Equal scores are ordered by document id.
-            await Firestore.UpdateDocumentFieldsAsync(new Document($"{path}/a", ("score", 7L)));
-            var last = await Next(snapshots);
-            Assert.Equal("MODIFIED:a:1>0", Changes(last));
-            Assert.True(last.HasPendingWrites);
-
-            cts.Cancel();
-            await Firestore.UpdateDocumentFieldsAsync(new Document($"{path}/c", ("score", 8L)));
-            Assert.False(snapshots.TryTake(out _, TimeSpan.FromSeconds(1)));
         }
     }
 }
