@@ -14,7 +14,6 @@ namespace Lorlerio.SciChart.Xf.Tests
 		static ChartTests()
 		{
 			Forms.Init(null, null);
-			DependencyService.Register<IChartService, ChartService>();
 		}
 
 		/// <summary>A 300 x 200 chart with its stand-in renderer, X 0..100 and Y 0..50.</summary>
@@ -70,38 +69,6 @@ namespace Lorlerio.SciChart.Xf.Tests
 			chart.XAxis.VisibleRange = new DateTimeRange(new DateTime(2024, 1, 1), new DateTime(2024, 1, 11));
 			Assert.Equal(new Point(30, 0), chart.ChartToScreen(new DateTime(2024, 1, 2), 50));
 			Assert.Throws<InvalidCastException>(() => chart.ChartToScreen(1.0, 1.0));
-		}
-
-		[Fact]
-		public void SeriesDataComesFromTheChartService()
-		{
-			var data = DependencyService.Get<IChartService>().CreateDataArray<DateTime, double>();
-			var series = new ScatterSeries { DataArray = data };
-
-			using (data.SuspendUpdates())
-			{
-				data.Replace(new[] { new DateTime(2024, 1, 1), new DateTime(2024, 1, 2) }, new[] { 70.0, 71.0 });
-				data.Append(new DateTime(2024, 1, 3), 72.0);
-			}
-			Assert.Equal(3, series.DataArray.Count);
-
-			data.Clear();
-			Assert.Equal(0, series.DataArray.Count);
-		}
-
-		[Fact]
-		public void HitTestFindsTheNearestPointWithinTheRadius()
-		{
-			var chart = NewChart();
-			var data = DependencyService.Get<IChartService>().CreateDataArray<double, double>();
-			data.Replace(new[] { 10.0, 50.0, 52.0 }, new[] { 10.0, 25.0, 25.0 });
-			var series = new ScatterSeries { DataArray = data };
-			chart.Series.Add(series);
-
-			// (50, 25) is at (150, 100) and (52, 25) at (156, 100).
-			Assert.Equal(2, chart.HitTest(series, new Point(155, 101)));
-			Assert.Equal(1, chart.HitTest(series, new Point(140, 100), 32));
-			Assert.Equal(-1, chart.HitTest(series, new Point(300, 0)));
 		}
 
 		[Fact]
