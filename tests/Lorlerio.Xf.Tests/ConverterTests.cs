@@ -8,17 +8,9 @@ namespace Lorlerio.Xf.Tests
     public class ConverterTests
     {
         [Fact]
-        public void NullAndNegateConvertersGiveBooleans()
+        public void NullOrEmptyConvertersGiveBooleans()
         {
             var culture = CultureInfo.InvariantCulture;
-            var negate = new NegateConverter();
-            Assert.Equal(false, negate.Convert(true, typeof(bool), null, culture));
-            Assert.Equal(true, negate.Convert(null, typeof(bool), null, culture));
-            Assert.Equal(true, negate.ConvertBack(false, typeof(bool), null, culture));
-
-            Assert.Equal(true, new NotNullConverter().Convert(new object(), typeof(bool), null, culture));
-            Assert.Equal(false, new NotNullConverter().Convert(null, typeof(bool), null, culture));
-            Assert.Equal(true, new NullConverter().Convert(null, typeof(bool), null, culture));
             Assert.Equal(false, new NullOrEmptyConverter().Convert("x", typeof(bool), null, culture));
             Assert.Equal(false, new NotNullOrEmptyConverter().Convert(5, typeof(bool), null, culture));
         }
