@@ -19,12 +19,12 @@ namespace SolriDex.Tests
         [Fact]
         public async Task ExportsAMetricsReadingsAsCsv()
         {
-            var profile = await ProfileTests.NewProfileAsync();
+            var profile = await TestHost.NewProfileAsync();
             profile.AddMeasurements(
-                ProfileTests.Reading(new DateTime(2024, 3, 1, 8, 0, 0), Metric.Weight, 80),
-                ProfileTests.Reading(new DateTime(2024, 3, 2, 8, 0, 0), Metric.Weight, 79),
-                ProfileTests.Reading(new DateTime(2024, 3, 2, 9, 0, 0), Metric.HeartRate, 60),
-                ProfileTests.Reading(new DateTime(2024, 4, 1, 8, 0, 0), Metric.Weight, 70));
+                TestHost.Reading(new DateTime(2024, 3, 1, 8, 0, 0), Metric.Weight, 80),
+                TestHost.Reading(new DateTime(2024, 3, 2, 8, 0, 0), Metric.Weight, 79),
+                TestHost.Reading(new DateTime(2024, 3, 2, 9, 0, 0), Metric.HeartRate, 60),
+                TestHost.Reading(new DateTime(2024, 4, 1, 8, 0, 0), Metric.Weight, 70));
             using var stream = new MemoryStream();
 
             new MetricCsvExporter(Metric.Weight, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31)).Export(profile, stream);
@@ -41,8 +41,8 @@ namespace SolriDex.Tests
         [Fact]
         public async Task CsvOfBloodPressureHasTwoColumns()
         {
-            var profile = await ProfileTests.NewProfileAsync();
-            profile.AddMeasurements(ProfileTests.Reading(new DateTime(2024, 3, 1, 8, 0, 0), Metric.BloodPressure, 16.0, 10.666));
+            var profile = await TestHost.NewProfileAsync();
+            profile.AddMeasurements(TestHost.Reading(new DateTime(2024, 3, 1, 8, 0, 0), Metric.BloodPressure, 16.0, 10.666));
             using var stream = new MemoryStream();
 
             new MetricCsvExporter(Metric.BloodPressure, new DateTime(2024, 3, 1), new DateTime(2024, 3, 1)).Export(profile, stream);
@@ -55,10 +55,10 @@ namespace SolriDex.Tests
         [Fact]
         public async Task ExportsAMetricsReadingsAsPdf()
         {
-            var profile = await ProfileTests.NewProfileAsync();
+            var profile = await TestHost.NewProfileAsync();
             var start = new DateTime(2024, 3, 1);
             profile.AddMeasurements(Enumerable.Range(0, 100)
-                .Select(i => ProfileTests.Reading(start.AddDays(i), Metric.Bmi, 22 + i)).ToArray());
+                .Select(i => TestHost.Reading(start.AddDays(i), Metric.Bmi, 22 + i)).ToArray());
             using var graph = new SKBitmap(800, 400);
             var file = Path.Combine(Path.GetTempPath(), $"solridex-{Guid.NewGuid():N}.pdf");
 

@@ -42,20 +42,13 @@ namespace SolriDex.Tests
         /// <summary>Answers a write with notifications: (characteristic uuid, value).</summary>
         public Func<byte[], IEnumerable<(string, byte[])>> OnWrite { get; set; } = w => Array.Empty<(string, byte[])>();
 
-        /// <summary>Notifications sent when notifications of a characteristic are enabled.</summary>
-        public Func<string, IEnumerable<(string, byte[])>> OnSubscribe { get; set; } = c => Array.Empty<(string, byte[])>();
-
         public Task<int> RequestMtuAsync(int mtu, int fallbackMtu, CancellationToken ct) => Task.FromResult(mtu);
         public Task DiscoverServicesAsync(CancellationToken ct) => Task.CompletedTask;
         public Task DiscoverCharacteristicsForServiceAsync(string serviceId, CancellationToken ct) => Task.CompletedTask;
 
         public IBluetoothCharacteristic GetCharacteristic(string serviceId, string characteristicId) => Get(characteristicId);
 
-        public Task EnableCharacteristicNotificationsAsync(IBluetoothCharacteristic characteristic, BluetoothCharacteristicNotification notificationType, CancellationToken ct)
-        {
-            Send(OnSubscribe(characteristic.Uuid));
-            return Task.CompletedTask;
-        }
+        public Task EnableCharacteristicNotificationsAsync(IBluetoothCharacteristic characteristic, BluetoothCharacteristicNotification notificationType, CancellationToken ct) => Task.CompletedTask;
 
         public Task WriteValueAsync(byte[] data, IBluetoothCharacteristic characteristic, BluetoothCharacteristicWriteType writeType, CancellationToken ct)
         {

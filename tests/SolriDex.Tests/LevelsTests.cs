@@ -16,11 +16,7 @@ namespace SolriDex.Tests
             Assert.Equal(BodyWater.Level.Normal, BodyWater.BodyWaterLevel(60, Gender.Male, 18));
             Assert.Equal(BloodPressure.Level.Mild, BloodPressure.BloodPressureLevel(125, 95, Pressure.mmHg));
             Assert.Equal(BloodPressure.Level.Optimal, BloodPressure.BloodPressureLevel(15, 10));
-        }
-
-        [Fact]
-        public void BandsAreClosedBelowAndOpenAbove()
-        {
+            // Bands are closed below and open above.
             Assert.Equal(Bmi.Level.Normal, Bmi.BmiLevel(24.95));
             Assert.Equal(Bmi.Level.PreObesity, Bmi.BmiLevel(25.0));
             Assert.Equal(BodyFat.Level.Moderate, BodyFat.BodyFatLevel(20.0, 30, Gender.Male));
