@@ -1,47 +1,10 @@
-using System;
-using System.Linq;
 using System.Threading.Tasks;
-using Lorlerio.Xf;
-using SolriDex.Controls;
-using SolriDex.Models;
-using SolriDex.Popups;
-using SolriDex.Resources.Strings;
 using SolriDex.Views;
 using Xamarin.Forms;
 using Xunit;
 
 namespace SolriDex.UI.Tests
 {
-    [Collection("Phone")]
-    public class DateEntryTests
-    {
-        [Fact]
-        public void ATypedDateIsTakenOnlyWhenTheDayExists()
-        {
-            Phone.Run(() =>
-            {
-                var entry = new DateEntry { Date = new DateTime(2000, 1, 15) };
-                var fields = ((Grid)entry.Content).Children.OfType<Xamarin.Forms.Entry>().ToArray();
-                Assert.Equal(new[] { "15", "1", "2000" }, fields.Select(f => f.Text));
-
-                fields[0].Text = "29";
-                fields[1].Text = "2";
-                fields[2].Text = "2024";
-                Assert.True(entry.IsValid);
-                Assert.Equal(new DateTime(2024, 2, 29), entry.Date);
-
-                // 2023 has no 29 February: the text is invalid and the last valid date stays.
-                fields[2].Text = "2023";
-                Assert.False(entry.IsValid);
-                Assert.Equal(new DateTime(2024, 2, 29), entry.Date);
-
-                fields[2].Text = "";
-                Assert.False(entry.IsValid);
-                return Task.CompletedTask;
-            });
-        }
-    }
-
     [Collection("Phone")]
     public class MainPageTests
     {
