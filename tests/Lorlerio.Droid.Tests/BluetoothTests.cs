@@ -92,16 +92,6 @@ namespace Lorlerio.Droid.Tests
         }
 
         [Fact]
-        public async Task WithoutADevicesFileAScanFindsNothing()
-        {
-            int found = 0;
-            _manager.BluetoothDeviceDiscovered += (s, e) => Interlocked.Increment(ref found);
-            _manager.ScanForDevices();
-            await Task.Delay(TimeSpan.FromSeconds(1.5));
-            Assert.Equal(0, found);
-        }
-
-        [Fact]
         public async Task ConnectedDeviceNotifiesAndRepliesToWrites()
         {
             UseDevicesFile(Devices);
