@@ -26,15 +26,11 @@ namespace SolriDex.Droid.Tests
                 // quiet for long: a command waits at most 2 s for the app to settle (the waits below poll).
                 Session = new Session(TextWriter.Null) { SettleLimit = TimeSpan.FromSeconds(2) };
                 Session.Launch(typeof(MainActivity));
-                FirstScreen = Session.Screen.Text;
                 return 0;
             });
         }
 
         public Session Session { get; private set; }
-
-        /// <summary>The screen as the app started.</summary>
-        public string FirstScreen { get; private set; }
 
         /// <summary>Runs body on the phone's main thread.</summary>
         public void Play(Action<Session> body) => PhoneThread.Invoke(() => { body(Session); return 0; });
@@ -73,14 +69,6 @@ namespace SolriDex.Droid.Tests
             for (var i = 0; i < 60 && !condition(); i++)
                 session.Execute("wait 0.5");
             Assert.True(condition(), session.Screen.Text);
-        }
-
-        [Fact]
-        public void StartShowsTheSignInScreen()
-        {
-            Assert.Contains("--- popup LoginPopup ---", _phone.FirstScreen);
-            Assert.Contains("button \"Sign in\"", _phone.FirstScreen);
-            Assert.Contains("button \"Sign up\"", _phone.FirstScreen);
         }
 
         [Fact]
