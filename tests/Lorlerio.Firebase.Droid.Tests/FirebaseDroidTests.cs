@@ -119,12 +119,11 @@ namespace Lorlerio.Firebase.Droid.Tests
                 .GetField("_dbQueue", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(online)).waitAsync(() => { });
             online.Dispose();
 
-            // Gone from the server, the readings still come from the cache, and the listener only
-            // asks for later journal versions.
-            await Firestore.BatchAsync(b => { b.DeleteDocument($"{path}/r1"); b.DeleteDocument($"{path}/r2"); });
+            // Gone from the server, r1 still comes from the cache; r2, flagged deleted meanwhile, leaves it.
+            await Firestore.BatchAsync(b => { b.DeleteDocument($"{path}/r1"); b.SaveDocument(new Document($"{path}/r2", ("journal_version", 0L), ("is_deleted", true), ("value", 71.0))); });
             var restarted = new CachedCollection<Reading>(Firestore, path, dbPath, "readings");
             await restarted.LoadAndMonitorAsync();
-            Assert.Equal(new[] {70.5, 71.0}, restarted.Items.Values.Select(r => r.Value).OrderBy(v => v));
+            Assert.Equal(new[] {70.5}, restarted.Items.Values.Select(r => r.Value));
             restarted.Dispose();
         }
 
