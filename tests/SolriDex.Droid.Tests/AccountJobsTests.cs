@@ -232,7 +232,7 @@ namespace SolriDex.Droid.Tests
             phone.Send("open " + link);
             Acknowledge(phone, "The password reset link is not valid.");
 
-            phone.Tap("tap PathButton");
+            phone.Tap("tap #_backButton");
             SignIn(phone, "forgot@example.com", "reset789");
             AssertRunning(phone);
         }
