@@ -67,7 +67,7 @@ namespace SolriDex
                 var groups = await _firebase.Firestore.GetDocumentsAsync(profile.GroupsPath, Source.Server);
                 if (groups.Where(g => g.Id == group).FirstOrDefault() != null)
                 {
-                    await AlertPopup.ShowAsync(string.Format(Strings.APP_GROUP_INVITE_ALREADY_MEMBER_TEXT, profile.Name, name), "", Strings.BUTTON_OK);
+                    await MainThread.InvokeOnMainThreadAsync(() => AlertPopup.ShowAsync(string.Format(Strings.APP_GROUP_INVITE_ALREADY_MEMBER_TEXT, profile.Name, name), "", Strings.BUTTON_OK));
                     return;
                 }
                 await profile.JoinGroup(group, invite);
@@ -79,9 +79,12 @@ namespace SolriDex
                     // This waits until the joined group shows up in the view model's list, so the
                     // First call below always finds it; ct ends the wait.
                     await _viewModel.GroupsVm.Groups.WhenCollectionChanged(c => c.FirstOrDefault(g => g.Id == group) != null, ct);
-                    _viewModel.GroupsVm.Group = _viewModel.GroupsVm.Groups.First(g => g.Id == group);
+                    await MainThread.InvokeOnMainThreadAsync(() =>
+                    {
+                        _viewModel.GroupsVm.Group = _viewModel.GroupsVm.Groups.First(g => g.Id == group);
 
-                    ((MainPage)MainPage).ShowGroupsTab();
+                        ((MainPage)MainPage).ShowGroupsTab();
+                    });
                 }
 
                 done = true;
