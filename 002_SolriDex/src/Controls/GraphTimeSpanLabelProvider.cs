@@ -18,7 +18,7 @@ namespace SolriDex.Controls
             DateTimeRange visisbleRange = (DateTimeRange)Graph.XAxis.VisibleRange;
             TimeSpan timeSpan = visisbleRange.Max - visisbleRange.Min;
 
-            if (timeSpan.TotalDays <= 1)
+            if (timeSpan.TotalHours < 25)
             {
                 //00:00
                 return $"{d:HH}:00";
@@ -54,7 +54,7 @@ namespace SolriDex.Controls
             else if (timeSpan.TotalDays <= 3653)
             {
                 //yyyy-yy
-                return $"{d.AddYears(-1):yyyy}-{d:yy}";
+                return $"{d.AddDays(1).AddYears(-1):yyyy}-{d.AddDays(1):yy}";
             }
             else if (timeSpan.TotalDays <= 5479)
             {
@@ -64,7 +64,7 @@ namespace SolriDex.Controls
             else
             {
                 //yyyy-yy
-                return $"{d.AddYears(-2):yyyy}-{d.AddYears(1):yy}";
+                return $"{d.AddDays(1).AddYears(-2):yyyy}-{d.AddDays(1).AddYears(1):yy}";
             }
         }
     }
