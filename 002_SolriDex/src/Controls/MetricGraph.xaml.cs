@@ -383,6 +383,12 @@ namespace SolriDex.Controls
 				}
 				else
 				{
+					for (int i = 0; i < _dataArrays.Length; i++)
+					{
+						_dataArrays[i].Clear();
+						_scatterArrays[i].Clear();
+					}
+
 					_value0Annotation.IsVisible = false;
 					_value1Annotation.IsVisible = false;
 				}
