@@ -685,7 +685,7 @@ namespace SolriDex.Controls
 						}
 						else
 						{
-							var initialScaling = _initialScalings[metric];
+							var initialScaling = _initialScalings.TryGetValue(metric, out var previousScaling) ? previousScaling : scaling;
 							for (int j = firstIndex; j < lastIndex; j++)
 							{
 								DateTime time = originalData.dates[j];
