@@ -228,7 +228,7 @@ namespace SolriDex.DataSource.Ble
 
             var genderVal = (gender == Gender.Male ? GENDER_MALE : GENDER_FEMALE);
             var ageVal = (byte)age;
-            var heightVal = (byte)(height * 100);
+            var heightVal = (byte)Math.Round(height * 100);
             var athleteVal = (byte)(athlete ? 0x01 : 0x00);
             var cmd = new byte[] { 0x09, 0x08, CMD_ID_SET_USER_PARAMETERS, (byte)userNumber, genderVal, ageVal, heightVal, athleteVal };
             var expectedResponse = new byte[] { 0x08, 0x04, CMD_ID_SET_USER_PARAMETERS, CMD_RESPONSE_OK };
