@@ -425,10 +425,10 @@ namespace SolriDex.Droid.Tests
 
         /// <summary>
         /// The scale is on no Wi-Fi network until it has joined "home" with the password "secret"; it sees two
-        /// networks; its firmware is 0x0102 of the OPL1000 A2.
+        /// networks; its firmware is 0x0102 of the OPL1000 A2. It sends a connect response, unasked, once subscribed to.
         /// </summary>
         static string Pn677() => $@"{{ ""address"": ""C8:00:00:00:06:77"", ""localName"": ""Scale_PN677"", ""manufacturerData"": ""C8 00 00 00 06 77"",
-              ""services"": [ {{ ""uuid"": ""AAAA"", ""characteristics"": [ {{ ""uuid"": ""BBB1"" }}, {{ ""uuid"": ""BBB0"", ""replies"": [
+              ""services"": [ {{ ""uuid"": ""AAAA"", ""characteristics"": [ {{ ""uuid"": ""BBB1"", ""onSubscribe"": [ {{ ""reply"": [""{Frame(0x1002, "00")}""] }} ] }}, {{ ""uuid"": ""BBB0"", ""replies"": [
                 {{ ""afterWrite"": ""06 00 00 00"", ""from"": ""BBB1"", ""once"": true, ""reply"": [""{Frame(0x1007, "01")}""] }},
                 {{ ""afterWrite"": ""06 00 00 00"", ""from"": ""BBB1"", ""reply"": [""{Frame(0x1007, "00 " + Home)}""] }},
                 {{ ""afterWrite"": ""00 00 02 00 00 02"", ""from"": ""BBB1"", ""reply"": [""{Frame(0x1000, Home + " 03 C4")}"", ""{Frame(0x1000, "05 67 75 65 73 74 0A 0B 0C 0D 0E 0F 00 B0")}"", ""{Frame(0x1001)}""] }},
@@ -485,6 +485,8 @@ namespace SolriDex.Droid.Tests
                 Run(async () => { await manager.ConnectDevice(device, CancellationToken.None); return 0; });
                 try
                 {
+                    // The unasked connect response arrives while no command waits for an answer.
+                    Android.OS.Looper.MainLooper.RunUntil(() => false, TimeSpan.FromMilliseconds(300));
                     Assert.Null(Run(() => device.GetWifiNetworkAsync(CancellationToken.None)));
                     var networks = Run(() => device.ScanForWifiNetworksAsync(CancellationToken.None));
                     Assert.Equal(new[] { ("home", WifiNetworkAuth.Wpa2Psk, (sbyte)-60), ("guest", WifiNetworkAuth.Open, (sbyte)-80) },

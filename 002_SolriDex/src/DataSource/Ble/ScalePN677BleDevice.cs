@@ -167,13 +167,13 @@ namespace SolriDex.DataSource.Ble {
 				// A connect response while some other code is awaited makes the pending command
 				// retry.
 				Log.d(this, Device.Name, $"Received connected response while expecting 0x{responseCode:x04}");
-				_commandResponseTcs.TrySetException(new ConnectedException());
+				_commandResponseTcs?.TrySetException(new ConnectedException());
 				return;
 			}
 
 			// Any other code fails the pending command instead of leaving it to time out.
 			Log.e(this, Device.Name, $"Unhandled response: 0x{responseCode:x04}", null);
-			_commandResponseTcs.TrySetException(new Exception($"Unexpected response code: 0x{responseCode:0x04}"));
+			_commandResponseTcs?.TrySetException(new Exception($"Unexpected response code: 0x{responseCode:0x04}"));
 		}
 
 		public override async Task DiscoverServicesAsync(CancellationToken ct) {
@@ -410,13 +410,13 @@ namespace SolriDex.DataSource.Ble {
 					} else {
 						_commandResponseTcs = null;
 					}
-					// Frames longer than the MTU are written in MTU-sized chunks, and the scale
-					// joins them back together.
-					if (Xamarin.Forms.Device.RuntimePlatform == Xamarin.Forms.Device.Android && data.Length > _mtu) {
+					// Frames longer than the MTU payload (MTU minus 3 header bytes) are written in
+					// chunks of that size, and the scale joins them back together.
+					if (Xamarin.Forms.Device.RuntimePlatform == Xamarin.Forms.Device.Android && data.Length > _mtu - 3) {
 						int bytesWritten = 0;
 						int partCount = 0;
 						do {
-							var part = data.AsSpan().Slice(bytesWritten, Math.Min(_mtu, data.Length - bytesWritten)).ToArray();
+							var part = data.AsSpan().Slice(bytesWritten, Math.Min(_mtu - 3, data.Length - bytesWritten)).ToArray();
 							bytesWritten += part.Length;
 							await Device.WriteValueAsync(part, _writeCharacteristic, BluetoothCharacteristicWriteType.WriteWithResponse, ct);
 							partCount++;
