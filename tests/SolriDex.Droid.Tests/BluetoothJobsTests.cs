@@ -216,7 +216,7 @@ namespace SolriDex.Droid.Tests
         {
             var records = taken is DateTime t
                 ? $@"""onSubscribe"": [ {{ ""once"": true, ""reply"": [""01 D5 02 00 FF {Bluetooth.Le((uint)Bluetooth.Unix(t), 4)}""] }},
-                                       {{ ""once"": true, ""from"": ""8A22"", ""reply"": [""2D 00 00 00 00 01 D7 F0 28 F2 2D F1""] }} ]"
+                                       {{ ""once"": true, ""from"": ""8A22"", ""reply"": [""2F 00 00 00 00 01 D7 F0 28 F2 2D F1""] }} ]"
                 : @"""onSubscribe"": []";
             return $@"{{ ""name"": ""0203B2"", ""address"": ""C8:00:00:00:91:54"",
               ""services"": [ {{ ""uuid"": ""7882"", ""characteristics"": [ {{ ""uuid"": ""8A22"" }}, {{ ""uuid"": ""8A21"", {records} }} ] }} ] }}";

@@ -140,15 +140,14 @@ namespace SolriDex.DataSource.Ble
                 var data = value.AsSpan();
                 int offset = 0;
                 byte flags = data[offset++];
-                offset += 4;
 
                 if ((flags & 0x01) == 0x01) {
                     // Weight and BMI plus timestamp
-                    offset++;
+                    offset += 4;
                 }
                 if ((flags & 0x02) == 0x02) {
                     // Weight and BMI plus timestamp plus user ID
-                    offset += 2;
+                    offset++;
                 }
 
                 double bodyFat;
@@ -193,6 +192,10 @@ namespace SolriDex.DataSource.Ble
                 // Ignores unused fields: waist circumference, hip circumference
 
                 d(this, Name, $"Appended record received: body_fat={bodyFat}, body_water={bodyWater}, muscle_mass={muscleMass}");
+
+                if (_measurementMetrics == null) {
+                    return;
+                }
 
                 // A real reading of exactly 0 cannot be told apart from an absent field, so it is
                 // dropped. Dictionary.Add throws if a second append record for the same
