@@ -112,7 +112,7 @@ namespace SolriDex.Models
 			{
 				case Metric.Weight:
 				case Metric.BoneMass:
-				case Metric.MuscleMass:
+				case Metric.Lbm:
 					return true;
 				default:
 					return false;
