@@ -82,6 +82,8 @@ namespace SolriDex.Models
         private static async void UpdateFromSnapshot(string id, DocumentSnapshot snapshot,
             Action<string> modifiedCallback, bool invokeIfNotModified)
         {
+            try
+            {
             var delete = false;
             var fileChanged = false;
 
@@ -141,8 +143,8 @@ namespace SolriDex.Models
                 delete = true;
             }
 
-            // Checked after any save, so a successful write reports the filename and a deletion
-            // reports the state before the delete.
+            // Checked after any save, so a successful write reports the filename; a deletion
+            // clears it below.
             var exists = System.IO.File.Exists(filename);
 
             if (delete)
@@ -152,6 +154,8 @@ namespace SolriDex.Models
                     Log.d(typeof(ProfilePicture), id, $"Deleting file {filename}", nameof(UpdateFromSnapshot));
 
                     System.IO.File.Delete(filename);
+
+                    exists = false;
 
                     fileChanged = true;
                 }
@@ -168,9 +172,14 @@ namespace SolriDex.Models
                 // showing.
                 await CachedImage.InvalidateCache(filename, FFImageLoading.Cache.CacheType.All, true);
 
-                // After a delete, exists still holds the pre-delete value, so the callback
-                // receives the filename of a file that no longer exists.
+                // After a delete, exists is false, so the callback receives null.
                 modifiedCallback?.Invoke(exists ? filename : null);
+            }
+            }
+            catch (Exception e)
+            {
+                Log.e(typeof(ProfilePicture), id, $"{nameof(id)}={id}: Failed to update from snapshot",
+                    e, nameof(UpdateFromSnapshot));
             }
         }
 
