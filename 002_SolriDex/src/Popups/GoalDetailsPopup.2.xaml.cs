@@ -135,12 +135,13 @@ namespace SolriDex.Popups
             _cancelButton = new Button
             {
                 Text = Strings.BUTTON_CANCEL,
+                CommandParameter = "cancel",
                 Style = (Style)Application.Current.Resources["BUTTON_CANCEL_STYLE"]
             };
             _cancelButton.Clicked += OnButtonClicked;
             buttonGrid.Children.Add(_cancelButton);
 
-            _okButton = new Button { Style = (Style)Application.Current.Resources["BUTTON_ACCEPT_STYLE"] };
+            _okButton = new Button { Style = (Style)Application.Current.Resources["BUTTON_ACCEPT_STYLE"], CommandParameter = "accept" };
             _okButton.Clicked += OnButtonClicked;
             Grid.SetColumn(_okButton, 1);
             buttonGrid.Children.Add(_okButton);
@@ -148,6 +149,7 @@ namespace SolriDex.Popups
             _deleteButton = new Button
             {
                 Text = Strings.BUTTON_DELETE,
+                CommandParameter = "delete",
                 Style = (Style)Application.Current.Resources["BUTTON_DELETE_STYLE"]
             };
             _deleteButton.Clicked += OnButtonClicked;
@@ -207,6 +209,7 @@ namespace SolriDex.Popups
                     _maintainRButton.IsChecked = true;
 
                 _nameEntry.Text = goal.GoalName;
+                _endEntry.Date = goal.EndDate;
                 _targetEntry.SelectedMetricValue = goal.targetValue;
             }
             else
@@ -240,14 +243,14 @@ namespace SolriDex.Popups
             else
                 isGain = false;
 
-            Goal goal = new Goal
+            Goal goal = this.Point as Goal ?? new Goal
             {
-                StartDate = DateTime.UtcNow,
-                targetValue = _targetEntry.SelectedMetricValue,
-                EndDate = _endEntry.Date,
-                GoalName = _nameEntry.Text,
-                IsGain = isGain
+                StartDate = DateTime.UtcNow
             };
+            goal.targetValue = _targetEntry.SelectedMetricValue;
+            goal.EndDate = _endEntry.Date;
+            goal.GoalName = _nameEntry.Text;
+            goal.IsGain = isGain;
 
             // The store task is discarded, so the popup closes without waiting for the save to
             // finish or report a failure.
