@@ -78,7 +78,7 @@ namespace SolriDex.Popups
                 }
                 _operationInProgress = true;
                 if (sender == _okButton) {
-                    if (string.IsNullOrEmpty(_nameEntry.Text.Trim())) {
+                    if (string.IsNullOrWhiteSpace(_nameEntry.Text)) {
                         await AlertPopup.ShowAsync(Strings.GOAL_DETAILS_NO_DESCRIPTION, "", Strings.BUTTON_OK);
                         return;
                     }
