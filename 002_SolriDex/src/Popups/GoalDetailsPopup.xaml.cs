@@ -139,19 +139,27 @@ namespace SolriDex.Popups
                     // The server call depends on the stored type, not the radio buttons, which are
                     // hidden when editing. Only the target value is sent, so name and end date
                     // edits are not saved for existing goals.
-                    switch (_goal.Type)
+                    try
                     {
-                        case GoalType.GainLose:
-                            await Services.WebServer.SetGoalWeightAsync(_goal.Id, _targetEntry.Value);
-                            break;
-                        case GoalType.Maintain:
-                            await Services.WebServer.SetGoalValueAsync(_goal.Metric, _goal.Id, _targetEntry.Value);
-                            break;
+                        switch (_goal.Type)
+                        {
+                            case GoalType.GainLose:
+                                await Services.WebServer.SetGoalWeightAsync(_goal.Id, _targetEntry.Value);
+                                break;
+                            case GoalType.Maintain:
+                                await Services.WebServer.SetGoalValueAsync(_goal.Metric, _goal.Id, _targetEntry.Value);
+                                break;
+                        }
                     }
-
-                    // If a server call throws, this line is skipped and the flag stays set, so
-                    // every later button press returns early.
-                    _operationInProgress = false;
+                    catch (System.Exception)
+                    {
+                        // If a server call throws, the popup stays open so the user can retry or cancel.
+                        return;
+                    }
+                    finally
+                    {
+                        _operationInProgress = false;
+                    }
                 }
 
                 await hideAsync(true);
