@@ -74,5 +74,18 @@ namespace SolriDex.Tests
             Assert.Contains("Alex", pdf);
             File.Delete(file);
         }
+
+        [Fact]
+        public void ExportGraphTicksARangeWiderThanSixOfItsLargestSteps()
+        {
+            // BMR readings of 1500-1950 kcal give the exported graph a visible range of about 1200-2000.
+            var provider = new Popups.ExportGraphYTickProvider { Metric = Metric.Bmr };
+            var axis = new Lorlerio.SciChart.Xf.Axis { VisibleRange = new Lorlerio.SciChart.Xf.DoubleRange(1200, 2000) };
+            var ticks = Task.Run(() => provider.GetTicks(axis));
+
+            Assert.True(ticks.Wait(TimeSpan.FromSeconds(10)), "GetTicks does not end");
+            Assert.Equal(new[] { 1200.0 }, ticks.Result.Major);
+            Assert.Equal(new[] { 1300.0, 1400.0, 1500.0, 1600.0, 1700.0, 1800.0, 1900.0 }, ticks.Result.Minor);
+        }
     }
 }

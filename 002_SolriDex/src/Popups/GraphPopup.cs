@@ -81,7 +81,7 @@ namespace SolriDex.Popups
                     intervals = new[] { .01, .025, .05, .1, .25, .5, 1, 2, 5, 10, 20, 50, 100 };
                 }
 
-                thisAmountInUnit = 0;
+                thisAmountInUnit = intervals[intervals.Length - 1];
 
                 // Intervals are in ascending order, so the first one giving at most maxTicks steps
                 // is the finest that fits. With a length of 30 and the default list, 2 gives 15
