@@ -21,7 +21,7 @@ namespace SolriDex.Popups
 			label.SetBinding(View.HorizontalOptionsProperty, new Binding("HorizontalOptions", source: RelativeBindingSource.TemplatedParent));
 
 			DataTrigger checkedTrigger = new DataTrigger(typeof(Label)) {
-				Binding = new Binding("IsChecked", source: RelativeBindingSource.Self),
+				Binding = new Binding("IsChecked", source: RelativeBindingSource.TemplatedParent),
 				Value = "True"
 			};
 			checkedTrigger.Setters.Add(new Setter { Property = Label.TextColorProperty, Value = Theme.LIGHT_BACKGROUND_COLOUR });
