@@ -101,8 +101,13 @@ namespace SolriDex.Popups {
 				_nextButton.IsVisible = false;
 				if (_selectedDeviceFactory.NumberOfUsers != -1) {
 					await TransitionToAync(_chooseUserLayout);
+				} else if (_selectedDeviceFactory.HasPairButton) {
+					_backButton.IsVisible = true;
+					_nextButton.IsVisible = true;
+					await TransitionToAync(_pairButtonLayout);
 				} else {
 					await TransitionToAync(_pairingLayout);
+					await ConnectToDeviceAsync(true);
 				}
 			} else if (_currentLayout == _pairButtonLayout) {
 				_backButton.IsVisible = false;
@@ -397,7 +402,8 @@ namespace SolriDex.Popups {
 							}
 							_wifiLabel.Text = $"{StrRes.PAIR_BLUETOOTH_WIFI}: {(_currentNetwork != null ? _currentNetwork.Ssid : StrRes.PAIR_BLUETOOTH_WIFI_NONE)}";
 							_deviceWifiRectangle.Style = _greenRectangleStyle;
-							await TransitionBackAsync(_pairingLayout);
+							if (_currentLayout != _pairingLayout)
+								await TransitionBackAsync(_pairingLayout);
 						} catch (OperationCanceledException) {
 							throw;
 						} catch {
@@ -408,7 +414,8 @@ namespace SolriDex.Popups {
 								await _wifiScanTask;
 							} catch { }
 							failedRectangle = _deviceWifiRectangle;
-							await TransitionBackAsync(_pairingLayout);
+							if (_currentLayout != _pairingLayout)
+								await TransitionBackAsync(_pairingLayout);
 							throw;
 						} finally {
 							// The Wi-Fi fields are cleared only when this pass created them, so
