@@ -59,6 +59,7 @@ namespace SolriDex.ViewModels
         public DataStoreViewModel(IDataStore dataStore)
         {
             _dataStore = dataStore;
+            _enabled = dataStore.IsEnabled;
             // The icon is resolved once from the store identifier and never refreshed.
             ImageResource = Resources.R.ImageResourceForDataStore(dataStore.Identifier);
         }
@@ -66,7 +67,7 @@ namespace SolriDex.ViewModels
         public IDataStore Store { get { return _dataStore; } }
 
         /// <summary>
-        /// Starts false and is only copied from the store when it raises an IsEnabled change.
+        /// Starts from the store's value and is copied again when the store raises an IsEnabled change.
         /// </summary>
         public bool IsEnabled { get { return _enabled; } set { Set(ref _enabled, value); } }
         
