@@ -45,6 +45,18 @@ namespace SolriDex.ViewModels
 				Group.Members.CollectionChanged -= Members_CollectionChanged;
 				Group.Invites.CollectionChanged -= Invites_CollectionChanged;
 			}
+			foreach (var group in _groups)
+			{
+				group.PropertyChanged -= Group_PropertyChanged;
+			}
+			foreach (var invite in _invites)
+			{
+				invite.PropertyChanged -= Invite_PropertyChanged;
+			}
+			if (_member != null)
+			{
+				_member.PropertyChanged -= Member_PropertyChanged;
+			}
 			base.Dispose();
 		}
 
