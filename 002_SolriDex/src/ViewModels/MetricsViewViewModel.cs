@@ -114,7 +114,7 @@ namespace SolriDex.ViewModels
         private DateTime _dateOfBirth;
         private Gender _gender;
         private GoalViewModel? _goal;
-        private Measurement[]? _measurements;
+        private Measurement[]? _measurements = new Measurement[] { };
         private MetricViewModel? _averageLast3;
         private bool _showPregnancyWarning;
 
