@@ -1,5 +1,5 @@
 // Stand-in for Xamarin.Essentials Browser, Share and Email (with BrowserLaunchMode,
-// ShareFileRequest, ShareFile, EmailMessage, EmailAttachment): no browser, share sheet or mail app
+// ShareFileRequest, ShareFile, EmailMessage, EmailAttachment, FeatureNotSupportedException): no browser, share sheet or mail app
 // exists here, so each prints what the phone would open.
 using System;
 using System.Collections.Generic;
@@ -81,6 +81,11 @@ namespace Xamarin.Essentials
 		public List<string> To { get; set; }
 
 		public List<EmailAttachment> Attachments { get; set; } = new List<EmailAttachment> ();
+	}
+
+	/// <summary>What a platform call throws where the phone lacks the feature (for Email, a mail app).</summary>
+	public class FeatureNotSupportedException : NotSupportedException
+	{
 	}
 
 	public static class Email

@@ -112,7 +112,14 @@ namespace SolriDex.Views
           email.Attachments.Add(new EmailAttachment(logsZipFile, "application/zip"));
         }
 
-        await Email.ComposeAsync(email);
+        try
+        {
+          await Email.ComposeAsync(email);
+        }
+        catch (FeatureNotSupportedException ex)
+        {
+          Lorlerio.Log.e(this, "", "Email is not supported on this device", ex);
+        }
 
         if (Device.RuntimePlatform != Device.Android)
         {
