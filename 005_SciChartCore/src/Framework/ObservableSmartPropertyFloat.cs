@@ -79,7 +79,7 @@ namespace SciChart.Core.Framework {
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1510:Use ArgumentOutOfRangeException throw helper", Justification = "This code is generated and is the same everywhere")]
-		[global::Android.Runtime.Register (".ctor", "(Lcom/scichart/core/framework/ObservableSmartPropertyFloat$IPropertyChangeListener;J)V", "")]
+		[global::Android.Runtime.Register (".ctor", "(Lcom/scichart/core/framework/ObservableSmartPropertyFloat$IPropertyChangeListener;F)V", "")]
 		public unsafe ObservableSmartPropertyFloat (global::SciChart.Core.Framework.ObservableSmartPropertyFloat.IPropertyChangeListener listener, long defaultValue) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Same sequence as the single-argument constructor, with the default value as the
@@ -90,10 +90,10 @@ namespace SciChart.Core.Framework {
 
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
-				__args [1] = new JniArgumentValue (defaultValue);
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/scichart/core/framework/ObservableSmartPropertyFloat$IPropertyChangeListener;J)V", ((object) this).GetType (), __args);
+				__args [1] = new JniArgumentValue ((float) defaultValue);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/scichart/core/framework/ObservableSmartPropertyFloat$IPropertyChangeListener;F)V", ((object) this).GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("(Lcom/scichart/core/framework/ObservableSmartPropertyFloat$IPropertyChangeListener;J)V", this, __args);
+				_members.InstanceMethods.FinishCreateInstance ("(Lcom/scichart/core/framework/ObservableSmartPropertyFloat$IPropertyChangeListener;F)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (listener);
 			}
