@@ -94,6 +94,8 @@ namespace Lorlerio.Tests
             var names = new[] { "file10", "file2", "v1.10", "file1", "v1.9", "file1a" };
             var sorted = names.OrderBy(n => n, new AlphanumComparer()).ToArray();
             Assert.Equal(new[] { "file1", "file1a", "file2", "file10", "v1.9", "v1.10" }, sorted);
+            // Digit runs beyond the int range, as in time-stamped names, compare by value too.
+            Assert.True(AlphanumComparer.Compare("log999", "log20240101123000") < 0);
         }
 
         [Fact]

@@ -68,10 +68,12 @@ namespace Lorlerio.Comparers
 
                 if (char.IsDigit(space1[0]) && char.IsDigit(space2[0]))
                 {
-                    // A digit run beyond int range makes int.Parse throw OverflowException.
-                    var thisNumericChunk = int.Parse(str1);
-                    var thatNumericChunk = int.Parse(str2);
-                    result = thisNumericChunk.CompareTo(thatNumericChunk);
+                    // Digit runs of any length compare by value: without leading zeros, shorter is smaller.
+                    var thisNumericChunk = new string(space1, 0, loc1).TrimStart('0');
+                    var thatNumericChunk = new string(space2, 0, loc2).TrimStart('0');
+                    result = thisNumericChunk.Length != thatNumericChunk.Length
+                        ? thisNumericChunk.Length.CompareTo(thatNumericChunk.Length)
+                        : string.CompareOrdinal(thisNumericChunk, thatNumericChunk);
                 }
                 else
                 {
