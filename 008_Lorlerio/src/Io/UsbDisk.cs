@@ -99,7 +99,7 @@ namespace Lorlerio.Io
     {
       if (RuntimeInformation.IsOSPlatform(OSPlatform.Linux))
       {
-        var mountPoint = Path.GetDirectoryName(target);
+        var mountPoint = target;
 
         var quotedMountPoint = "\"" + mountPoint?.Replace("\"", "\\\"") + "\"";
         var r = Lorlerio.Utils.Process.execute("sudo", $"umount {quotedMountPoint}");
