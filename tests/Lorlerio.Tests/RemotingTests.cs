@@ -3,6 +3,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using Lorlerio.Dispatch;
 using Lorlerio.Remoting;
 using Xunit;
@@ -71,11 +72,17 @@ namespace Lorlerio.Tests
 
                 var missing = Assert.Throws<RemotingException>(() => client.doCallMethod("nobody", add, new object[] { 2, 3 }));
                 Assert.Equal("Remote endpoint not found", missing.InnerException.Message);
+
+                // Stopped and started again while the old listening and connecting tasks still run.
+                client.disconnect();
+                server.stopListening();
+                Assert.True(Task.Run(() => { client.connect(); server.listen(); }).Wait(TimeSpan.FromSeconds(60)));
+                waitConnected(client);
+                Assert.Equal(5, client.doCallMethod("calc", add, new object[] { 2, 3 }).returnValue);
             }
             finally
             {
-                client.disconnect();
-                server.stopListening();
+                Task.Run(() => { client.disconnect(); server.stopListening(); }).Wait(TimeSpan.FromSeconds(60));
             }
         }
     }

@@ -29,6 +29,10 @@ namespace Lorlerio.Remoting
     {
       lock (_lock)
       {
+        while (!_connecting && _clientTask != null && !_clientTask.IsCompleted)
+        {
+          Monitor.Wait(_lock, TimeSpan.FromSeconds(1));
+        }
         if (!_connecting)
         {
           try

@@ -34,6 +34,10 @@ namespace Lorlerio.Remoting
     {
       lock (_lock)
       {
+        while (!_listening && _listeningTask != null && !_listeningTask.IsCompleted)
+        {
+          Monitor.Wait(_lock, TimeSpan.FromSeconds(1));
+        }
         if (!_listening)
         {
           try
