@@ -126,9 +126,13 @@ namespace Lorlerio.Droid.Bluetooth
             using var log = Log.EntryExit(this, Name, $"mtu={mtu}, fallbackMtu={fallbackMtu}");
             // A new source is created for each call, so only the latest request receives the
             // result from MtuChanged.
+            ThrowIfNotConnected();
             _mtuResponseTcs = new TaskCompletionSource<int>();
             using var ctr = ct.Register(() => _mtuResponseTcs.TrySetCanceled());
-            _gatt.RequestMtu(mtu);
+            if (!_gatt.RequestMtu(mtu))
+            {
+                throw new Exception($"Failed to request MTU {mtu}");
+            }
             var newMtu = await _mtuResponseTcs.Task;
             // MtuChanged reports a failed negotiation as 0, so the caller's fallback is returned
             // instead. A request for 517 with fallback 23 that fails returns 23.
@@ -244,11 +248,11 @@ namespace Lorlerio.Droid.Bluetooth
             // afterwards because it may have dropped during the delay.
             await Task.Delay(TimeSpan.FromMilliseconds(100), ct);
             ThrowIfNotConnected();
+            _descriptorWriteTcs = new TaskCompletionSource<bool>();
             if (!_gatt.WriteDescriptor(descriptor))
             {
                 throw new Exception($"Failed to write descriptor for characteristic {characteristic.Characteristic.Uuid}");
             }
-            _descriptorWriteTcs = new TaskCompletionSource<bool>();
             CancellationTokenRegistration ctr = default;
             // Tokens that can never be cancelled are not registered, and disposing the default
             // registration does nothing.
@@ -295,13 +299,13 @@ namespace Lorlerio.Droid.Bluetooth
             {
                 throw new Exception($"Failed to set value to {data.ToHexString()} for characteristic {characteristic.Characteristic.Uuid}");
             }
+            // CharacteristicWritten completes this source, so only one write can be outstanding at
+            // a time; a second call replaces the first one's source.
+            _writeResponseTcs = new TaskCompletionSource<bool>();
             if (!_gatt.WriteCharacteristic(characteristic.Characteristic))
             {
                 throw new Exception($"Failed to write {data.ToHexString()} to characteristic {characteristic.Characteristic.Uuid}");
             }
-            // CharacteristicWritten completes this source, so only one write can be outstanding at
-            // a time; a second call replaces the first one's source.
-            _writeResponseTcs = new TaskCompletionSource<bool>();
             CancellationTokenRegistration ctr = default;
             if (ct.CanBeCanceled)
             {
@@ -338,12 +342,14 @@ namespace Lorlerio.Droid.Bluetooth
         {
             Log.entry(this, Name);
         
-            // Only a pending service discovery is failed here. Waits for writes, descriptors and
-            // MTU are left as they are.
+            // Pending service discovery, writes, descriptor writes and MTU requests are failed here.
             if (_tcs != null && !_tcs.Task.IsCompleted)
             {
                 _tcs?.TrySetException(new Exception("Device disconnected"));
             }
+            _descriptorWriteTcs?.TrySetException(new Exception("Device disconnected"));
+            _writeResponseTcs?.TrySetException(new Exception("Device disconnected"));
+            _mtuResponseTcs?.TrySetException(new Exception("Device disconnected"));
             _gatt = null;
             _connected = false;
         }
