@@ -253,9 +253,9 @@ namespace Lorlerio.Droid.Bluetooth
                     Log.e(this, "", $"GATT disconnected unexpectedly with status={status}", null, "GattConnectionStateChange", 320);
                     // With no connect in progress, _device and _gatt may already be null after a
                     // normal disconnect.
-                    _device.DeviceDisconnected();
-                    _gatt.Disconnect();
-                    _gatt.Close();
+                    _device?.DeviceDisconnected();
+                    _gatt?.Disconnect();
+                    _gatt?.Close();
                     _device = null;
                     _gatt = null;
                 }
