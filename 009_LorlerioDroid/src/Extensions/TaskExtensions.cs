@@ -21,7 +21,7 @@ namespace Lorlerio.Droid.Extensions
     public static class TaskExtensions
     {
         /// <summary>
-        /// Completes once with success or with the Java task's exception. The listener holds tcs
+        /// Completes once with success, with the Java task's exception, or cancelled. The listener holds tcs
         /// until the Play Services task completes.
         /// </summary>
         public static System.Threading.Tasks.Task ToManaged(this Android.Gms.Tasks.Task this_)
@@ -37,7 +37,10 @@ namespace Lorlerio.Droid.Extensions
                 else
                 {
                     // t.Exception can be null for a task that was cancelled, not failed.
-                    tcs.SetException(t.Exception);
+                    if (t.Exception == null)
+                        tcs.SetCanceled();
+                    else
+                        tcs.SetException(t.Exception);
                 }
             }));
             return tcs.Task;
@@ -72,7 +75,11 @@ namespace Lorlerio.Droid.Extensions
                 }
                 else
                 {
-                    tcs.SetException(t.Exception);
+                    // t.Exception can be null for a task that was cancelled, not failed.
+                    if (t.Exception == null)
+                        tcs.SetCanceled();
+                    else
+                        tcs.SetException(t.Exception);
                 }
             }));
             return tcs.Task;
