@@ -48,10 +48,10 @@ namespace Lorlerio.Firebase.Droid
 
         public override void OnMessageReceived(RemoteMessage message)
         {
-            entry(this, $"From: {message.From}, body={message.GetNotification().Body}");
+            entry(this, $"From: {message.From}, body={message.GetNotification()?.Body}");
             base.OnMessageReceived(message);
 
-            var messageBody = message.GetNotification().Body;
+            var messageBody = message.GetNotification()?.Body;
             d(this, $"Notification Message Body: {messageBody}");
 
             SendNotification(messageBody, message.Data);
@@ -66,7 +66,7 @@ namespace Lorlerio.Firebase.Droid
                 (intent.Action == "android.intent.action.MAIN" && intent.Extras != null && intent.Extras.ContainsKey("google.message_id")))
             {
                 entry(typeof(MessagingService), $"Intent received: {intent.Action}");
-                Bundle bundle = intent.Extras;
+                Bundle bundle = intent.Extras ?? new Bundle();
                 var keys = bundle.KeySet();
                 var data = new Dictionary<string, string>(bundle.Size());
                 foreach (var key in keys)
@@ -96,7 +96,7 @@ namespace Lorlerio.Firebase.Droid
                 }
                 // Every notification shares request code and id 10000, so a newer one replaces the
                 // one on screen. OneShot lets the intent fire once only.
-                var pendingIntent = PendingIntent.GetActivity(this, NOTIFICATION_ID, intent, PendingIntentFlags.OneShot | PendingIntentFlags.Immutable);
+                var pendingIntent = PendingIntent.GetActivity(this, NOTIFICATION_ID, intent, PendingIntentFlags.OneShot | PendingIntentFlags.UpdateCurrent | PendingIntentFlags.Immutable);
                 var notificationBuilder = new NotificationCompat.Builder(this, NOTIFICATION_CHANNEL_ID)
                     .SetContentTitle(_title)
                     .SetContentText(messageBody)

@@ -41,6 +41,7 @@ namespace Android.App
 	[Flags]
 	public enum PendingIntentFlags
 	{
+		UpdateCurrent = 0x08000000,
 		Immutable = 0x04000000,
 		OneShot = 0x40000000,
 	}
