@@ -195,7 +195,7 @@ namespace Lorlerio.SciChart.Xf
 			var yFactor = xRange.Height / (yRange.Max - yRange.Min);
 
 			var xx = Margin.Left + xRange.X + (x - xMin) * xFactor;
-			var yy = xRange.Height - (xRange.Y + (y - yRange.Min) * yFactor);
+			var yy = xRange.Y + xRange.Height - (y - yRange.Min) * yFactor;
 
 			return new Point(xx, yy);
 		}
