@@ -63,13 +63,19 @@ namespace Lorlerio.Xf {
                     IsEnabled = _nextEnabledState;
                 }
             } else {
-                // The continuation runs however the task ends, on the thread that completes it.
-                _func(parameter)
-                    .ContinueWith(t => {
-                        _isExecuting = false;
-                        IsEnabled = _nextEnabledState;
-                    }, TaskContinuationOptions.ExecuteSynchronously);
+                // The state is restored however the task ends, on the thread that completes it; a
+                // fault is then rethrown to the caller's synchronization context.
+                var task = _func(parameter);
+                task.ContinueWith(t => {
+                    _isExecuting = false;
+                    IsEnabled = _nextEnabledState;
+                }, TaskContinuationOptions.ExecuteSynchronously);
+                rethrowFault(task);
             }
+        }
+
+        private static async void rethrowFault(Task task) {
+            await task;
         }
     }
 }
