@@ -119,7 +119,7 @@ namespace Lorlerio.Xf
                     // not flash at rest before sizing.
                     _content.TranslationY = Popup.Layout.Height;
                 }
-                if (AnimationIn == PopupAnimationDirection.None)
+                if (AnimationDuration > 0 && AnimationIn == PopupAnimationDirection.None)
                 {
                     _content.Opacity = 0;
                 }
