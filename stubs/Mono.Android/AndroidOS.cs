@@ -245,4 +245,38 @@ namespace Android.OS
 			return true;
 		}
 	}
+
+	/// <summary>A thread that runs its own looper, for handlers whose work should not wait for the main thread.</summary>
+	public class HandlerThread : Java.Lang.Object
+	{
+		readonly System.Threading.Thread thread;
+		readonly ManualResetEventSlim prepared = new ManualResetEventSlim ();
+		Looper looper;
+
+		public HandlerThread (string name)
+		{
+			thread = new System.Threading.Thread (() => {
+				Looper.Prepare ();
+				looper = Looper.MyLooper ();
+				prepared.Set ();
+				Looper.Loop ();
+			}) { Name = name, IsBackground = true };
+		}
+
+		/// <summary>The thread's looper, once it has started.</summary>
+		public Looper Looper {
+			get {
+				prepared.Wait ();
+				return looper;
+			}
+		}
+
+		public void Start () => thread.Start ();
+
+		public bool QuitSafely ()
+		{
+			Looper.Quit ();
+			return true;
+		}
+	}
 }

@@ -29,8 +29,11 @@ namespace DallaVio.Droid.Services
             view.DecorView.RootView.Height, 
             Bitmap.Config.Argb8888);
             
-            // PixelCopy runs asynchronously and the listener ignores the result, so the bitmap may
-            // be compressed before the copy has filled it.
+            // PixelCopy runs asynchronously; its callback is delivered on a separate thread and
+            // awaited before the bitmap is compressed.
+            var copyListener = new PixelCopyListener();
+            var handlerThread = new global::Android.OS.HandlerThread("PixelCopy");
+            handlerThread.Start();
             PixelCopy.Request(
             view, 
             new global::Android.Graphics.Rect(
@@ -39,8 +42,10 @@ namespace DallaVio.Droid.Services
             view.DecorView.RootView.Width, 
             view.DecorView.RootView.Height), 
             bitmap, 
-            new PixelCopyListener(), 
-            new global::Android.OS.Handler());
+            copyListener, 
+            new global::Android.OS.Handler(handlerThread.Looper));
+            copyListener.Done.Wait();
+            handlerThread.QuitSafely();
 
             // Disposing the MemoryStream does not stop ToArray, which CreateFile relies on
             // afterwards.
