@@ -10,7 +10,7 @@ namespace SolriDex
 {
     public partial class App : Lorlerio.Xf.Application, IDisposable
     {
-        private sealed partial class bp
+        private sealed partial class DarkCheckableLabelTemplate
         {
             internal object LoadDataTemplate()
             {
@@ -36,7 +36,7 @@ namespace SolriDex
             }
         }
 
-        private sealed class bq
+        private sealed class ProfileTemplate
         {
             internal object[] parentValues;
             internal App root;

@@ -54,8 +54,8 @@ namespace SolriDex
 			{ "_cardTemplate", CreateCardTemplate() },
 			{ "_topCardTemplate", CreateTopCardTemplate() },
 			{ "_lightCheckableLabelTemplate", CreateCheckableLabelTemplate() },
-			{ "_darkCheckableLabelTemplate", new ControlTemplate(new bp().LoadDataTemplate) },
-			{ "PROFILE_TEMPLATE", new ControlTemplate(new bq().LoadDataTemplate) }
+			{ "_darkCheckableLabelTemplate", new ControlTemplate(new DarkCheckableLabelTemplate().LoadDataTemplate) },
+			{ "PROFILE_TEMPLATE", new ControlTemplate(new ProfileTemplate().LoadDataTemplate) }
 		};
 
 		public App()

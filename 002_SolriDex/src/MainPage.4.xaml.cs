@@ -18,7 +18,7 @@ namespace SolriDex
 {
 	public partial class MainPage : ContentPage, IDisposable
 	{
-		private sealed partial class ci
+		private sealed partial class TabViewTemplate
 		{
 			internal object LoadDataTemplate()
 			{

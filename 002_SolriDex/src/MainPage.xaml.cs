@@ -44,7 +44,7 @@ namespace SolriDex
             this.HeaderPassthroughTappedCommand = new ObservableCommand<Point>(this.HeaderPassthrough_Tapped);
 
             // The tab views' template (MainPage.4.xaml.cs), which the page's TabView style names.
-            this.Resources["_tabViewTemplate"] = new ControlTemplate(new ci { root = this }.LoadDataTemplate);
+            this.Resources["_tabViewTemplate"] = new ControlTemplate(new TabViewTemplate { root = this }.LoadDataTemplate);
             this.InitializeComponent();
 
             _tabButtons = new[] { _settingsButton, _groupsButton, _dashboardButton, _metricsButton, _goalsButton };
@@ -64,7 +64,7 @@ namespace SolriDex
         }
 
         /// <summary>The other half of the tab views' template builder (MainPage.4.xaml.cs).</summary>
-        private sealed partial class ci
+        private sealed partial class TabViewTemplate
         {
             internal MainPage root;
         }

@@ -9,7 +9,6 @@ using Lorlerio.Utils;
 using Xamarin.Forms;
 using Xamarin.Forms.Shapes;
 using Xamarin.Forms.Xaml;
-using D = Lorlerio.Log;
 using Metrics = SolriDex.Models.Metrics;
 using Rectangle = Xamarin.Forms.Rectangle;
 
@@ -279,7 +278,7 @@ namespace SolriDex.Controls
 				(TimeSpan outputPeriod, int n) settings = INTERPOLATION_SETTINGS[TimeSpan];
 
 				var averaged = new Dictionary<Metrics.Metric, (DateTime[] dates, double[] values)>();
-				D.d(this, "", "Loading and re-sampling metric data");
+				Log.d(this, "", "Loading and re-sampling metric data");
 				// Each metric is smoothed on its own worker. The lock is needed because Dictionary
 				// is not thread-safe for concurrent Add, and every metric adds exactly one entry,
 				// so _data holds a key for every entry of _metrics.
@@ -306,7 +305,7 @@ namespace SolriDex.Controls
 						}
 					}
 				});
-				D.d(this, "", "Metric data loaded and re-sampled");
+				Log.d(this, "", "Metric data loaded and re-sampled");
 
 				_data = averaged;
 			}
@@ -316,7 +315,7 @@ namespace SolriDex.Controls
 				_data = new Dictionary<Metrics.Metric, (DateTime[] dates, double[] values)>();
 			}
 
-			D.d(this, "", "Adding metric data to scatter and line series");
+			Log.d(this, "", "Adding metric data to scatter and line series");
 			// Sized for the graph-level suspension plus one per line array and one per scatter
 			// array. Every suspension is disposed in finally, even if filling the series throws.
 			var stack = new Stack<IDisposable>(1 + _dataArrays.Length + _scatterArrays.Length);
@@ -416,7 +415,7 @@ namespace SolriDex.Controls
 				// Iterating a Stack yields the most recent push first, so the per-array
 				// suspensions are released before the graph-level one.
 				foreach (var s in stack) s.Dispose();
-				D.d(this, "", "Metric data added to scatter and line series");
+				Log.d(this, "", "Metric data added to scatter and line series");
 			}
 		}
 
@@ -805,7 +804,7 @@ namespace SolriDex.Controls
 
 				var fmt = Metrics.Format(Metric, new[] {value0, value1}, MassUnits, HeightUnits, BodyUnits,
 					PressureUnits);
-				D.d(this, "", $"Hit test found ({dateTime}, {fmt})");
+				Log.d(this, "", $"Hit test found ({dateTime}, {fmt})");
 				if (OverlayLayout != null && NativeHandler != null)
 				{
 					var screenPoint0 = ChartToScreen(dateTime, value0);
@@ -903,7 +902,7 @@ namespace SolriDex.Controls
 			}
 			else
 			{
-				D.d(this, "", "No point hit");
+				Log.d(this, "", "No point hit");
 			}
 		}
 

@@ -3,15 +3,16 @@ using SolriDex.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
-using c = SolriDex.Controls;
-using R = SolriDex.Resources;
-using str = SolriDex.Resources.Strings;
+using AppStrings = SolriDex.Resources.Strings.Strings;
+using Theme = SolriDex.Resources.Theme;
+using SwipeItem = SolriDex.Controls.SwipeItem;
+using ProfilePictureControl = SolriDex.Controls.ProfilePictureControl;
 
 namespace SolriDex.Views
 {
     public partial class GroupsView : ContentView, IView
     {
-        private sealed partial class dc
+        private sealed partial class MemberItemTemplate
         {
             /// <summary>
             /// Builds one member row per item: a swipe container whose right-hand remove action
@@ -49,9 +50,9 @@ namespace SolriDex.Views
 
                 var swipeView = new SwipeView()
                 {
-                    Padding = R.Theme.TB_QUARTER_THICKNESS
+                    Padding = Theme.TB_QUARTER_THICKNESS
                 };
-                swipeView.SetAppThemeColor(VisualElement.BackgroundColorProperty, R.Theme.LIGHT_BACKGROUND_COLOUR, R.Theme.DARK_BACKGROUND_COLOUR);
+                swipeView.SetAppThemeColor(VisualElement.BackgroundColorProperty, Theme.LIGHT_BACKGROUND_COLOUR, Theme.DARK_BACKGROUND_COLOUR);
                 // Both values must be true to enable swiping, so an owner's own row can never be
                 // swiped away, and nobody else can remove anyone.
                 swipeView.SetBinding(VisualElement.IsEnabledProperty, new MultiBinding()
@@ -59,16 +60,16 @@ namespace SolriDex.Views
                     Bindings =
                         {
                             new Binding("BindingContext.Group.IsOwner", source: FindReference("_flexLayout")),
-                            new Binding("Member.IsOwner", converter: R.Theme.NEGATE_CONVERTER)
+                            new Binding("Member.IsOwner", converter: Theme.NEGATE_CONVERTER)
                         },
-                    Converter = R.Theme.ALL_TRUE_CONVERTER
+                    Converter = Theme.ALL_TRUE_CONVERTER
                 });
 
-                var removeItem = new c.SwipeItem();
-                removeItem.SetValue(c.SwipeItem.TextProperty, str.Strings.BUTTON_REMOVE);
+                var removeItem = new SwipeItem();
+                removeItem.SetValue(SwipeItem.TextProperty, AppStrings.BUTTON_REMOVE);
                 removeItem.Style = (Style)FindResource("SWIPE_ITEM_DESTRUCTIVE_STYLE");
                 // Left gap in device-independent units between the item's edge and its text.
-                removeItem.SetValue(c.SwipeItem.LeftSpacingProperty, 8d);
+                removeItem.SetValue(SwipeItem.LeftSpacingProperty, 8d);
                 removeItem.SetBinding(SwipeItemView.CommandProperty, "RemoveMemberCommand");
                 // Passes the whole row item, not just the member, to the remove command.
                 removeItem.SetBinding(SwipeItemView.CommandParameterProperty, ".");
@@ -89,9 +90,9 @@ namespace SolriDex.Views
                 // Width follows a dynamic resource, so changing "_itemWidth" resizes every row
                 // without rebuilding the template.
                 grid.SetDynamicResource(VisualElement.WidthRequestProperty, "_itemWidth");
-                grid.SetAppThemeColor(VisualElement.BackgroundColorProperty, R.Theme.LIGHT_BACKGROUND_COLOUR, R.Theme.DARK_BACKGROUND_COLOUR);
+                grid.SetAppThemeColor(VisualElement.BackgroundColorProperty, Theme.LIGHT_BACKGROUND_COLOUR, Theme.DARK_BACKGROUND_COLOUR);
 
-                var profilePicture = new c.ProfilePictureControl { WidthRequest = 40, HeightRequest = 40 };
+                var profilePicture = new ProfilePictureControl { WidthRequest = 40, HeightRequest = 40 };
                 Grid.SetColumn(profilePicture, 0);
                 // The picture control binds against the member itself rather than the row item.
                 profilePicture.SetBinding(BindableObject.BindingContextProperty, "Member");
@@ -100,7 +101,7 @@ namespace SolriDex.Views
                 var nameLabel = new Label { LineBreakMode = LineBreakMode.TailTruncation };
                 nameLabel.SetBinding(Label.TextProperty, "Member.Name");
 
-                var adminLabel = new Label { Text = str.Strings.GROUPS_VIEW_ADMIN_TEXT, FontSize = R.Theme.FONT_EXTRA_SMALL_SIZE };
+                var adminLabel = new Label { Text = AppStrings.GROUPS_VIEW_ADMIN_TEXT, FontSize = Theme.FONT_EXTRA_SMALL_SIZE };
                 // Shows the admin label only for the group owner.
                 adminLabel.SetBinding(VisualElement.IsVisibleProperty, "Member.IsOwner");
 

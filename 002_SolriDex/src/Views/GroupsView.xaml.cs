@@ -16,12 +16,12 @@ namespace SolriDex.Views
             InitializeComponent();
             // The row templates: leaderboard (GroupsView.3), members (GroupsView.4), invites (GroupsView.5).
             BindableLayout.SetItemTemplate(_leaderboardLayout, CreateLeaderboardItemTemplate());
-            BindableLayout.SetItemTemplate(_flexLayout, new DataTemplate(new dc { parentValues = new object[] { _flexLayout, this } }.LoadDataTemplate));
+            BindableLayout.SetItemTemplate(_flexLayout, new DataTemplate(new MemberItemTemplate { parentValues = new object[] { _flexLayout, this } }.LoadDataTemplate));
             BindableLayout.SetItemTemplate(_invitesLayout, CreateInviteTemplate());
         }
 
         /// <summary>The other half of the member row template's builder (GroupsView.4.xaml.cs).</summary>
-        private sealed partial class dc
+        private sealed partial class MemberItemTemplate
         {
             internal object[] parentValues;
         }
