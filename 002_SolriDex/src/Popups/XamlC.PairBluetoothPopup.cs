@@ -92,20 +92,20 @@ namespace SolriDex.Popups
 			// A fresh collection is bound on each call, so starting another scan does not keep
 			// entries from an earlier one.
 			var wifiNetworks = new global::Lorlerio.Collections.ObservableCollection<global::SolriDex.Popups.PairBluetoohtWifiWrapper>();
-			_wifiNetworksStack.SetValue(global::Xamarin.Forms.BindableLayout.ItemsSourceProperty, (object)wifiNetworks);
+			_wifiNetworksStack.SetValue(global::Xamarin.Forms.BindableLayout.ItemsSourceProperty, wifiNetworks);
 			_wifiStatusLabel.Text = SolriDex.Resources.Strings.Strings.PAIR_BLUETOOTH_WIFI_SCANNING_FOR_NETWORKS;
 			_currentNetowrkLabel.Text = SolriDex.Resources.Strings.Strings.PAIR_BLUETOOTH_WIFI_NONE;
 			while (true)
 			{
 				// The device calls get CancellationToken.None, so cancelling ct does not interrupt
 				// a request already in progress. It is seen only at the delay that follows.
-				SolriDex.DataSource.WifiNetwork result = await device.GetWifiNetworkAsync(global::System.Threading.CancellationToken.None);
-				if (result != null)
+				SolriDex.DataSource.WifiNetwork currentNetwork = await device.GetWifiNetworkAsync(global::System.Threading.CancellationToken.None);
+				if (currentNetwork != null)
 				{
-					_currentNetowrkLabel.Text = result.Ssid;
+					_currentNetowrkLabel.Text = currentNetwork.Ssid;
 					// Keeps the latest reported network alongside its label. When the device
 					// reports none, it is cleared to null so stale details are not kept.
-					_currentNetwork = result;
+					_currentNetwork = currentNetwork;
 				}
 				else
 				{
@@ -114,18 +114,18 @@ namespace SolriDex.Popups
 				}
 				// Results are merged into the existing list rather than replacing it. A network
 				// missing from a later scan stays listed with its last known base stations.
-				SolriDex.DataSource.WifiNetwork[] result2 = await device.ScanForWifiNetworksAsync(global::System.Threading.CancellationToken.None);
+				SolriDex.DataSource.WifiNetwork[] networks = await device.ScanForWifiNetworksAsync(global::System.Threading.CancellationToken.None);
 				// An empty scan leaves the status text and the list exactly as they were. A device
 				// that briefly reports nothing does not clear what is already shown.
-				if (result2.Length != 0)
+				if (networks.Length != 0)
 				{
 					_wifiStatusLabel.Text = SolriDex.Resources.Strings.Strings.PAIR_BLUETOOTH_WIFI_SELECT_NETWORK;
 					// Batches the adds, the replacements and the sort into one update of the bound
 					// stack, so the list does not redraw for each network.
 					wifiNetworks.SuspendUpdates();
-					foreach (SolriDex.DataSource.WifiNetwork network in result2)
+					foreach (SolriDex.DataSource.WifiNetwork network in networks)
 					{
-						global::Lorlerio.Log.d(this, "", string.Format("Network SSID={0}, Mac={1}, Rssi={2}", (object)network.Ssid, (object)Lorlerio.Utils.ArrayExtensions.ToHexString(network.Bssid, ":", true), (object)network.Rssi), "ScanForWifiNetworks", 1345);
+						global::Lorlerio.Log.d(this, "", string.Format("Network SSID={0}, Mac={1}, Rssi={2}", network.Ssid, Lorlerio.Utils.ArrayExtensions.ToHexString(network.Bssid, ":", true), network.Rssi), "ScanForWifiNetworks", 1345);
 						// Networks are grouped by SSID with plain string equality, so names
 						// differing only in case become separate entries. Each wrapper then holds
 						// one entry per base station.

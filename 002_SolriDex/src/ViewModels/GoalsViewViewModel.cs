@@ -147,10 +147,10 @@ namespace SolriDex.ViewModels
             var metric = g.Goal.Metric;
             // Walks measurements newest first and takes the first containing this goal's metric;
             // with none, the goal shows no current value.
-            var mvm = Profile.Measurements.ByDate.Reverse().Where(m => m.Metrics.ContainsKey(metric)).FirstOrDefault();
-            if (mvm != null)
+            var measurement = Profile.Measurements.ByDate.Reverse().Where(m => m.Metrics.ContainsKey(metric)).FirstOrDefault();
+            if (measurement != null)
             {
-                g.CurrentValue = new MetricViewModel(metric, mvm, mvm.Metrics[metric], true);
+                g.CurrentValue = new MetricViewModel(metric, measurement, measurement.Metrics[metric], true);
             }
             else
             {

@@ -83,8 +83,8 @@ namespace SolriDex.Views
                     HorizontalOptions = LayoutOptions.Start,
                     ColumnDefinitions =
                     {
-                        new ColumnDefinition() { Width = (GridLength)new GridLengthTypeConverter().ConvertFromInvariantString("auto") },
-                        new ColumnDefinition() { Width = (GridLength)new GridLengthTypeConverter().ConvertFromInvariantString("*") },
+                        new ColumnDefinition() { Width = GridLength.Auto },
+                        new ColumnDefinition() { Width = GridLength.Star },
                     }
                 };
                 // Width follows a dynamic resource, so changing "_itemWidth" resizes every row
