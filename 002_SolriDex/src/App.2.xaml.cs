@@ -474,7 +474,7 @@ namespace SolriDex
                     // of 83, |83 - 80| / 80 = 0.0375, which is within 5%. A target of 0 makes this
                     // divide by zero and gives NaN or infinity, so the comparison fails and the
                     // run resets.
-                    if (Math.Abs(latestMetric[0] - maintain30ToGoal.TargetValue)/maintain30ToGoal.TargetValue <= 0.05)     // Within 5%
+                    if (Math.Abs(latestMetric[0] - maintain30ToGoal.TargetValue)/maintain30ToGoal.TargetValue <= Goal.TOLERANCE_PERCENT)     // Within 5%
                     {
                         // MinValue means no run is in progress; starting a run stores today with a
                         // count of 0, so 30 full days must pass before the maintenance condition

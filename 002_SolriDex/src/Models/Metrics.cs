@@ -152,7 +152,7 @@ namespace SolriDex.Models
 		/// </summary>
 		public static double CalculateLbm( double weight, double height, Gender gender, double age )
 		{
-			var heightCm = height * 100.0;
+			var heightCm = height * Models.Units.CENTIMETRES_PER_METRE;
 			// Under 14, a separate child formula is used and gender is ignored.
 			if ( age < 14 )
 			{

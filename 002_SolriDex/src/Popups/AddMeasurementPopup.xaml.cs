@@ -180,7 +180,7 @@ namespace SolriDex.Popups
 
                 // Derived metrics are stored in the same measurement, sharing its timestamp and
                 // the "Manual" source.
-                var measurement = new Measurement(timestamp, "Manual", metrics);
+                var measurement = new Measurement(timestamp, Measurement.DATA_SOURCE_MANUAL, metrics);
                 _result.TrySetResult(measurement);
             }
         }

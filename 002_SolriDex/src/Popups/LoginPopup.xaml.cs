@@ -482,7 +482,7 @@ namespace SolriDex.Popups
                 var userProfile = _profile;
 
                 // Height and waist are measurements of the profile.
-                userProfile.AddMeasurements(new Measurement(DateTime.Now, "Manual", new Dictionary<Metric, double[]>
+                userProfile.AddMeasurements(new Measurement(DateTime.Now, Measurement.DATA_SOURCE_MANUAL, new Dictionary<Metric, double[]>
                 {
                     { Metric.Height, new[] { heightValue } },
                     { Metric.Waist, new[] { waistValue } }

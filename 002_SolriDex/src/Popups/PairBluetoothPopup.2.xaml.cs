@@ -179,8 +179,8 @@ namespace SolriDex.Popups {
 				_pairFailedConfirmModelNumberLabel.IsVisible = false;
 			}
 			await Task.WhenAll(new List<Task> {
-				_currentLayout.TranslateTo(-_grid.Width, 0, 250, ANIMATION_EASING),
-				target.TranslateTo(0, 0, 250, ANIMATION_EASING)
+				_currentLayout.TranslateTo(-_grid.Width, 0, ANIMATION_DURATION, ANIMATION_EASING),
+				target.TranslateTo(0, 0, ANIMATION_DURATION, ANIMATION_EASING)
 			});
 			_currentLayout.IsVisible = false;
 			_currentLayout = target;
@@ -193,8 +193,8 @@ namespace SolriDex.Popups {
 			target.TranslationX = -_grid.Width;
 			target.IsVisible = true;
 			await Task.WhenAll(new List<Task> {
-				_currentLayout.TranslateTo(_grid.Width, 0, 250, ANIMATION_EASING),
-				target.TranslateTo(0, 0, 250, ANIMATION_EASING)
+				_currentLayout.TranslateTo(_grid.Width, 0, ANIMATION_DURATION, ANIMATION_EASING),
+				target.TranslateTo(0, 0, ANIMATION_DURATION, ANIMATION_EASING)
 			});
 			_currentLayout.IsVisible = false;
 			_currentLayout = target;
@@ -473,7 +473,7 @@ namespace SolriDex.Popups {
 					// The exception is swallowed on the first and second failures, so the loop
 					// retries. On the third, the step that failed is shown red and the error
 					// propagates to ConnectToDeviceAsync.
-					if (++attempts == 3) {
+					if (++attempts == MAX_PAIR_ATTEMPTS) {
 						failedRectangle.Style = _redRectangleStyle;
 						throw;
 					}

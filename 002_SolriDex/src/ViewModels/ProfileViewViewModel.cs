@@ -250,12 +250,12 @@ namespace SolriDex.ViewModels
             // A zero height means "not entered", so no measurement is recorded for it.
             if (heightChanged)
             {
-                profile.AddMeasurements(new Measurement(DateTime.Now, "Manual", new System.Collections.Generic.Dictionary<Metric, double[]> { { Metric.Height, new double[] { _height } } }));
+                profile.AddMeasurements(new Measurement(DateTime.Now, Measurement.DATA_SOURCE_MANUAL, new System.Collections.Generic.Dictionary<Metric, double[]> { { Metric.Height, new double[] { _height } } }));
             }
             bool waistChanged = profile.Waist != _waist && _waist != 0.0;
             if (waistChanged)
             {
-                profile.AddMeasurements(new Measurement(DateTime.Now, "Manual", new System.Collections.Generic.Dictionary<Metric, double[]> { { Metric.Waist, new double[] { _waist } } }));
+                profile.AddMeasurements(new Measurement(DateTime.Now, Measurement.DATA_SOURCE_MANUAL, new System.Collections.Generic.Dictionary<Metric, double[]> { { Metric.Waist, new double[] { _waist } } }));
             }
             // RFM is only recalculated when height or waist changed, both are positive, and the
             // profile is not pregnant. This comparison uses the profile values from before the new
@@ -263,7 +263,7 @@ namespace SolriDex.ViewModels
             if ((heightChanged || waistChanged) && _height > 0.0 && _waist > 0.0 && !_isPregnant)
             {
                 double rfm = Metrics.CalculateRfm(_height, _waist, _gender);
-                profile.AddMeasurements(new Measurement(DateTime.Now, "Manual", new System.Collections.Generic.Dictionary<Metric, double[]> { { Metric.Rfm, new double[] { rfm } } }));
+                profile.AddMeasurements(new Measurement(DateTime.Now, Measurement.DATA_SOURCE_MANUAL, new System.Collections.Generic.Dictionary<Metric, double[]> { { Metric.Rfm, new double[] { rfm } } }));
             }
 
             // Add new athlete/pregnant flag.

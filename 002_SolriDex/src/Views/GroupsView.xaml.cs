@@ -77,8 +77,8 @@ namespace SolriDex.Views
                     {
                         // Shortened only after the offensive check passes; a 130-character name is
                         // saved as its first 100.
-                        if (newName.Length > 100)
-                            newName = newName.Substring(0, 100);
+                        if (newName.Length > Group.MAX_NAME_LENGTH)
+                            newName = newName.Substring(0, Group.MAX_NAME_LENGTH);
                         // Set before CreateDocument so the saved document carries the new name.
                         group.Name = newName;
                         DependencyService.Get<IFirebaseService>().Firestore.UpdateDocumentFields(group.CreateDocument());
@@ -115,8 +115,8 @@ namespace SolriDex.Views
                     else
                     {
                         // Challenge names are capped at 50 characters, half the group name limit.
-                        if (newName.Length > 50)
-                            newName = newName.Substring(0, 50);
+                        if (newName.Length > Group.MAX_CHALLENGE_NAME_LENGTH)
+                            newName = newName.Substring(0, Group.MAX_CHALLENGE_NAME_LENGTH);
                         group.Challenge.Name = newName;
                         group.UpdateChallenge();
                         break;

@@ -208,7 +208,7 @@ namespace SolriDex.DataSource.Ble
 			byte gender = profile.Gender == Gender.Male ? GENDER_MALE : GENDER_FEMALE;
 			// Age is cut to one byte, and height is stored in centimetres, so 1.75 m becomes 175.
 			byte age = (byte)profile.Dob.Age();
-			ushort height = (ushort)Math.Round(profile.Height * 100);
+			ushort height = (ushort)Math.Round(profile.Height * CENTIMETRES_PER_METRE);
 			byte athlete = (byte)(profile.IsAthlete ? 0x01 : 0x00);
 
 			// Although scale supports heights outside these ranges, people under 6 have very different readings, and scale will throw bad data away if it happens to weigh someone outside these heights when measuring

@@ -196,7 +196,7 @@ namespace SolriDex.DataSource.Ble
             var athlete = response[7];
             // Height comes back in centimetres, so 176 becomes 1.76. Any gender byte other than
             // male reads as female.
-            var res = ((gender == GENDER_MALE ? Gender.Male : Gender.Female), (int)age, height / 100.0, athlete != 0);
+            var res = ((gender == GENDER_MALE ? Gender.Male : Gender.Female), (int)age, height / CENTIMETRES_PER_METRE, athlete != 0);
             logger.Result = res;
             return res;
         }
@@ -228,7 +228,7 @@ namespace SolriDex.DataSource.Ble
 
             var genderVal = (gender == Gender.Male ? GENDER_MALE : GENDER_FEMALE);
             var ageVal = (byte)age;
-            var heightVal = (byte)Math.Round(height * 100);
+            var heightVal = (byte)Math.Round(height * CENTIMETRES_PER_METRE);
             var athleteVal = (byte)(athlete ? 0x01 : 0x00);
             var cmd = new byte[] { 0x09, 0x08, CMD_ID_SET_USER_PARAMETERS, (byte)userNumber, genderVal, ageVal, heightVal, athleteVal };
             var expectedResponse = new byte[] { 0x08, 0x04, CMD_ID_SET_USER_PARAMETERS, CMD_RESPONSE_OK };

@@ -138,7 +138,7 @@ namespace SolriDex.DataSource.MiBody
                     // A non-GUID id throws FormatException and aborts the import. The round trip
                     // gives one lower-case, hyphenated form.
                     var id = Guid.Parse(rawMeasurement.id).ToString();
-                    measurements.Add(new Measurement(id, rawMeasurement.timestamp, "Salter MiBody", metrics, rawMeasurement.comments));
+                    measurements.Add(new Measurement(id, rawMeasurement.timestamp, Measurement.DATA_SOURCE_MIBODY, metrics, rawMeasurement.comments));
                 }
 
                 l.Result = $"Fetched {measurements.Count} {typeof(T).Name}, skipped {deleted} deleted measurements";
