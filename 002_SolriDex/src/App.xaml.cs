@@ -45,7 +45,7 @@ namespace SolriDex
 		public event BackgroundColorChangedDelegate BackgroundColorChanged;
 
 		/// <summary>
-		/// The templates of App.3.xaml.cs and App.4.xaml.cs that App.xaml's styles and the views
+		/// The templates of App.GroupInviteAndCardTemplates.cs and App.LabelAndProfileTemplates.cs that App.xaml's styles and the views
 		/// name; App.xaml merges them into its resources.
 		/// </summary>
 		internal static ResourceDictionary Templates => new ResourceDictionary

@@ -43,7 +43,7 @@ namespace SolriDex
             this.AddGoalCommand = new ObservableCommand(async (o) => await this.AddGoalAsync(o as Metric?));
             this.HeaderPassthroughTappedCommand = new ObservableCommand<Point>(this.HeaderPassthrough_Tapped);
 
-            // The tab views' template (MainPage.4.xaml.cs), which the page's TabView style names.
+            // The tab views' template (MainPage.TabViewTemplate.cs), which the page's TabView style names.
             this.Resources["_tabViewTemplate"] = new ControlTemplate(new TabViewTemplate { root = this }.LoadDataTemplate);
             this.InitializeComponent();
 
@@ -63,7 +63,7 @@ namespace SolriDex
             Popup.Layout = this._popupGrid;
         }
 
-        /// <summary>The other half of the tab views' template builder (MainPage.4.xaml.cs).</summary>
+        /// <summary>The other half of the tab views' template builder (MainPage.TabViewTemplate.cs).</summary>
         private sealed partial class TabViewTemplate
         {
             internal MainPage root;

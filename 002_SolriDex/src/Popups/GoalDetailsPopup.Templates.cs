@@ -10,7 +10,7 @@ namespace SolriDex.Popups
     /// <summary>
     /// The looks of the two goal-type radio buttons: a title, an icon and a description, greyed
     /// until the button is checked, in the styles that InitializeComponent puts in the type grid's
-    /// resources. The maintain button's is GoalDetailsPopup.2.xaml; the gain-or-lose button's is
+    /// resources. The maintain button's is GoalDetailsPopup.MaintainButton.xaml; the gain-or-lose button's is
     /// built here as GoalDetailsPopup.xaml lays it out, since that file cannot be loaded (see
     /// SolriDex.csproj).
     /// </summary>
@@ -20,12 +20,12 @@ namespace SolriDex.Popups
             CreateTypeTemplate(Strings.GOAL_DETAILS_TARGET_TYPE, "ICON_TARGET", Strings.GOAL_DETAILS_TARGET_TYPE_DETAILS);
 
         /// <summary>
-        /// GoalDetailsPopup.2.xaml, its styles found in the type grid's resources (the grid holds
+        /// GoalDetailsPopup.MaintainButton.xaml, its styles found in the type grid's resources (the grid holds
         /// the gain-or-lose button by now).
         /// </summary>
         private object LoadMaintainTemplate()
         {
-            using (var reader = new System.IO.StreamReader(typeof(GoalDetailsPopup).Assembly.GetManifestResourceStream("SolriDex.Popups.GoalDetailsPopup.2.xaml")))
+            using (var reader = new System.IO.StreamReader(typeof(GoalDetailsPopup).Assembly.GetManifestResourceStream("SolriDex.Popups.GoalDetailsPopup.MaintainButton.xaml")))
                 return new XamlView { Resources = ((VisualElement)_gainLoseRButton.Parent).Resources }.LoadFromXaml(reader.ReadToEnd());
         }
 

@@ -14,13 +14,13 @@ namespace SolriDex.Views
         public GroupsView()
         {
             InitializeComponent();
-            // The row templates: leaderboard (GroupsView.3), members (GroupsView.4), invites (GroupsView.5).
+            // The row templates: leaderboard (GroupsView.LeaderboardTemplate), members (GroupsView.MemberItemTemplate), invites (GroupsView.InviteTemplate).
             BindableLayout.SetItemTemplate(_leaderboardLayout, CreateLeaderboardItemTemplate());
             BindableLayout.SetItemTemplate(_flexLayout, new DataTemplate(new MemberItemTemplate { parentValues = new object[] { _flexLayout, this } }.LoadDataTemplate));
             BindableLayout.SetItemTemplate(_invitesLayout, CreateInviteTemplate());
         }
 
-        /// <summary>The other half of the member row template's builder (GroupsView.4.xaml.cs).</summary>
+        /// <summary>The other half of the member row template's builder (GroupsView.MemberItemTemplate.cs).</summary>
         private sealed partial class MemberItemTemplate
         {
             internal object[] parentValues;
