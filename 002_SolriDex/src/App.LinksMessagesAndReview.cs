@@ -248,13 +248,13 @@ namespace SolriDex
                 }
                 else
                 {
-                    throw new NotImplementedException($"Unhandled app link: {uri}");
+                    Log.w(this, "", $"Unhandled app link: {uri}");
                 }
             }
             // Check for Firebase action link: /__/auth/action?mode=resetPassword&oobCode=<code>
             else if (uri.LocalPath.StartsWith("/__/auth/action"))
             {
-                // Only resetPassword is handled; any other mode throws, like an unknown path.
+                // Only resetPassword is handled; any other mode is logged and dropped, like an unknown path.
                 if (query["mode"] == "resetPassword")
                 {
                     var oobCode = query["oobCode"];
@@ -288,12 +288,12 @@ namespace SolriDex
                 }
                 else
                 {
-                    throw new NotImplementedException($"Unhandled app link: {uri}");
+                    Log.w(this, "", $"Unhandled app link: {uri}");
                 }
             }
             else
             {
-                throw new NotImplementedException($"Unhandled app link: {uri}");
+                Log.w(this, "", $"Unhandled app link: {uri}");
             }
             
             Log.exit(this);
@@ -364,8 +364,8 @@ namespace SolriDex
             if (data.TryGetValue("url", out var url))
             {
                 Log.d(this, "", $"Handling URL from notification: {url}");
-                // The result is not awaited, so unhandled-link exceptions thrown here are not seen
-                // by this method. An invalid URL string throws UriFormatException right here.
+                // The result is not awaited. An invalid URL string throws UriFormatException right
+                // here.
                 ProcessAppLinkAsync(new Uri(url));
             }
         }

@@ -18,6 +18,7 @@ using SolriDex.Views;
 using Lorlerio;
 using Lorlerio.Dispatch;
 using Lorlerio.Xf;
+using Lorlerio.Xf.Extensions;
 using Application = Xamarin.Forms.Application;
 using ScrollView = Xamarin.Forms.ScrollView;
 
@@ -77,6 +78,7 @@ namespace SolriDex
             bleDeviceMonitor.DisconnectedFromDevice -= this.Ble_DisconnectedFromDevice;
 
             this._bleFlashTimer.Dispose();
+            this.Content.DisposeVisualTreee();
         }
 
         protected override void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)

@@ -50,8 +50,9 @@ namespace Lorlerio.Firebase.Droid
             try
             {
                 await _auth.CreateUserWithEmailAndPasswordAsync(email, password);
-                // Returns the cached user, which is only set by OnAuthStateChanged, so this may
-                // still hold the previous user if the listener has not yet run.
+                // The listener may not have run yet, so the cached user is brought up to date here
+                // (it raises StateChanged once, as the listener would).
+                ((NativeAuth.FirebaseAuth.IAuthStateListener)this).OnAuthStateChanged(_auth);
                 return _currentUser;
             }
             catch (Java.Lang.Exception e)
@@ -67,6 +68,7 @@ namespace Lorlerio.Firebase.Droid
             try
             {
                 await _auth.SignInWithEmailAndPasswordAsync(email, password);
+                ((NativeAuth.FirebaseAuth.IAuthStateListener)this).OnAuthStateChanged(_auth);
                 return _currentUser;
             }
             catch (NativeAuth.FirebaseAuthInvalidUserException)

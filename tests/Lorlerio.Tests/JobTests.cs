@@ -42,9 +42,11 @@ namespace Lorlerio.Tests
                 writer.WriteLine("date", "weight");
                 writer.WriteLine(new List<string> { "2024-01-02", "80.5" });
                 writer.WriteLine();
+                // A value holding the separator or a quote is quoted; a comma alone is not.
+                writer.WriteLine("Ann; \"Jo\"", "80,5");
             }
             // In the encoding it is given (UTF-8 by default, with its byte order mark).
-            Assert.Equal("\uFEFFdate;weight\r\n2024-01-02;80.5\r\n\r\n", Encoding.UTF8.GetString(stream.ToArray()));
+            Assert.Equal("\uFEFFdate;weight\r\n2024-01-02;80.5\r\n\r\n\"Ann; \"\"Jo\"\"\";80,5\r\n", Encoding.UTF8.GetString(stream.ToArray()));
         }
 
         [Fact]

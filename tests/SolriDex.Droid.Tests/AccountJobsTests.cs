@@ -231,6 +231,8 @@ namespace SolriDex.Droid.Tests
             // A used link is refused.
             phone.Send("open " + link);
             Acknowledge(phone, "The password reset link is not valid.");
+            // A link to no page of the app is dropped.
+            phone.Send("open " + new Uri(link).GetLeftPart(UriPartial.Authority) + "/help");
 
             phone.Tap("tap #_backButton");
             SignIn(phone, "forgot@example.com", "reset789");

@@ -49,7 +49,7 @@ namespace SolriDex.Tests
 
             var text = Encoding.UTF8.GetString(stream.ToArray());
             Assert.Contains("Average,120,80", text);
-            Assert.Contains("Systolic / mmHg,Diastolic / mmHg", text);
+            Assert.Contains("\r\n,Systolic / mmHg,Diastolic / mmHg\r\n", text);
         }
 
         [Fact]

@@ -1,7 +1,12 @@
+using System;
 using System.Threading.Tasks;
+using Lorlerio.SciChart.Xf;
+using SolriDex.Controls;
+using SolriDex.Models;
 using SolriDex.Views;
 using Xamarin.Forms;
 using Xunit;
+using static SolriDex.Models.Units;
 
 namespace SolriDex.UI.Tests
 {
@@ -67,6 +72,46 @@ namespace SolriDex.UI.Tests
                 Assert.False(page.CanGoBack());
                 Assert.True(page.FindByName<TabView>("_settingsTabView").IsVisible);
                 Assert.False(page.FindByName<TabView>("_profileTabView").IsVisible);
+            });
+        }
+    }
+
+    [Collection("Phone")]
+    public class GraphTests
+    {
+        [Fact]
+        public void AReplacedAppsDashboardGraphNoLongerFollowsTheProfile()
+        {
+            Phone.Run(async () =>
+            {
+                var page = (MainPage)new App().MainPage;
+                var graph = ((DashboardView)page.FindByName<TabView>("_dashboardTabView").Content).FindByName<MultiMetricGraph>("_graph");
+                // The activity is made again, and so is the app; the old one is disposed.
+                new App();
+                var range = graph.XAxis.VisibleRange;
+
+                UserManager.instance.Profile = new Profile("user-1", "Alex", Gender.Male, new DateTime(1990, 5, 1), Mass.Kilograms,
+                    Length.Centimetres, Length.Centimetres, Pressure.mmHg, Profile.DEFAULT_PREFERRED_METRICS, Profile.DEFAULT_DAHSBOARD_METRICS);
+                await Task.Delay(500);
+                UserManager.instance.Profile = null;
+
+                Assert.Same(range, graph.XAxis.VisibleRange);
+            });
+        }
+
+        [Fact]
+        public void GraphLabelsAWeekAndADayByDay()
+        {
+            Phone.Run(() =>
+            {
+                new App();
+                var graph = new MetricGraph();
+                var from = new DateTime(2024, 3, 1);
+                graph.XAxis.VisibleRange = new DateTimeRange(from, from.AddDays(7.5));
+
+                // The ticks are a day apart up to eight days, and so are the labels.
+                Assert.Equal("03", graph.XAxis.LabelProvider.FormatLabel((new DateTime(2024, 3, 3) - Chart.REFERENCE_DATE).TotalSeconds));
+                return Task.CompletedTask;
             });
         }
     }

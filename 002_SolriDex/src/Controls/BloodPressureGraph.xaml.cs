@@ -23,7 +23,7 @@ namespace SolriDex.Controls
     /// <summary>
     /// A graph displaying blood pressure metrics for a user over time.
     /// </summary>
-    public partial class BloodPressureGraph : Chart
+    public partial class BloodPressureGraph : Chart, IDisposable
     {
 
         #region Element definitions
@@ -147,6 +147,19 @@ namespace SolriDex.Controls
             {
                 _chart.XAxis.VisibleRange = new DoubleRange(60, 120);
                 _chart.YAxis.VisibleRange = new DoubleRange(80, 180);
+            }
+        }
+
+        /// <summary>
+        /// Detaches from the user manager and the profile, which outlive this graph's page.
+        /// </summary>
+        public void Dispose()
+        {
+            UserManager.instance.PropertyChanged -= UserManager_PropertyChanged;
+            if (_profile != null)
+            {
+                _profile.Measurements.CollectionChanged -= Profile_MeasurementsChanged;
+                _profile.UnitsChanged -= Profile_UnitsChanged;
             }
         }
 

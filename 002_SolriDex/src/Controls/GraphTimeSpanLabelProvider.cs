@@ -23,7 +23,7 @@ namespace SolriDex.Controls
                 //00:00
                 return $"{d:HH}:00";
             }
-            else if (timeSpan.TotalDays <= 7)
+            else if (timeSpan.TotalDays < 8)
             {
                 //dd
                 return $"{d:dd}";

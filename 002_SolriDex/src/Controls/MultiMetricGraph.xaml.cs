@@ -15,7 +15,7 @@ using Xamarin.Forms.Xaml;
 
 namespace SolriDex.Controls
 {
-	public partial class MultiMetricGraph : HistoryGraph
+	public partial class MultiMetricGraph : HistoryGraph, IDisposable
 	{
 		/// <summary>
 		/// The layout always reserves room for at least this many traces, even when fewer metrics
@@ -109,6 +109,19 @@ namespace SolriDex.Controls
 
 			// Respond to light/dark mode change
 			Application.Current.RequestedThemeChanged += App_RequestedThemeChanged;
+		}
+
+		/// <summary>
+		/// Detaches from the user manager and the profile, which outlive this graph's page.
+		/// </summary>
+		public void Dispose()
+		{
+			UserManager.instance.PropertyChanged -= UserManager_PropertyChanged;
+			if (_profile != null)
+			{
+				_profile.Measurements.CollectionChanged -= Profile_MeasurementsChanged;
+				_profile.UnitsChanged -= Profile_UnitsChanged;
+			}
 		}
 
 		private void App_RequestedThemeChanged(object sender, AppThemeChangedEventArgs e)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 
 using SolriDex.Converters;
 using SolriDex.Models;
@@ -74,13 +75,13 @@ namespace SolriDex.Exporters
                 writer.WriteLine(Strings.EXPORT_CSV_END_DATE, $"{_end:d}");
                 writer.WriteLine();
 
-                string unit;
+                string[] unit;
                 if (_metric == Metric.BloodPressure)
-                    unit = $"{MetricToStringConverter.Convert(Metric.Systolic)} / {profile.PressureUnits},{MetricToStringConverter.Convert(Metric.Diastolic)} / {profile.PressureUnits}";
+                    unit = new[] { $"{MetricToStringConverter.Convert(Metric.Systolic)} / {profile.PressureUnits}", $"{MetricToStringConverter.Convert(Metric.Diastolic)} / {profile.PressureUnits}" };
                 else
-                    unit = MetricToStringConverter.Convert(_metric) + " / " + Metrics.Units(_metric, MassUnits(profile), profile.HeightUnits, profile.BodyUnits, profile.PressureUnits).Item1;
+                    unit = new[] { MetricToStringConverter.Convert(_metric) + " / " + Metrics.Units(_metric, MassUnits(profile), profile.HeightUnits, profile.BodyUnits, profile.PressureUnits).Item1 };
 
-                writer.WriteLine("", unit);
+                writer.WriteLine(unit.Prepend("").ToArray());
                 if (values.Count > 0) {
                     sum[0] /= values.Count;
                     // sum[1] is divided even for single-value metrics. It stays 0 there and is not
@@ -108,9 +109,8 @@ namespace SolriDex.Exporters
                     writer.WriteLine(Strings.EXPORT_CSV_MAX);
                 }
                 writer.WriteLine();
-                // The unit string for blood pressure contains a comma, so it spans the two value
-                // columns.
-                writer.WriteLine(Strings.EXPORT_CSV_DATE_TIME, unit);
+                // Blood pressure has a unit for each of its two value columns.
+                writer.WriteLine(unit.Prepend(Strings.EXPORT_CSV_DATE_TIME).ToArray());
                 foreach ((DateTime dt, double[] mv) val in values) {
                     (string s1, string s2) dv = FormatValues(profile, val.mv);
                     if (_metric == Metric.BloodPressure)

@@ -71,11 +71,11 @@ namespace Lorlerio.Io
     {
       if (values.Count > 0)
       {
-        _writer.Write(values[0]);
+        _writer.Write(Quote(values[0]));
         for (int i = 1; i < values.Count; ++i)
         {
           _writer.Write(Separator);
-          _writer.Write(values[i]);
+          _writer.Write(Quote(values[i]));
         }
       }
       _writer.WriteLine();
@@ -98,14 +98,26 @@ namespace Lorlerio.Io
     {
       if (values.Count > 0)
       {
-        await _writer.WriteAsync(values[0]);
+        await _writer.WriteAsync(Quote(values[0]));
         for (int i = 1; i < values.Count; ++i)
         {
           await _writer.WriteAsync(Separator);
-          await _writer.WriteAsync(values[i]);
+          await _writer.WriteAsync(Quote(values[i]));
         }
       }
       await _writer.WriteLineAsync();
+    }
+
+    /// <summary>
+    /// A value holding the separator, a quote or a line break is put in quotes, its quotes doubled.
+    /// </summary>
+    private string Quote(string value)
+    {
+      if (value == null || (!value.Contains(Separator) && value.IndexOfAny(new[] { '"', '\r', '\n' }) < 0))
+      {
+        return value;
+      }
+      return "\"" + value.Replace("\"", "\"\"") + "\"";
     }
 
     /// <summary>

@@ -73,7 +73,7 @@ namespace Lorlerio.Xf.Extensions
                     l.DisposeChildren();
                     break;
                 case ScrollView sv:
-                    // A null Content here throws NullReferenceException.
+                    // A null Content matches no case in the call below, so it is skipped.
                     sv.Content.DisposeVisualTreee();
                     break;
                 case ContentView cv:

@@ -15,7 +15,7 @@ namespace SolriDex.DataSource.Ble
         #endregion
 
         #region TranstekBpa9192BleDeviceFactory implementation
-        public TranstekBpa9192BleDeviceFactory() : base(Strings.DEVICE_BPM_9192_FACTORY_DESCRIPTION, "BPM-9192", DEVICE_NAME, BleDeviceCode.Transtek_BPA_9192, BleDeviceClass.BPM_BPA_9192, BleDeviceType.Scale, 2, true) {
+        public TranstekBpa9192BleDeviceFactory() : base(Strings.DEVICE_BPM_9192_FACTORY_DESCRIPTION, "BPM-9192", DEVICE_NAME, BleDeviceCode.Transtek_BPA_9192, BleDeviceClass.BPM_BPA_9192, BleDeviceType.BloodPressureMonitor, 2, true) {
         }
 
         /// <summary>
