@@ -163,7 +163,8 @@ namespace SolriDex.Popups
 
         /// <summary>
         /// Moves the logo up and shrinks it to LOGO_SCALE, and slides the first page up from below
-        /// the grid. Only after that is the page pushed as the root of _layouts.
+        /// the grid. The page is pushed as the root of _layouts first, as its buttons can be tapped
+        /// while it slides.
         /// </summary>
         protected override async Task OnAppearingAnimationEndAsync()
         {
@@ -186,6 +187,7 @@ namespace SolriDex.Popups
             // a page of 300: (800 - 300) / 2 + 300 = 550, so its top starts at 800.
             _chooseModeLayout.TranslationY = (_grid.Height - _chooseModeLayout.Height) / 2 + _chooseModeLayout.Height;
             _chooseModeLayout.IsVisible = true;
+            _layouts.Push(_chooseModeLayout);
 
             // WhenAny continues as soon as the first of the three animations ends. They share a
             // duration, so the others finish at about the same time.
@@ -195,8 +197,6 @@ namespace SolriDex.Popups
                 _logos.ScaleTo(LOGO_SCALE, INITIAL_ANIMATION_DURATION, ANIMATION_EASING),
                 _chooseModeLayout.TranslateTo(0, 0, INITIAL_ANIMATION_DURATION, ANIMATION_EASING)
             );
-
-            _layouts.Push(_chooseModeLayout);
         }
 
         /// <summary>
