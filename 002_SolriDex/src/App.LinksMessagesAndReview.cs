@@ -254,7 +254,8 @@ namespace SolriDex
             // Check for Firebase action link: /__/auth/action?mode=resetPassword&oobCode=<code>
             else if (uri.LocalPath.StartsWith("/__/auth/action"))
             {
-                // Only resetPassword is handled; any other mode is logged and dropped, like an unknown path.
+                // Only resetPassword is handled; any other mode is logged and dropped, like an
+                // unknown path.
                 if (query["mode"] == "resetPassword")
                 {
                     var oobCode = query["oobCode"];
@@ -364,8 +365,8 @@ namespace SolriDex
             if (data.TryGetValue("url", out var url))
             {
                 Log.d(this, "", $"Handling URL from notification: {url}");
-                // The result is not awaited. An invalid URL string throws UriFormatException right
-                // here.
+                // The result is not awaited. An invalid URL string throws UriFormatException
+                // right here.
                 ProcessAppLinkAsync(new Uri(url));
             }
         }
